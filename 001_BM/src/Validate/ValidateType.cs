@@ -1,0 +1,16 @@
+using System;
+
+namespace BM.Validate
+{
+    [Flags]
+    public enum ValidateType
+    {
+        IsNotEmpty = 1,
+        MaxLength = 4,
+        
+        /// <summary>
+        /// Equals 18, which is two bits. A HasFlag test needs both 2 and 16 set.
+        /// </summary>
+        IsRegular =2|16
+    }
+}

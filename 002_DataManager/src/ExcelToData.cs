@@ -1,0 +1,1833 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DataManager.WebService;
+using Microsoft.CSharp.RuntimeBinder;
+using Validate;
+
+namespace DataManager
+{
+	public class ExcelToData : Form
+	{
+		/// <summary>
+		/// Batch size for every upload call. It is read from appSettings once for the process and
+		/// must parse as an int.
+		/// </summary>
+		private static int validRow = int.Parse(ConfigurationManager.AppSettings["validRow"]);
+
+		private int successRowCount = 0;
+
+		private int successTotalCount = 0;
+
+		private int fileCount = 0;
+
+		/// <summary>
+		/// Maps each import file name to the master property that links its detail rows. Filled by
+		/// menuValueData and shared by all instances.
+		/// </summary>
+		private static Dictionary<string, string> menuValue;
+
+		private IContainer components = null;
+
+		private OpenFileDialog openFileDialog1;
+
+		private TabPage tabPage1;
+
+		private Button btnToDatas;
+
+		private Button btnToData;
+
+		private TabControl tabControl1;
+
+		private FolderBrowserDialog folderBrowserDialog1;
+
+		private ListBox lbFileNames;
+
+		private SaveFileDialog saveFileDialog1;
+
+		private Button closeBT;
+
+		private RichTextBox rtbInfoList;
+
+		private Button btnLog;
+
+		public ExcelToData()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Imports a single chosen workbook; its name must still match a registered file name, or
+		/// ValidSheet rejects it.
+		/// </summary>
+		private void btnToData_Click(object sender, EventArgs e)
+		{
+			// Totals are reset per click, so the summary line covers only this run.
+			fileCount = 0;
+			successTotalCount = 0;
+			if (DialogResult.OK == openFileDialog1.ShowDialog())
+			{
+				if (openFileDialog1.FileName.Trim() != "")
+				{
+					string text = openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf("\\") + 1);
+					text = text.Remove(text.LastIndexOf("."));
+					rtbInfoList.Text = "";
+					ToData(openFileDialog1.FileName.Trim(), text);
+				}
+				// The summary is written even when the chosen name was blank and nothing was
+				// imported.
+				rtbInfoList.Text += $"\r\n 本次导入结束：共导入成功{successTotalCount.ToString()}条记录,涉及{fileCount.ToString()}个文件。\r\n";
+			}
+		}
+
+		/// <summary>
+		/// Imports every recognised workbook in the chosen folder. The folder must contain 用血申请信息.
+		/// Files are processed in the order of fileNameSheetNameDictionary, not in directory order,
+		/// so 用血申请信息 goes first.
+		/// </summary>
+		private void btnToDatas_Click(object sender, EventArgs e)
+		{
+			fileCount = 0;
+			successTotalCount = 0;
+			if (DialogResult.OK == folderBrowserDialog1.ShowDialog())
+			{
+				rtbInfoList.Text = "";
+				string[] files = Directory.GetFiles(folderBrowserDialog1.SelectedPath);
+				int applyFileCount = 0;
+				string[] fileNames = new string[files.Length];
+				for (int i = 0; i < files.Length; i++)
+				{
+					// The file name without its directory and extension is what gets compared with
+					// the registered names.
+					string text = files[i].Substring(files[i].LastIndexOf("\\") + 1);
+					text = (fileNames[i] = text.Remove(text.LastIndexOf(".")));
+					if (text == "用血申请信息")
+					{
+						applyFileCount++;
+					}
+				}
+				if (applyFileCount == 0)
+				{
+					MessageBox.Show("文件夹中需要导入的文件列表未找到\"用血申请信息\"", "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					return;
+				}
+				// Files whose names are not registered are skipped silently. When two files share
+				// a name with different extensions, only the first one found is imported.
+				foreach (KeyValuePair<string, List<string>> item in Validate.Validate.fileNameSheetNameDictionary)
+				{
+					for (int j = 0; j < fileNames.Length; j++)
+					{
+						if (fileNames[j] == item.Key)
+						{
+							ToData(files[j], fileNames[j]);
+							break;
+						}
+					}
+				}
+				rtbInfoList.Text += $"\r\n 本次导入结束：共导入成功{successTotalCount.ToString()}条记录,涉及{fileCount.ToString()}个文件。\r\n";
+			}
+		}
+
+		/// <summary>
+		/// Checks that the workbook has exactly the sheets registered for its file name, in the
+		/// same order and with the same names. For each sheet it then checks the header row against
+		/// the registered property names. Returns the number of problems found, where zero means
+		/// the file may be imported.
+		/// </summary>
+		private int ValidSheet(string excelName, Microsoft.Office.Interop.Excel.Workbook workbook)
+		{
+			int errorCount = 0;
+			// The file name without its extension is the lookup key, so a renamed workbook is
+			// rejected here.
+			if (!Validate.Validate.fileNameSheetNameDictionary.TryGetValue(excelName, out List<string> sheetNames))
+			{
+				rtbInfoList.Text += $"\r\n 错误：不存在文件名\"{excelName}\"。\r\n";
+				errorCount = 1;
+			}
+			else if (workbook.Worksheets.Count != sheetNames.Count)
+			{
+				rtbInfoList.Text += $"\r\n 错误：文件\"{excelName}\"导入工作表数量错误，应该为\"{sheetNames.Count}\"。\r\n";
+				errorCount = 1;
+			}
+			else
+			{
+				for (int i = 1; i <= sheetNames.Count; i++)
+				{
+					dynamic worksheet = workbook.Worksheets[i];
+					// Sheets are matched by position: worksheet i must carry the i-th registered
+					// name. The first mismatch stops checking the remaining sheets.
+					if (sheetNames[i - 1] != worksheet.Name)
+					{
+						rtbInfoList.Text += $"\r\n 错误：文件\"{excelName}\"不包含对\"{worksheet.Name}\"工作表的导入,工作表名称错误。";
+						errorCount++;
+						break;
+					}
+					int count = worksheet.UsedRange.Columns.Count;
+					int rows = worksheet.UsedRange.Rows.Count;
+					errorCount += ValidColumnDesign(excelName, sheetNames[i - 1], worksheet.Range[worksheet.UsedRange.Cells[1, 1], worksheet.UsedRange.Cells[1, count]].Value2, ref errorCount);
+				}
+			}
+			return errorCount;
+		}
+
+		/// <summary>
+		/// Compares one header row with the property list registered for the sheet's class. Each
+		/// differing or misplaced column adds to errcount, and the updated errcount is returned.
+		/// </summary>
+		private int ValidColumnDesign(string ExcelName, string sheetName, object valuea, ref int errcount)
+		{
+			// Value2 of the header range is a 1-based object[1, n] array, so its Length is the
+			// number of header cells.
+			object[,] allColumnNames = (object[,])valuea;
+			List<string> propertyNames = new List<string>();
+			// The sheet's position in fileNameSheetNameDictionary picks the class name at the same
+			// position in fileNameSheetClassNameDictionary. The two lists must stay in step.
+			int index = Validate.Validate.fileNameSheetNameDictionary[ExcelName].IndexOf(sheetName);
+			string className = Validate.Validate.fileNameSheetClassNameDictionary[ExcelName][index];
+			propertyNames = Validate.Validate.classNamePropertyNameDictionary[className];
+			if (propertyNames.Count != allColumnNames.Length)
+			{
+				rtbInfoList.Text += $"\r\n 错误：工作表\"{sheetName}\"的列总数不正确，应该为\"{propertyNames.Count}\"";
+				errcount++;
+			}
+			// Columns are compared in order, so headers must appear in exactly the registered
+			// order, not just be present.
+			for (int i = 1; i <= propertyNames.Count; i++)
+			{
+				if (propertyNames[i - 1] != allColumnNames[1, i].ToString())
+				{
+					errcount++;
+					rtbInfoList.Text += $"\r\n 错误：工作表\"{sheetName}\"的第\"{i.ToString()}\"列应该为\"{propertyNames[i - 1]}\",现在为\"{allColumnNames[1, i].ToString()}\"。";
+				}
+			}
+			return errcount;
+		}
+
+		/// <summary>
+		/// Opens one workbook in a hidden Excel instance, checks its sheets and header rows, and
+		/// uploads its rows only when no check failed. Every call starts its own Excel process, and
+		/// the finally block quits it, whether the import succeeded, failed validation or threw.
+		/// </summary>
+		private void ToData(string fileName, string excelName)
+		{
+			// Counted before anything is opened, so a file that fails validation or throws still
+			// counts toward the "涉及N个文件" total.
+			fileCount++;
+			Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
+			if (application == null)
+			{
+				throw new Exception("请检查您的计算机是否安装Excel！");
+			}
+			try
+			{
+				application.Visible = false;
+				dynamic workbook = application.Workbooks.Open(fileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+				// Highlights the file's entry in the list while it is processed; it is cleared
+				// only after a successful import.
+				lbFileNames.SelectedItem = excelName;
+				rtbInfoList.Text = rtbInfoList.Text + DateTime.Now.ToString() + "－－－－－－－－－－－－－－－－－－－－－－－－－－\r\n";
+				rtbInfoList.Text += $" 信息：文件\"{excelName}\"正在操作。";
+				// ValidSheet returns the number of problems found; only zero lets the rows be read
+				// and uploaded.
+				if (ValidSheet(excelName, (Microsoft.Office.Interop.Excel.Workbook)workbook) < 1)
+				{
+					ValidInputData((Microsoft.Office.Interop.Excel.Workbook)workbook, excelName);
+					lbFileNames.SelectedItem = null;
+					return;
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"没有导入。";
+			}
+			catch (Exception ex)
+			{
+				// Any exception here ends the whole form, not just this file, so a batch started
+				// from a folder stops at the first failing workbook.
+				MessageBox.Show(ex.Message, "出错了！", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				Dispose();
+				Close();
+			}
+			finally
+			{
+				// Quit runs on every path, including the early return after a successful import,
+				// so no hidden Excel process is left behind by this method.
+				application.Quit();
+				// Forces a collection so the runtime callable wrappers held by the dynamic
+				// workbook and worksheet references are released and Excel can exit.
+				GC.Collect();
+			}
+		}
+
+		/// <summary>
+		/// Validates one master row (row rc of the first sheet) and collects its detail rows from
+		/// the second sheet into applyProducts. validResult receives the validated master object.
+		/// Returns the number of detail rows found, 0 when a master row has none, and -1 on any
+		/// validation error. Only a result above zero lets the caller add the record to the batch.
+		/// </summary>
+		private int ValidInputMenu(Microsoft.Office.Interop.Excel.Workbook workbook, string excelName, int rc, ref dynamic applyProducts, ref dynamic validResult)
+		{
+			List<string> sheetNames = Validate.Validate.fileNameSheetNameDictionary[excelName];
+			// The name of the master property whose value links detail rows to this master row. It
+			// comes from menuValue, so menuValueData must have run first.
+			string keyProperty = menuValue[excelName];
+			dynamic worksheet = workbook.Worksheets[1];
+			int count = worksheet.UsedRange.Columns.Count;
+			int rows = worksheet.UsedRange.Rows.Count;
+			// Value2 of a one-row range comes back as a 1-based object[1, count] array, the same
+			// shape GetValidateResult receives for every sheet.
+			object[,] rowData = (object[,])worksheet.Range[worksheet.UsedRange.Cells[rc, 1], worksheet.UsedRange.Cells[rc, count]].Value2;
+			string message = "";
+			try
+			{
+				validResult = Validate.Validate.GetValidateResult(excelName, sheetNames[0], rowData, ref message);
+				// A non-empty message means the row failed validation even though no exception was
+				// thrown; the row is rejected.
+				if (message != "")
+				{
+					rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc.ToString(), message);
+					return -1;
+				}
+			}
+			catch (Exception ex)
+			{
+				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc.ToString(), ex.Message.ToString());
+				return -1;
+			}
+			// GetProperty returns null when keyProperty is not a property of the validated type;
+			// the following GetValue then throws, and the row is logged and rejected.
+			PropertyInfo property = ((object)validResult).GetType().GetProperty(keyProperty);
+			string keyValue = "";
+			try
+			{
+				keyValue = property.GetValue(validResult, null).ToString();
+			}
+			catch (Exception ex)
+			{
+				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc.ToString(), ex.Message.ToString());
+				return -1;
+			}
+			int detailCount = 0;
+			string errorText = "";
+			if (sheetNames.Count > 1)
+			{
+				dynamic detailSheet = workbook.Worksheets[2];
+				int detailColumnCount = detailSheet.UsedRange.Columns.Count;
+				int detailRowCount = detailSheet.UsedRange.Rows.Count;
+				try
+				{
+					int found = 0;
+					// The detail scan starts at the master's own row number, not at row 2. Detail
+					// rows for a master must therefore sit at or below that row and be grouped
+					// together.
+					for (int i = rc; i <= detailRowCount; i++)
+					{
+						object[,] detailData = (object[,])detailSheet.Range[detailSheet.UsedRange.Cells[i, 1], detailSheet.UsedRange.Cells[i, detailColumnCount]].Value2;
+						// Splitting on '.' drops any fractional part of the cell text, so a key
+						// stored as a number with a decimal part still matches a whole-number key.
+						// Example: "1001.0" compares as "1001".
+						if (detailSheet.UsedRange.Cells[i, 1].Value.ToString().Split('.')[0] == keyValue)
+						{
+							found = 1;
+							try
+							{
+								message = "";
+								dynamic detail = Validate.Validate.GetValidateResult(excelName, sheetNames[1], detailData, ref message);
+								// The detail is added before its message is checked, but any error
+								// text later sets detailCount to -1, so the caller drops the whole
+								// master row anyway.
+								applyProducts.Add(detail);
+								detailCount++;
+								if (message != "")
+								{
+									errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet2", i.ToString(), message.ToString());
+								}
+							}
+							catch (Exception ex)
+							{
+								errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet2", i.ToString(), ex.Message.ToString());
+							}
+						}
+						else if (found == 1)
+						{
+							break;
+						}
+					}
+				}
+				catch
+				{
+					errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常:{2}。", "Sheet2", rc.ToString(), validResult);
+				}
+				if (errorText != "")
+				{
+					// One bad detail row rejects the whole master record, together with all of its
+					// valid details.
+					detailCount = -1;
+					rtbInfoList.Text += errorText;
+				}
+			}
+			else
+			{
+				// Of the single-sheet files, only 血型复核信息 is accepted with no detail rows; it
+				// reports 1 so the caller keeps it. Any other single-sheet file returns -1.
+				detailCount = ((!(excelName == "血型复核信息")) ? (-1) : 1);
+			}
+			// Zero here means a two-sheet file whose master row had no matching detail row at all.
+			if (detailCount == 0)
+			{
+				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常:{2}。", "Sheet1", rc.ToString(), "未查找到对应的从表数据");
+			}
+			return detailCount;
+		}
+
+		/// <summary>
+		/// Saves the log as plain text under a timestamped default name. With isAuto true, or an
+		/// empty log, nothing happens.
+		/// </summary>
+		private void LogSave(bool isAuto)
+		{
+			if (!isAuto && rtbInfoList.Text.Trim() != "")
+			{
+				saveFileDialog1.FileName = DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
+				if (DialogResult.OK == saveFileDialog1.ShowDialog())
+				{
+					try
+					{
+						// A blank name after the dialog writes nothing, yet the success message
+						// still appears.
+						if (saveFileDialog1.FileName.Trim() != "")
+						{
+							rtbInfoList.SaveFile(saveFileDialog1.FileName, RichTextBoxStreamType.PlainText);
+						}
+						MessageBox.Show("日志保存成功。", "保存成功", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					}
+					catch
+					{
+						MessageBox.Show("日志保存错误。", "保存错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Reads every data row of the first sheet and uploads the records in batches of validRow.
+		/// Each file name has its own case with its own record types and service method. A file
+		/// name that matches no case uploads nothing and still logs a zero count.
+		/// </summary>
+		private void ValidInputData(Microsoft.Office.Interop.Excel.Workbook workbook, string excelName)
+		{
+			dynamic worksheet = workbook.Worksheets[1];
+			int rows = worksheet.UsedRange.Rows.Count;
+			// Per-file success count; successTotalCount keeps adding up across all files of one
+			// button click.
+			successRowCount = 0;
+			switch (excelName)
+			{
+			case "用血申请信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<ClinicApplyClex> infos = new List<ClinicApplyClex>();
+				dynamic validResult = null;
+				// Row 1 holds the column headers checked by ValidSheet, so data starts at row 2.
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<ClinicApplyProduct> details = new List<ClinicApplyProduct>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new ClinicApplyClex
+							{
+								ApplyInfo = validResult,
+								ApplyProducts = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					// Decides when to upload. A batch is sent when rowCount reaches validRow, or
+					// when the last sheet row has been handled and the batch is still smaller than
+					// validRow. Example with validRow = 50 and rows = 121 (120 data rows): uploads
+					// happen after rows 51, 101 and 121, the last one holding 20 rows. rowCount
+					// counts processed rows, including ones ValidInputMenu rejected, so a batch
+					// can hold fewer than validRow records.
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						// The service reports the number of stored records through totalSuccess
+						// and returns a non-empty string when something in the batch failed. Both
+						// are logged, and the batch is cleared either way.
+						string result = Program.hisService.GetApplyBill(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						// Resetting rowCount and clearing infos start the next batch; they run
+						// only when the call returns normally.
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "血型复核信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<TestInfo> infos = new List<TestInfo>();
+				// This file has no detail sheet, so no detail list is passed in; ValidInputMenu
+				// never touches it for single-sheet files.
+				dynamic detailList = null;
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							// The validated master object itself is the uploaded record; there is
+							// no wrapper with a detail array.
+							infos.Add((TestInfo)validResult);
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						string result = Program.hisService.GetTestInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "交叉配血信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<MatchingInfoClex> infos = new List<MatchingInfoClex>();
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<MatchingListInfo> details = new List<MatchingListInfo>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new MatchingInfoClex
+							{
+								MatchingInfo = validResult,
+								MatchingListInfos = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						rowCount = 0;
+						int totalSuccess = 0;
+						string result = Program.hisService.GetMatchInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "交叉配血取消信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<MatchAnnulClex> infos = new List<MatchAnnulClex>();
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<MatchAnnulList> details = new List<MatchAnnulList>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new MatchAnnulClex
+							{
+								MatchAnnul = validResult,
+								MatchAnnulLists = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						string result = Program.hisService.GetMatchAnnulInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "临床发血信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<SendToClinicInfoClex> infos = new List<SendToClinicInfoClex>();
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<SendToClinicListInfo> details = new List<SendToClinicListInfo>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new SendToClinicInfoClex
+							{
+								SendToClinicInfo = validResult,
+								SendToClinicListInfo = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						string result = Program.hisService.GetSendToClinical(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "发血回退信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<BloodClinicRollBackInfoClex> infos = new List<BloodClinicRollBackInfoClex>();
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<BloodClinicRollbackInfoList> details = new List<BloodClinicRollbackInfoList>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new BloodClinicRollBackInfoClex
+							{
+								BloodClinicRollbackInfo = validResult,
+								BloodClinicRollbackInfoLists = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						string result = Program.hisService.GetSendBackInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "报废血液信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<BloodRejectClex> infos = new List<BloodRejectClex>();
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<RejectListInfo> details = new List<RejectListInfo>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new BloodRejectClex
+							{
+								RejectInfo = validResult,
+								RejectListInfos = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						string result = Program.hisService.GetRejectInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "退血申请信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<RollbackApplyInfoClex> infos = new List<RollbackApplyInfoClex>();
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<RollbackApplyInfoList> details = new List<RollbackApplyInfoList>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new RollbackApplyInfoClex
+							{
+								RollbackApplyInfo = validResult,
+								RollbackApplyInfoList = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						string result = Program.hisService.GetRollbackApply(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "退回血站信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<BloodRollbackInfoClex> infos = new List<BloodRollbackInfoClex>();
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<BloodRollbackInfoList> details = new List<BloodRollbackInfoList>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new BloodRollbackInfoClex
+							{
+								BloodRollbackInfo = validResult,
+								BloodRollbackInfoList = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						string result = Program.hisService.GetBloodRollBack(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "外调血发血信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<SendToHospitalInfoClex> infos = new List<SendToHospitalInfoClex>();
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<SendToHospitalListInfo> details = new List<SendToHospitalListInfo>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new SendToHospitalInfoClex
+							{
+								SendToHospitalInfo = validResult,
+								SendToHospitalListInfo = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						string result = Program.hisService.GetSendToHospitalInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "调血回退信息":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<BloodSendRollbackInfoClex> infos = new List<BloodSendRollbackInfoClex>();
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<BloodSendRollbackInfoList> details = new List<BloodSendRollbackInfoList>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new BloodSendRollbackInfoClex
+							{
+								BloodSendRollbackInfo = validResult,
+								BloodSendRollbackInfoList = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						string result = Program.hisService.GetBloodSendRollbackInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			case "输血反应":
+			{
+				successRowCount = 0;
+				int rowCount = 0;
+				List<TranReactionClex> infos = new List<TranReactionClex>();
+				dynamic validResult = null;
+				for (int row = 2; row <= rows; row++)
+				{
+					try
+					{
+						List<TranReactionListInfo> details = new List<TranReactionListInfo>();
+						dynamic detailList = details;
+						if (ValidInputMenu(workbook, excelName, row, ref detailList, ref validResult) > 0)
+						{
+							infos.Add(new TranReactionClex
+							{
+								TranReactionInfo = validResult,
+								TranReactionListInfos = details.ToArray()
+							});
+						}
+						rowCount++;
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						continue;
+					}
+					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
+					{
+						continue;
+					}
+					try
+					{
+						int totalSuccess = 0;
+						string result = Program.hisService.GetTranReactionInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						if (result != null && result.ToString() != "")
+						{
+							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
+						}
+						successRowCount += totalSuccess;
+						successTotalCount += totalSuccess;
+						rowCount = 0;
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						infos.Clear();
+					}
+					catch (Exception ex)
+					{
+						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+					}
+				}
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				break;
+			}
+			}
+		}
+
+		/// <summary>
+		/// menuValueData must run before the list is filled, because it creates the dictionary that
+		/// supplies the list entries.
+		/// </summary>
+		private void ExcelToData_Load(object sender, EventArgs e)
+		{
+			menuValueData();
+			foreach (KeyValuePair<string, List<string>> item in Validate.Validate.fileNameSheetNameDictionary)
+			{
+				lbFileNames.Items.Add(item.Key);
+			}
+		}
+
+		private void btnLog_Click(object sender, EventArgs e)
+		{
+			LogSave(isAuto: false);
+		}
+
+		/// <summary>
+		/// Dispose releases the form's components before Close is called.
+		/// </summary>
+		private void closeBT_Click(object sender, EventArgs e)
+		{
+			Dispose();
+			Close();
+		}
+
+		private void tabPage1_Click(object sender, EventArgs e)
+		{
+		}
+
+		/// <summary>
+		/// Asks the web service whether this hospital's text interface uses dictionary codes. "0"
+		/// selects code-and-name columns, and any other non-empty value selects id columns. It then
+		/// rebuilds the shared sheet, class and column registries. The order in which entries are
+		/// added is the required order of sheets and header columns in the workbooks.
+		/// </summary>
+		private void menuValueData()
+		{
+			string textPost = Program.ExService.SelectSystemSettingsInfos(Program.User.HospitalId);
+			// With no setting returned, the registries and menuValue are left as they were and
+			// nothing new is registered.
+			if (textPost == "")
+			{
+				rtbInfoList.Text += "未找到对应的参数：System_TextPost【文本接口需要医院HIS对字典信息【0-否 1-是】】！";
+				return;
+			}
+			menuValue = new Dictionary<string, string>
+			{
+				{
+					"用血申请信息",
+					"BillId"
+				},
+				{
+					"血型复核信息",
+					"BillId"
+				}
+			};
+			// The link key follows the same switch as the columns: with "0", 交叉配血信息 and 输血反应 link
+			// detail rows on their hospital-side ids instead of Id.
+			if (textPost == "0")
+			{
+				menuValue.Add("交叉配血信息", "HosMatchId");
+				menuValue.Add("交叉配血取消信息", "Id");
+				menuValue.Add("临床发血信息", "Id");
+				menuValue.Add("发血回退信息", "Id");
+				menuValue.Add("报废血液信息", "Id");
+				menuValue.Add("退血申请信息", "Id");
+				menuValue.Add("退回血站信息", "Id");
+				menuValue.Add("外调血发血信息", "Id");
+				menuValue.Add("调血回退信息", "Id");
+				menuValue.Add("输血反应", "HisReactionId");
+			}
+			else
+			{
+				menuValue.Add("交叉配血信息", "Id");
+				menuValue.Add("交叉配血取消信息", "Id");
+				menuValue.Add("临床发血信息", "Id");
+				menuValue.Add("发血回退信息", "Id");
+				menuValue.Add("报废血液信息", "Id");
+				menuValue.Add("退血申请信息", "Id");
+				menuValue.Add("退回血站信息", "Id");
+				menuValue.Add("外调血发血信息", "Id");
+				menuValue.Add("调血回退信息", "Id");
+				menuValue.Add("输血反应", "Id");
+			}
+			// The registries are replaced rather than added to, so calling this again cannot leave
+			// duplicate keys behind.
+			Validate.Validate.fileNameSheetNameDictionary = new Dictionary<string, List<string>>();
+			Validate.Validate.fileNameSheetClassNameDictionary = new Dictionary<string, List<string>>();
+			Validate.Validate.classNamePropertyNameDictionary = new Dictionary<string, List<string>>();
+			// 用血申请信息 is registered first; the folder import processes files in this order.
+			Validate.Validate.fileNameSheetNameDictionary.Add("用血申请信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["用血申请信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["用血申请信息"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("用血申请信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["用血申请信息"].Add("ClinicApplyBillInfo");
+			Validate.Validate.fileNameSheetClassNameDictionary["用血申请信息"].Add("ClinicApplyProduct");
+			Validate.Validate.classNamePropertyNameDictionary.Add("ClinicApplyBillInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("HospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BillId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("UseTypeCode");
+				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("UseTypeName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("UseTypeId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("InHospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("LocalHospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("CaseId");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Name");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("SexId");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Age");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("AgeTypeId");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("IdCard");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Birthday");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("ApanageId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("OfficeCode");
+				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("OfficeName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("OfficeId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BedNumber");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("HistoryId");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Pregnant");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Birth");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("TransDate");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("ICD10");
+				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("IllnessName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("IllnessId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Aim");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Allow");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("ApplyDoctor");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("AuditDoctor");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("RequistionDate");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BloodType");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BloodRh");
+			Validate.Validate.classNamePropertyNameDictionary.Add("ClinicApplyProduct", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyProduct"].Add("ParentId");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyProduct"].Add("ProductId");
+			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyProduct"].Add("Amount");
+			// 血型复核信息 has a single sheet and no detail class, which is why ValidInputMenu accepts
+			// it without detail rows.
+			Validate.Validate.fileNameSheetNameDictionary.Add("血型复核信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["血型复核信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("血型复核信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["血型复核信息"].Add("TestInfo");
+			Validate.Validate.classNamePropertyNameDictionary.Add("TestInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("HospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("BillId");
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("CaseId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("MprojectCode");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("MprojectId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Positive");
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Minus");
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Bloodrh");
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Antibody1Id");
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Antibody2Id");
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Antibody3Id");
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("AntithesesId");
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("AlbumenId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("TestManCode");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("TestManId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("TestDate");
+			Validate.Validate.fileNameSheetNameDictionary.Add("交叉配血信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["交叉配血信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["交叉配血信息"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("交叉配血信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["交叉配血信息"].Add("MatchingInfo");
+			Validate.Validate.fileNameSheetClassNameDictionary["交叉配血信息"].Add("MatchingListInfo");
+			Validate.Validate.classNamePropertyNameDictionary.Add("MatchingInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("HospitalId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("HosMatchId");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Id");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("BillId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("MatcherCode");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("MatcherId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("MatchDate");
+			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Positive");
+			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Minus");
+			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Bloodrh");
+			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Testresult");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("ReTestManCode");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("ReTestManId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary.Add("MatchingListInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingId");
+			Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("BloodId");
+			Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("DonCode");
+			Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("ProCode");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MethordCode");
+				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MethordName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MethordId");
+			}
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingResultCode");
+				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingResultName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingResultId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("AllowSend");
+			Validate.Validate.fileNameSheetNameDictionary.Add("交叉配血取消信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["交叉配血取消信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["交叉配血取消信息"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("交叉配血取消信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["交叉配血取消信息"].Add("MatchAnnul");
+			Validate.Validate.fileNameSheetClassNameDictionary["交叉配血取消信息"].Add("MatchAnnulList");
+			Validate.Validate.classNamePropertyNameDictionary.Add("MatchAnnul", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("Id");
+			Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("HospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("BillId");
+			Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("MatchId");
+			Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("RecedeDate");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("StanderCode");
+				Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("ReasonCode");
+				Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("ReasonName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("StanderId");
+				Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("ReasonId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary.Add("MatchAnnulList", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("ParentId");
+			Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("BloodId");
+			Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("DonCode");
+			Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("ProCode");
+			Validate.Validate.fileNameSheetNameDictionary.Add("临床发血信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["临床发血信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["临床发血信息"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("临床发血信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["临床发血信息"].Add("SendToClinicInfo");
+			Validate.Validate.fileNameSheetClassNameDictionary["临床发血信息"].Add("SendToClinicListInfo");
+			Validate.Validate.classNamePropertyNameDictionary.Add("SendToClinicInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Id");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("HospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("BillId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("SenderCode");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("SenderId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("SendDate");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Positive");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Minus");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("BloodRh");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Testresult");
+			Validate.Validate.classNamePropertyNameDictionary.Add("SendToClinicListInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("ParentId");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("BloodId");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("DonId");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("ProId");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("StateId");
+			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("MatchId");
+			Validate.Validate.fileNameSheetNameDictionary.Add("发血回退信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["发血回退信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["发血回退信息"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("发血回退信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["发血回退信息"].Add("BloodClinicRollbackInfo");
+			Validate.Validate.fileNameSheetClassNameDictionary["发血回退信息"].Add("BloodClinicRollbackInfoList");
+			Validate.Validate.classNamePropertyNameDictionary.Add("BloodClinicRollbackInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("Id");
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("HospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("BillId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("Receder");
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("RecedeDate");
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("HandlerId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("HandlerCode");
+				Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ReasonCode");
+				Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ReasonName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("AuditorId");
+				Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ReasonId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ClinicSendId");
+			Validate.Validate.classNamePropertyNameDictionary.Add("BloodClinicRollbackInfoList", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("ParentId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("BloodId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("DonId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("ProId");
+			Validate.Validate.fileNameSheetNameDictionary.Add("报废血液信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["报废血液信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["报废血液信息"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("报废血液信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["报废血液信息"].Add("RejectInfo");
+			Validate.Validate.fileNameSheetClassNameDictionary["报废血液信息"].Add("RejectListInfo");
+			Validate.Validate.classNamePropertyNameDictionary.Add("RejectInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("Id");
+			Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("HospitalId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("ReasonCode");
+				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("ReasonName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("ReasonId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("RejectDate");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("RejectorCode");
+				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("AuditorCode");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("RejectorId");
+				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("AuditorId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("IsDelete");
+			Validate.Validate.classNamePropertyNameDictionary.Add("RejectListInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("ParentId");
+			Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("BloodId");
+			Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("DonCode");
+			Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("ProCode");
+			Validate.Validate.fileNameSheetNameDictionary.Add("退血申请信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["退血申请信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["退血申请信息"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("退血申请信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["退血申请信息"].Add("RollbackApplyInfo");
+			Validate.Validate.fileNameSheetClassNameDictionary["退血申请信息"].Add("RollbackApplyInfoList");
+			Validate.Validate.classNamePropertyNameDictionary.Add("RollbackApplyInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("Id");
+			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("HospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("OrgId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("StanderCode");
+				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("AuditorCode");
+				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ReasonCode");
+				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ReasonName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("StanderId");
+				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("AuditorId");
+				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ReasonId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ApplyDate");
+			Validate.Validate.classNamePropertyNameDictionary.Add("RollbackApplyInfoList", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("ParentId");
+			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("BloodId");
+			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("DonId");
+			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("ProId");
+			Validate.Validate.fileNameSheetNameDictionary.Add("退回血站信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["退回血站信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["退回血站信息"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("退回血站信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["退回血站信息"].Add("BloodRollbackInfo");
+			Validate.Validate.fileNameSheetClassNameDictionary["退回血站信息"].Add("BloodRollbackInfoList");
+			Validate.Validate.classNamePropertyNameDictionary.Add("BloodRollbackInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("Id");
+			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("HospitalId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("RecederCode");
+				Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("AuditorCode");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("RecederId");
+				Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("AuditorId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("RecedeDate");
+			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("ApplyId");
+			Validate.Validate.classNamePropertyNameDictionary.Add("BloodRollbackInfoList", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("ParentId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("BloodId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("DonCode");
+			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("ProCode");
+			Validate.Validate.fileNameSheetNameDictionary.Add("外调血发血信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["外调血发血信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["外调血发血信息"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("外调血发血信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["外调血发血信息"].Add("SendToHospitalInfo");
+			Validate.Validate.fileNameSheetClassNameDictionary["外调血发血信息"].Add("SendToHospitalListInfo");
+			Validate.Validate.classNamePropertyNameDictionary.Add("SendToHospitalInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("Id");
+			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("HospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("HosCodeId");
+			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("Taker");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("SenderCode");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("SenderId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("SendDate");
+			Validate.Validate.classNamePropertyNameDictionary.Add("SendToHospitalListInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("ParentId");
+			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("BloodId");
+			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("DonCode");
+			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("ProCode");
+			Validate.Validate.fileNameSheetNameDictionary.Add("调血回退信息", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["调血回退信息"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["调血回退信息"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("调血回退信息", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["调血回退信息"].Add("BloodSendRollbackInfo");
+			Validate.Validate.fileNameSheetClassNameDictionary["调血回退信息"].Add("BloodSendRollbackInfoList");
+			Validate.Validate.classNamePropertyNameDictionary.Add("BloodSendRollbackInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("Id");
+			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HosCodeId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("Receder");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HandlerCode");
+				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("AuditorCode");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HandlerId");
+				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("AuditorId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("RecedeDate");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("ReasonCode");
+				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("ReasonName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("ReasonId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("");
+			Validate.Validate.classNamePropertyNameDictionary.Add("BloodSendRollbackInfoList", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("ParentId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("BloodId");
+			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("DonCode");
+			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("ProCode");
+			Validate.Validate.fileNameSheetNameDictionary.Add("输血反应", new List<string>());
+			Validate.Validate.fileNameSheetNameDictionary["输血反应"].Add("Sheet1");
+			Validate.Validate.fileNameSheetNameDictionary["输血反应"].Add("Sheet2");
+			Validate.Validate.fileNameSheetClassNameDictionary.Add("输血反应", new List<string>());
+			Validate.Validate.fileNameSheetClassNameDictionary["输血反应"].Add("TranReactionInfo");
+			Validate.Validate.fileNameSheetClassNameDictionary["输血反应"].Add("TranReactionListInfo");
+			Validate.Validate.classNamePropertyNameDictionary.Add("TranReactionInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("HospitalId");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Id");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("CaseId");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Name");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("SexId");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("NationId");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Birthday");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeCode");
+				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Pregnant");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Birth");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("HistoryId");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ICD10");
+				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("IllnessName");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("IllnessId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("BloodTypeName");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("BloodTypeRh");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ReflectId");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("StartDate");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("EndDate");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("BloodAmount");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ReactionDate");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ResultId");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("DeadDate");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Reporter");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ReportDate");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("");
+			if (textPost == "0")
+			{
+				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("StanderCode");
+			}
+			else
+			{
+				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("StanderId");
+			}
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("DisposeDate");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Describe");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ClinicDisposition");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("DeadReason");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeDisposition");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OpinionInfo");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("IsDelete");
+			Validate.Validate.classNamePropertyNameDictionary.Add("TranReactionListInfo", new List<string>());
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("ParentId");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("BloodId");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("DonCode");
+			Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("ProCode");
+		}
+
+		/// <summary>
+		/// Standard designer disposal; components holds only designer-created components.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+            System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(ExcelToData));
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.btnLog = new System.Windows.Forms.Button();
+            this.rtbInfoList = new System.Windows.Forms.RichTextBox();
+            this.closeBT = new System.Windows.Forms.Button();
+            this.btnToDatas = new System.Windows.Forms.Button();
+            this.lbFileNames = new System.Windows.Forms.ListBox();
+            this.btnToData = new System.Windows.Forms.Button();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            this.tabPage1.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.Filter = "Excel2003|*.xls|Excel2007~|*.xlsx";
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(161)))), ((int)(((byte)(189)))));
+            this.tabPage1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.tabPage1.Controls.Add(this.btnLog);
+            this.tabPage1.Controls.Add(this.rtbInfoList);
+            this.tabPage1.Controls.Add(this.closeBT);
+            this.tabPage1.Controls.Add(this.btnToDatas);
+            this.tabPage1.Controls.Add(this.lbFileNames);
+            this.tabPage1.Controls.Add(this.btnToData);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Margin = new System.Windows.Forms.Padding(0);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Size = new System.Drawing.Size(672, 401);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "上传信息";
+            this.tabPage1.Click += new System.EventHandler(this.tabPage1_Click);
+            // 
+            // btnLog
+            // 
+            this.btnLog.BackColor = System.Drawing.Color.Transparent;
+            this.btnLog.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(161)))), ((int)(((byte)(189)))));
+            this.btnLog.FlatAppearance.BorderSize = 0;
+            this.btnLog.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.btnLog.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.btnLog.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnLog.ForeColor = System.Drawing.Color.White;
+            this.btnLog.Image = global::DataManager.Properties.Resources.ButtonBg;
+            this.btnLog.Location = new System.Drawing.Point(61, 360);
+            this.btnLog.Margin = new System.Windows.Forms.Padding(0);
+            this.btnLog.Name = "btnLog";
+            this.btnLog.Size = new System.Drawing.Size(80, 34);
+            this.btnLog.TabIndex = 5;
+            this.btnLog.Text = "日志保存";
+            this.btnLog.UseVisualStyleBackColor = false;
+            this.btnLog.Click += new System.EventHandler(this.btnLog_Click);
+            // 
+            // rtbInfoList
+            // 
+            this.rtbInfoList.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(6)))), ((int)(((byte)(96)))), ((int)(((byte)(132)))));
+            this.rtbInfoList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.rtbInfoList.Font = new System.Drawing.Font("宋体", 12F);
+            this.rtbInfoList.ForeColor = System.Drawing.Color.White;
+            this.rtbInfoList.Location = new System.Drawing.Point(209, 1);
+            this.rtbInfoList.Margin = new System.Windows.Forms.Padding(0);
+            this.rtbInfoList.Name = "rtbInfoList";
+            this.rtbInfoList.Size = new System.Drawing.Size(460, 352);
+            this.rtbInfoList.TabIndex = 4;
+            this.rtbInfoList.Text = "";
+            // 
+            // closeBT
+            // 
+            this.closeBT.BackColor = System.Drawing.Color.Transparent;
+            this.closeBT.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(161)))), ((int)(((byte)(189)))));
+            this.closeBT.FlatAppearance.BorderSize = 0;
+            this.closeBT.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.closeBT.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.closeBT.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.closeBT.ForeColor = System.Drawing.Color.White;
+            this.closeBT.Image = global::DataManager.Properties.Resources.ButtonBg;
+            this.closeBT.Location = new System.Drawing.Point(575, 360);
+            this.closeBT.Margin = new System.Windows.Forms.Padding(0);
+            this.closeBT.Name = "closeBT";
+            this.closeBT.Size = new System.Drawing.Size(80, 34);
+            this.closeBT.TabIndex = 4;
+            this.closeBT.Text = "关 闭";
+            this.closeBT.UseVisualStyleBackColor = false;
+            this.closeBT.Click += new System.EventHandler(this.closeBT_Click);
+            // 
+            // btnToDatas
+            // 
+            this.btnToDatas.BackColor = System.Drawing.Color.Transparent;
+            this.btnToDatas.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(161)))), ((int)(((byte)(189)))));
+            this.btnToDatas.FlatAppearance.BorderSize = 0;
+            this.btnToDatas.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.btnToDatas.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.btnToDatas.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnToDatas.ForeColor = System.Drawing.Color.White;
+            this.btnToDatas.Image = global::DataManager.Properties.Resources.ButtonBg;
+            this.btnToDatas.Location = new System.Drawing.Point(485, 360);
+            this.btnToDatas.Margin = new System.Windows.Forms.Padding(0);
+            this.btnToDatas.Name = "btnToDatas";
+            this.btnToDatas.Size = new System.Drawing.Size(80, 34);
+            this.btnToDatas.TabIndex = 2;
+            this.btnToDatas.Text = "选择文件夹";
+            this.btnToDatas.UseVisualStyleBackColor = false;
+            this.btnToDatas.Click += new System.EventHandler(this.btnToDatas_Click);
+            // 
+            // lbFileNames
+            // 
+            this.lbFileNames.AllowDrop = true;
+            this.lbFileNames.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(6)))), ((int)(((byte)(96)))), ((int)(((byte)(132)))));
+            this.lbFileNames.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.lbFileNames.Font = new System.Drawing.Font("宋体", 12F);
+            this.lbFileNames.ForeColor = System.Drawing.Color.White;
+            this.lbFileNames.FormattingEnabled = true;
+            this.lbFileNames.ItemHeight = 16;
+            this.lbFileNames.Location = new System.Drawing.Point(1, 1);
+            this.lbFileNames.Margin = new System.Windows.Forms.Padding(0);
+            this.lbFileNames.Name = "lbFileNames";
+            this.lbFileNames.Size = new System.Drawing.Size(206, 352);
+            this.lbFileNames.TabIndex = 4;
+            // 
+            // btnToData
+            // 
+            this.btnToData.BackColor = System.Drawing.Color.Transparent;
+            this.btnToData.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(161)))), ((int)(((byte)(189)))));
+            this.btnToData.FlatAppearance.BorderSize = 0;
+            this.btnToData.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.btnToData.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.btnToData.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnToData.ForeColor = System.Drawing.Color.White;
+            this.btnToData.Image = global::DataManager.Properties.Resources.ButtonBg;
+            this.btnToData.Location = new System.Drawing.Point(395, 360);
+            this.btnToData.Margin = new System.Windows.Forms.Padding(0);
+            this.btnToData.Name = "btnToData";
+            this.btnToData.Size = new System.Drawing.Size(80, 34);
+            this.btnToData.TabIndex = 1;
+            this.btnToData.Text = "选择文件";
+            this.btnToData.UseVisualStyleBackColor = false;
+            this.btnToData.Click += new System.EventHandler(this.btnToData_Click);
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Location = new System.Drawing.Point(-4, 0);
+            this.tabControl1.Margin = new System.Windows.Forms.Padding(0);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.Padding = new System.Drawing.Point(0, 0);
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(680, 427);
+            this.tabControl1.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
+            this.tabControl1.TabIndex = 0;
+            // 
+            // saveFileDialog1
+            // 
+            this.saveFileDialog1.Filter = "文本文件|*.txt";
+            // 
+            // ExcelToData
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(61)))), ((int)(((byte)(161)))), ((int)(((byte)(189)))));
+            this.ClientSize = new System.Drawing.Size(670, 421);
+            this.Controls.Add(this.tabControl1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
+            this.Icon = ((System.Drawing.Icon)(componentResourceManager.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "ExcelToData";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "业务数据导入";
+            this.Load += new System.EventHandler(this.ExcelToData_Load);
+            this.tabPage1.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+		}
+	}
+}

@@ -1,0 +1,71 @@
+namespace Syralia.Json
+{
+    /// <summary>
+    /// This class is for serializing CSharp
+    /// </summary>
+    public static class CSharp
+    {
+        /// <summary>
+        /// Deserialize C# source code (no include namespace) to object.
+        /// </summary>
+        /// <param name="s">C# source code</param>
+        /// <param name="type">Type</param> 
+        /// <returns>object</returns>
+        public static System.Object Deserialize(System.String s, System.Type type)
+        {
+            // A new deserializer is created for each call, so no state is shared between calls.
+            CSharpConverter .Deserializer c = new CSharpConverter.Deserializer ();
+            return c.Deserialize(s, type);
+        }
+
+        /// <summary>
+        /// Serialize C# source code (no include namespace)
+        /// </summary>
+        /// <param name="o"></param>
+        /// <returns></returns>
+        public static System.String Serialize(System.Object o)
+        {
+            // This overload never honors JsonIgnoreAttribute; all fields and properties are
+            // written.
+            CSharpConverter.Serializer j = new CSharpConverter.Serializer(o, false);
+            return j.Value;
+        }
+
+        /// <summary>
+        /// Serialize C# source code (no include namespace)
+        /// </summary>
+        /// <param name="o"></param>
+        /// <param name="jsonAttribute">Serialize use the property JsonIgnoreAttribute</param>
+        /// <returns></returns>
+        public static System.String Serialize(object o, bool jsonAttribute)
+        {
+            CSharpConverter.Serializer j = new CSharpConverter.Serializer(o, jsonAttribute);
+            return j.Value;
+        }
+
+        /// <summary>
+        /// Serialize C# source code (no include namespace)
+        /// </summary>
+        /// <param name="o"></param>
+        /// <returns></returns>
+        public static System.Text.StringBuilder SerializeToStringBuilder(System.Object o)
+        {
+            CSharpConverter.Serializer j = new CSharpConverter.Serializer(o, false);
+            // Returns the builder itself rather than a string, so the caller can append to it
+            // without an extra copy.
+            return j.ValueOfStringBuilder;
+        }
+
+        /// <summary>
+        /// Serialize C# source code (no include namespace)
+        /// </summary>
+        /// <param name="o"></param>
+        /// <param name="jsonAttribute">Serialize use the property JsonIgnoreAttribute</param>
+        /// <returns></returns>
+        public static System.Text.StringBuilder SerializeToStringBuilder(object o, bool jsonAttribute)
+        {
+            CSharpConverter.Serializer j = new CSharpConverter.Serializer(o, jsonAttribute);
+            return j.ValueOfStringBuilder;
+        }
+    }
+}

@@ -1,0 +1,498 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Globalization;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Data;
+using System.Text;
+
+namespace Syralia.Json
+{
+    /// <summary>
+    /// Builds the whole JSON text in the constructor; Serialize() then hands back the same builder,
+    /// so every call returns the same text rather than serializing again.
+    /// </summary>
+    internal class GsonSerialize
+    {
+        private const string True = "true";
+        private const string False = "false";
+        private const string Null = "null";
+        private static readonly DateTime MinimumJavaScriptDate;
+        private static readonly long InitialJavaScriptDateTicks;
+        private StringBuilder json = new StringBuilder();
+        private bool jsonAttribute = false;
+
+        internal StringBuilder Serialize()
+        {
+            return this.json;
+        }
+
+        /// <summary>
+        /// When jsonAttribute is true, members marked with JsonIgnoreAttribute are left out of
+        /// plain objects; tables and collections are not filtered.
+        /// </summary>
+        internal GsonSerialize(object o,bool jsonAttribute)
+        {
+            this.jsonAttribute = jsonAttribute;
+            this.Serialize(o);
+        }
+
+        private void WriterNull()
+        {
+            this.json.Append(Null);
+        }
+
+
+        private void WriterValue(bool value)
+        {
+            if  (value)
+            {
+                this.json.Append(True);
+                return;
+            }
+            this.json.Append(False);
+        }
+
+        private void WriterValue(sbyte value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(byte value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(short value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(ushort value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(int value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(uint value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(long value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(ulong value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(float value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(double value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(decimal value)
+        {
+            this.json.Append(value.ToString(CultureInfo.InvariantCulture));
+        }
+
+        private void WriterValue(DateTime value)
+        {
+            // Dates become quoted text in a fixed invariant-culture form rather than numbers, e.g.
+            // 5 Jan 2020 15:07:09 gives "Jan 5, 2020 3:07:09 PM". Time zone and milliseconds are
+            // not written.
+            this.json.Append(Syralia.Json.Serialize.EscapeString(value.ToString("MMM d, yyyy h:mm:ss tt", CultureInfo.InvariantCulture)));
+        }
+
+        private void WriterValue(char value)
+        {
+            if (value == '\0')
+            {
+                this.json.Append("\"\\u0000\"");
+                return;
+            }
+            this.WriterValue(char.ToString(value));
+        }
+
+        private void WriterValue(string value)
+        {
+            this.json.Append(Syralia.Json.Serialize.EscapeString(value.ToString(CultureInfo.InvariantCulture)));
+        }
+
+        /// <summary>
+        /// Writes a primitive, decimal, DateTime, char or string through its TypeCode. Null gives
+        /// null. TypeCodes without a case below append nothing at all.
+        /// </summary>
+        private void WriterConvertible(object o)
+        {
+            if (o == null)
+            {
+                this.WriterNull();
+                return;
+            }
+            IConvertible convertible = o as IConvertible;
+            switch (convertible.GetTypeCode())
+            {
+                case TypeCode.Boolean:
+                    this.WriterValue((bool)convertible);
+                    break;
+                case TypeCode.SByte:
+                    this.WriterValue((sbyte)convertible);
+                    break;
+                case TypeCode.Byte:
+                    this.WriterValue((byte)convertible);
+                    break;
+                case TypeCode.Int16:
+                    this.WriterValue((short)convertible);
+                    break;
+                case TypeCode.UInt16:
+                    this.WriterValue((ushort)convertible);
+                    break;
+                case TypeCode.Int32:
+                    this.WriterValue((int)convertible);
+                    break;
+                case TypeCode.UInt32:
+                    this.WriterValue((uint)convertible);
+                    break;
+                case TypeCode.Int64:
+                    this.WriterValue((long)convertible);
+                    break;
+                case TypeCode.UInt64:
+                    this.WriterValue((ulong)convertible);
+                    break;
+                case TypeCode.Single:
+                    this.WriterValue((float)convertible);
+                    break;
+                case TypeCode.Double:
+                    this.WriterValue((double)convertible);
+                    break;
+                case TypeCode.Decimal:
+                    this.WriterValue((decimal)convertible);
+                    break;
+                case TypeCode.DateTime:
+                    this.WriterValue((DateTime)convertible);
+                    break;
+                case TypeCode.Char:
+                    this.WriterValue((char)convertible);
+                    break;
+                case TypeCode.String:
+                    this.WriterValue((string)convertible);
+                    break;
+            }
+        }
+
+        private void Serialize(object o)
+        {
+
+            if ((object)DBNull.Value == o)
+            {
+                this.WriterNull();
+               
+            }
+            if (!(o == null))
+            {
+                // The order of these checks decides the output shape. Convertible values such as
+                // strings are tested first. Data sets and tables come before the generic
+                // collection tests. IDictionary must precede ICollection, because every dictionary
+                // is also an ICollection and would otherwise come out as a flat array.
+                if (typeof(IConvertible).IsAssignableFrom(o.GetType()))
+                {
+                    this.WriterConvertible(o);
+                    return;
+                }
+                if (typeof(DataSet).IsAssignableFrom(o.GetType()))
+                {
+                    this.SerializeDataSet((DataSet)o);
+                    return;
+                }
+                if (typeof(DataTable).IsAssignableFrom(o.GetType()))
+                {
+                    this.SerializeDataTable((DataTable)o);
+                    return;
+                }
+              
+                // Any IList, arrays included, becomes a JSON array in index order; nested elements
+                // recurse through Serialize.
+                if (typeof(IList).IsAssignableFrom(o.GetType()))
+                {
+                    this.SerializeIList((IList)o);
+                    return;
+                }
+                if (typeof(IDictionary).IsAssignableFrom(o.GetType()))
+                {
+                    this.SerializeIDictionary((IDictionary)o);
+                    return;
+                }
+                if (typeof(ICollection).IsAssignableFrom(o.GetType()))
+                {
+                    this.SerializeICollection((ICollection)o);
+                    return;
+                }
+
+                // Anything left is written as an object from its fields and properties.
+                this.SerializeObject(o);
+                return;
+            }
+            this.WriterNull();
+            return;
+        }
+
+        private void SerializeIList(IList list)
+        {
+            this.json.Append("[");
+            for (int i = 0; i < list.Count; i++)
+            {
+                if (i > 0)
+                {
+                    this.json.Append(",");
+                }
+                this.Serialize(list[i]);
+            }
+            this.json.Append("]");
+        }
+        /// <summary>
+        /// Each key is written through Serialize just like a value, so a string key comes out
+        /// quoted. Entries appear in the dictionary's own enumeration order.
+        /// </summary>
+        private void SerializeIDictionary(IDictionary dictionary)
+        {
+            this.json.Append("{");
+            int num = 0;
+            IDictionaryEnumerator dictionaryEnumerator = dictionary.GetEnumerator();
+            try
+            {
+                while (dictionaryEnumerator.MoveNext())
+                {
+                    DictionaryEntry dictionaryEntry = (DictionaryEntry)dictionaryEnumerator.Current;
+                    if (num > 0)
+                    {
+                        this.json.Append(",");
+                    }
+                    this.Serialize(dictionaryEntry.Key);
+                    this.json.Append(":");
+                    this.Serialize(dictionaryEntry.Value);
+                    num++;
+                }
+            }
+            finally
+            {
+                // The non-generic enumerator may or may not be disposable, so it is disposed only
+                // when it is, even if serializing an entry throws.
+                IDisposable disposable = dictionaryEnumerator as IDisposable;
+                if (disposable != null)
+                {
+                    disposable.Dispose();
+                }
+            }
+            this.json.Append("}");
+        }
+        private void SerializeICollection(ICollection collection)
+        {
+            // Copied into an array first so the collection can reuse the IList path. Count must
+            // match what CopyTo writes.
+            object[] array = new object[collection.Count];
+            collection.CopyTo(array, 0);
+            this.SerializeIList(array);
+        }
+
+        private void SerializeObject(object o)
+        {
+            this.json.Append("{");
+            Collection<MemberInfo> fieldsAndProperties = Syralia.Json.Serialize.GetFieldsAndProperties(o.GetType());
+            Collection<MemberInfo> collectionMemberInfo = new Collection<MemberInfo>();
+
+            // The member list comes from Serialize.GetFieldsAndProperties; only fields and
+            // properties are kept. Filtering happens before writing, so the comma logic below
+            // counts only members that are actually output.
+            Attribute attribute = null;
+            foreach (var item in fieldsAndProperties)
+            {
+                if ((item.MemberType == MemberTypes.Field || item.MemberType == MemberTypes.Property) )
+                {
+                    if (jsonAttribute)
+                    {
+                        attribute = Attribute.GetCustomAttribute(item, typeof(JsonIgnoreAttribute));
+                        if (attribute == null)
+                        {
+                            collectionMemberInfo.Add(item);
+                        } 
+                    }
+                    else
+                    {
+                        collectionMemberInfo.Add(item);
+                    }
+                }               
+            }
+
+            for (int i = 0; i < collectionMemberInfo.Count; i++)
+            {
+                if (i > 0)
+                {
+                    this.json.Append(",");
+                }
+                // Member names are emitted as escaped strings, so they are always quoted keys.
+                this.WriterConvertible(collectionMemberInfo[i].Name);
+                this.json.Append(":");
+                switch (collectionMemberInfo[i].MemberType)
+                {
+                    case MemberTypes.Field:
+                        this.Serialize(((FieldInfo)collectionMemberInfo[i]).GetValue(o));
+                        break;
+                    case MemberTypes.Property:
+                        // Indexed properties would need arguments here; the getter is called with
+                        // none, and any exception from a getter propagates out of the serializer.
+                        this.Serialize(((PropertyInfo)collectionMemberInfo[i]).GetValue(o, null));
+                        break;
+                }
+            }
+            this.json.Append("}");
+        }
+        /// <summary>
+        /// Column metadata: the name plus the CLR type's full name, e.g.
+        /// {"Name":"Id","Type":"System.Int32"}.
+        /// </summary>
+        private void SerializeDataColumn(DataColumn dataColumn)
+        {
+            this.json.Append("{");
+            this.json.Append("\"Name\":");
+            this.WriterConvertible(dataColumn.ColumnName);
+            this.json.Append(",");
+            this.json.Append("\"Type\":");
+            this.WriterConvertible(dataColumn.DataType.FullName);
+            this.json.Append("}");
+        }
+        private void SerializeDataColumnCollection(DataColumnCollection dataColumnCollection)
+        {
+            this.json.Append("[");
+            bool flag = false;
+            foreach (DataColumn dataColumn in dataColumnCollection)
+            {
+                if (flag)
+                {
+                    this.json.Append(",");
+                }
+                this.SerializeDataColumn(dataColumn);
+                flag = true;
+            }
+            this.json.Append("]");
+        }
+        /// <summary>
+        /// A row is a positional array, not an object. Values line up with the "Columns" array by
+        /// index, and a DBNull cell goes through the DBNull branch of Serialize.
+        /// </summary>
+        private void SerializeDataRow(DataRow dataRow)
+        {
+            this.json.Append("[");
+            for (int i = 0; i < dataRow.Table.Columns.Count; i++)
+            {
+                if (i > 0)
+                {
+                    this.json.Append(",");
+                }
+                this.Serialize(dataRow[i]);
+            }
+            this.json.Append("]");
+        }
+        private void SerializeDataRowCollection(DataRowCollection dataRowCollection)
+        {
+            this.json.Append("[");
+            bool flag = false;
+            foreach (DataRow dataRow in dataRowCollection)
+            {
+                if (flag)
+                {
+                    this.json.Append(",");
+                }
+                this.SerializeDataRow(dataRow);
+                flag = true;
+            }
+            this.json.Append("]");
+        }
+        /// <summary>
+        /// Table layout is {"Name","Column","Columns","Rows"}. "Column" maps each column name to
+        /// its index, e.g. columns Id, Name give {"Id":0,"Name":1}, so readers can find a cell in a
+        /// row array by name. Duplicate-looking names are impossible because DataColumnCollection
+        /// rejects them.
+        /// </summary>
+        private void SerializeDataTable(DataTable dataTable)
+        {
+            this.json.Append("{");
+            this.json.Append("\"Name\":");
+            this.WriterConvertible(dataTable.TableName);
+            this.json.Append(",");
+            this.json.Append("\"Column\":");
+            this.json.Append("{");
+            for (int i = 0; i < dataTable.Columns.Count; i++)
+            {
+                if (i > 0)
+                {
+                    this.json.Append(",");
+                }
+                this.WriterConvertible(dataTable.Columns[i].ColumnName);
+                this.json.Append(":");
+                // The index is written as a bare number, matching the position used in each row
+                // array.
+                this.json.Append(i.ToString(CultureInfo.InvariantCulture));
+            }
+            this.json.Append("}");
+            this.json.Append(",");
+            this.json.Append("\"Columns\":");
+            this.SerializeDataColumnCollection(dataTable.Columns);
+            this.json.Append(",");
+            this.json.Append("\"Rows\":");
+            this.SerializeDataRowCollection(dataTable.Rows);
+            this.json.Append("}");
+        }
+        private void SerializeDataTableCollection(DataTableCollection dataTableCollection)
+        {
+            this.json.Append("[");
+            bool flag = false;
+            foreach (DataTable dataTable in dataTableCollection)
+            {
+                if (flag)
+                {
+                    this.json.Append(",");
+                }
+                this.SerializeDataTable(dataTable);
+                flag = true;
+            }
+            this.json.Append("]");
+        }
+        /// <summary>
+        /// A data set is its name plus an array of tables, each laid out as in SerializeDataTable.
+        /// </summary>
+        private void SerializeDataSet(DataSet dataSet)
+        {
+            this.json.Append("{");
+            this.json.Append("\"Name\":");
+            this.WriterConvertible(dataSet.DataSetName);
+            this.json.Append(",");
+            this.json.Append("\"Tables\":");
+            this.SerializeDataTableCollection(dataSet.Tables);
+            this.json.Append("}");
+        }
+        /// <summary>
+        /// These dates are converted with ToUniversalTime, so the stored values depend on the local
+        /// time zone of the machine.
+        /// </summary>
+        static GsonSerialize()
+        {
+            GsonSerialize.MinimumJavaScriptDate = new DateTime(100, 1, 1).ToUniversalTime();
+            GsonSerialize.InitialJavaScriptDateTicks = new DateTime(1970, 1, 1).ToUniversalTime().Ticks;
+        }
+    }
+}
