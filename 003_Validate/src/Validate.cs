@@ -263,9 +263,14 @@ namespace Validate
                 {
                     foreach (var attrItem in attrs)
                     {
-                        switch (((ValidateAttribute)attrItem).ValidateType)
+                        // 组合的规则逐个执行其中每一项的验证
+                        foreach (ValidateType validateType in Enum.GetValues(typeof(ValidateType)))
                         {
-                            case ValidateType.Required:
+                        if (!((ValidateAttribute)attrItem).ValidateType.HasFlag(validateType))
+                            continue;
+                        switch (validateType)
+                        {
+                            case ValidateType.IsNotEmpty:
                                 if (null != propertyValues[i])
                                 {
                                     // Since propertyValues[i] was just indexed, the array has at
@@ -289,7 +294,7 @@ namespace Validate
                                     valid.Append(string.Format("{0} 不能为空", item.Name));
                                 }
                                 break;
-                            case ValidateType.StringLength:
+                            case ValidateType.MaxLength:
                                 if (propertyValues[i] != null && propertyValues[i].ToString().Length >= 1)
                                 {
                                     // MaxLength is "n" for a plain length limit or "n,m" for
@@ -328,7 +333,7 @@ namespace Validate
                                 break;
                             case ValidateType.Url:
                                 break;
-                            case ValidateType.RegularExpression:
+                            case ValidateType.IsRegular:
                                 if (!Regex.IsMatch(propertyValues[i].ToString(), ((ValidateAttribute)attrItem).regular))
                                     valid.Append(string.Format(" {0}的格式不正确", item.Name));
                                 break;
@@ -337,8 +342,9 @@ namespace Validate
                             // missing.
                             case ValidateType.Range:
                                 if (propertyValues[i] != null && propertyValues[i].ToString().Length >= 1)
-                                    goto case ValidateType.StringLength;
-                                goto case ValidateType.Required;
+                                    goto case ValidateType.MaxLength;
+                                goto case ValidateType.IsNotEmpty;
+                        }
                         }
                     }
                 }

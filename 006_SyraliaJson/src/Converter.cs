@@ -12,7 +12,7 @@ namespace Syralia.Json {
             return c.Serialize();
         }
 
-        public static object ToCSharp(string value, System.Type type) {
+        public static object ToCSharp(this string value, System.Type type) {
             // The single-type overload wraps the text in brackets so it reads as a one-element
             // array and reuses the array path; the first result is returned.
             value = "[" + value + "]";

@@ -11,6 +11,9 @@ namespace BM.Validate
         /// <summary>
         /// Equals 18, which is two bits. A HasFlag test needs both 2 and 16 set.
         /// </summary>
-        IsRegular =2|16
+        IsRegular =2|16,
+        Email = 8,
+        Url = 32,
+        Range = 64
     }
 }

@@ -184,15 +184,15 @@ namespace Syralia.Controls.Pdf
         /// <summary>
         /// 中文字体
         /// </summary>
-        private static BaseFont theFont = BaseFont.CreateFont(Environment.GetFolderPath(Environment.SpecialFolder.System).Substring(0, Environment.GetFolderPath(Environment.SpecialFolder.System).LastIndexOf("\\")) + "\\fonts\\STZHONGS.TTF", BaseFont.IDENTITY_H, true);
+        private static BaseFont theFont = BaseFont.CreateFont(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "STZHONGS.TTF"), BaseFont.IDENTITY_H, true);
 
         /// <summary>
         /// 中文字体
         /// </summary>
         public static BaseFont TheFont
         {
-            // The font is loaded once for the whole type, from a fonts folder beside the system
-            // folder. For example, C:\Windows\System32 leads to C:\Windows\fonts\STZHONGS.TTF. It
+            // The font is loaded once for the whole type, from the system's fonts folder. For
+            // example, C:\Windows\Fonts\STZHONGS.TTF on Windows, ~/.fonts/STZHONGS.TTF under Mono. It
             // is embedded with Identity-H encoding so Chinese text renders in the PDF. If
             // CreateFont fails, the error surfaces as a TypeInitializationException when the type
             // is first used.
@@ -338,7 +338,7 @@ namespace Syralia.Controls.Pdf
                 datatable.Cellspacing = 0;
 
                 //设置宽度百分比
-                datatable.WidthPercentage = this._reportInfo.Page.TotalWidth * 100 / (this._reportInfo.Page.PaperWidth - this._reportInfo.Page.Left - this._reportInfo.Page.Right);
+                datatable.Width = this._reportInfo.Page.TotalWidth * 100 / (this._reportInfo.Page.PaperWidth - this._reportInfo.Page.Left - this._reportInfo.Page.Right);
 
                 //设置宽度
                 datatable.Widths = this._reportInfo.Page.Widths;
@@ -436,7 +436,7 @@ namespace Syralia.Controls.Pdf
                                     // Only odd repetitions (the second, fourth and so on) get
                                     // Color, so the body rows alternate between the default
                                     // background and Color.
-                                    datacell.BackgroundColor = new iTextSharp.text.Color(this.color);
+                                    datacell.BackgroundColor = new iTextSharp.text.BaseColor(this.color);
                                 }
 
                                 if (this.autoCellHeight)
@@ -634,7 +634,7 @@ namespace Syralia.Controls.Pdf
                 datatable.Cellspacing = 0;
 
                 //设置宽度百分比
-                datatable.WidthPercentage = this._reportInfo.Page.TotalWidth * 100 / (this._reportInfo.Page.PaperWidth - this._reportInfo.Page.Left - this._reportInfo.Page.Right);
+                datatable.Width = this._reportInfo.Page.TotalWidth * 100 / (this._reportInfo.Page.PaperWidth - this._reportInfo.Page.Left - this._reportInfo.Page.Right);
 
                 //设置宽度
                 datatable.Widths = this._reportInfo.Page.Widths;

@@ -1,4 +1,4 @@
-namespace BM.SimpleTree
+namespace Syralia.Controls.SimpleTree
 {
     public class Tree
     {

@@ -1,0 +1,9 @@
+namespace BM
+{
+    /// <summary>
+    /// 列表表头信息
+    /// </summary>
+    public class EntityListInfo
+    {
+    }
+}

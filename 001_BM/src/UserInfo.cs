@@ -1,0 +1,9 @@
+namespace BM
+{
+    /// <summary>
+    /// 用户信息
+    /// </summary>
+    public class UserInfo
+    {
+    }
+}
