@@ -6,6 +6,60 @@ namespace DataManager.WebService {
 
     public partial class HisService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private BldSedBloodANDEntryInfoCompletedEventHandler ae;
+        
+        private SendBloodInfoCompletedEventHandler af;
+        
+        private DeleteBloodInfoCompletedEventHandler ag;
+        
+        private GetSendBloodInfoCompletedEventHandler ah;
+        
+        private DeleteSendSingleBloodInfoCompletedEventHandler ai;
+        
+        private InPatientInfoCompletedEventHandler aj;
+        
+        private InCureInfoCompletedEventHandler ak;
+        
+        private InSecondPatientInfoCompletedEventHandler al;
+        
+        private InSecondCureInfoCompletedEventHandler am;
+        
+        private GetApplyBillCompletedEventHandler an;
+        
+        private GetTestInfoCompletedEventHandler ao;
+        
+        private GetMatchInfoCompletedEventHandler ap;
+        
+        private GetMatchAnnulInfoCompletedEventHandler aq;
+        
+        private GetSendToClinicalCompletedEventHandler ar;
+        
+        private GetSendBackInfoCompletedEventHandler at;
+        
+        private GetRejectInfoCompletedEventHandler au;
+        
+        private GetRollbackApplyCompletedEventHandler av;
+        
+        private GetBloodRollBackCompletedEventHandler aw;
+        
+        private GetSendToHospitalInfoCompletedEventHandler ax;
+        
+        private GetBloodSendRollbackInfoCompletedEventHandler ay;
+        
+        private GetTranReactionInfoCompletedEventHandler az;
+        
+        private SelectNationalityInfoCompletedEventHandler ba;
+        
+        private SelectNationInfoCompletedEventHandler bb;
+        
+        private SelectProductInfoCompletedEventHandler bc;
+        
+        private SelectProductNameInfoCompletedEventHandler bd;
+        
+        private SelectOfficeInfoCompletedEventHandler be;
+        
+        private SelectBedAreaInfoCompletedEventHandler bf;
+        
         /// <summary>
         /// Lock-free subscription shared by every event below. T is constrained only to class, so
         /// the casts go through object, and a T that is not a delegate type fails with

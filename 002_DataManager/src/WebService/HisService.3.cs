@@ -7,6 +7,50 @@ namespace DataManager.WebService {
 
     public partial class HisService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        private SelectIllnessInfoCompletedEventHandler bg;
+        
+        private SelectUseTypeInfoCompletedEventHandler bh;
+        
+        private GetApplyBillInfoCompletedEventHandler bi;
+        
+        private SyncOfficeInfoCompletedEventHandler bj;
+        
+        private SyncIllnessInfoCompletedEventHandler bk;
+        
+        private SaveClinicApplyInfoCompletedEventHandler bl;
+        
+        private SyncApplyStateCompletedEventHandler bm;
+        
+        private SaveClinicApplyInfosCompletedEventHandler bn;
+        
+        private SelectHISApplyIdCompletedEventHandler bo;
+        
+        private SyncHISOrderInfoCompletedEventHandler bp;
+        
+        private SyncHISRestoreInfoCompletedEventHandler bq;
+        
+        private SyncHISConfirmOrderCompletedEventHandler br;
+        
+        private SyncBSBloodSendInfoCompletedEventHandler bs;
+        
+        private SyncHISBloodSendInfoCompletedEventHandler bt;
+        
+        private SyncHISBloodBackInfoCompletedEventHandler bu;
+        
+        private SyncHISBloodRejectInfoCompletedEventHandler bv;
+        
+        private SyncHISReactionInfoCompletedEventHandler bw;
+        
+        private SyncBSBloodBackInfoCompletedEventHandler bx;
+        
+        private SyncHISLateCheckInfoCompletedEventHandler bz;
+        
+        private SyncBloodStorageListsCompletedEventHandler ca;
+        
+        private SyncRemoveBloodInfosCompletedEventHandler cb;
+        
+        private SyncRollbackRemoveInfoCompletedEventHandler cc;
+        
         public event SelectIllnessInfoCompletedEventHandler SelectIllnessInfoCompleted {
             add { this.bg += value; }
             remove { this.bg -= value; }
@@ -162,13 +206,13 @@ namespace DataManager.WebService {
         private void OnSyncInsertRemoveOutOperationCompleted(object arg) {
             // When this check fails, the result and any Error are dropped silently; asynchronous
             // failures are never thrown to the caller.
-            if ((this.n != null)) {
+            if ((this.SyncInsertRemoveOutCompleted != null)) {
                 // InvokeAsync hands its callback an InvokeCompletedEventArgs, so this cast holds
                 // for every completion routed here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on unchanged, so a handler must check
                 // Error before reading the result.
-                this.n(this, new SyncInsertRemoveOutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SyncInsertRemoveOutCompleted(this, new SyncInsertRemoveOutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -6,20 +6,12 @@ namespace DataManager.WebService {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HisServiceSoap", Namespace="http://his.example/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TranReactionMoreInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClinicApplyBaseBillInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BloodBaseInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DictionaryInfo))]
     public partial class HisService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnBldSedBloodANDEntryInfoOperationCompleted(object arg) {
-            if ((this.BldSedBloodANDEntryInfoCompleted != null)) {
+            if ((this.ae != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BldSedBloodANDEntryInfoCompleted(this, new BldSedBloodANDEntryInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ae(this, new BldSedBloodANDEntryInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -49,9 +41,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSendBloodInfoOperationCompleted(object arg) {
-            if ((this.SendBloodInfoCompleted != null)) {
+            if ((this.af != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendBloodInfoCompleted(this, new SendBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.af(this, new SendBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -81,9 +73,9 @@ namespace DataManager.WebService {
         }
         
         private void OnDeleteBloodInfoOperationCompleted(object arg) {
-            if ((this.DeleteBloodInfoCompleted != null)) {
+            if ((this.ag != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteBloodInfoCompleted(this, new DeleteBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ag(this, new DeleteBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -113,9 +105,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetSendBloodInfoOperationCompleted(object arg) {
-            if ((this.GetSendBloodInfoCompleted != null)) {
+            if ((this.ah != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSendBloodInfoCompleted(this, new GetSendBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ah(this, new GetSendBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -145,9 +137,9 @@ namespace DataManager.WebService {
         }
         
         private void OnDeleteSendSingleBloodInfoOperationCompleted(object arg) {
-            if ((this.DeleteSendSingleBloodInfoCompleted != null)) {
+            if ((this.ai != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteSendSingleBloodInfoCompleted(this, new DeleteSendSingleBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ai(this, new DeleteSendSingleBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -175,9 +167,9 @@ namespace DataManager.WebService {
         }
         
         private void OnInPatientInfoOperationCompleted(object arg) {
-            if ((this.InPatientInfoCompleted != null)) {
+            if ((this.aj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InPatientInfoCompleted(this, new InPatientInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aj(this, new InPatientInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -205,9 +197,9 @@ namespace DataManager.WebService {
         }
         
         private void OnInCureInfoOperationCompleted(object arg) {
-            if ((this.InCureInfoCompleted != null)) {
+            if ((this.ak != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InCureInfoCompleted(this, new InCureInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ak(this, new InCureInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -235,9 +227,9 @@ namespace DataManager.WebService {
         }
         
         private void OnInSecondPatientInfoOperationCompleted(object arg) {
-            if ((this.InSecondPatientInfoCompleted != null)) {
+            if ((this.al != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InSecondPatientInfoCompleted(this, new InSecondPatientInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.al(this, new InSecondPatientInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -265,9 +257,9 @@ namespace DataManager.WebService {
         }
         
         private void OnInSecondCureInfoOperationCompleted(object arg) {
-            if ((this.InSecondCureInfoCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InSecondCureInfoCompleted(this, new InSecondCureInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.am(this, new InSecondCureInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +290,9 @@ namespace DataManager.WebService {
         }
 
         private void OnGetApplyBillOperationCompleted(object arg) {
-            if ((this.GetApplyBillCompleted != null)) {
+            if ((this.an != null)) {
                 var e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetApplyBillCompleted(this, new GetApplyBillCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.an(this, new GetApplyBillCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -331,9 +323,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetTestInfoOperationCompleted(object arg) {
-            if ((this.GetTestInfoCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTestInfoCompleted(this, new GetTestInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ao(this, new GetTestInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -364,9 +356,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetMatchInfoOperationCompleted(object arg) {
-            if ((this.GetMatchInfoCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMatchInfoCompleted(this, new GetMatchInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ap(this, new GetMatchInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -397,9 +389,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetMatchAnnulInfoOperationCompleted(object arg) {
-            if ((this.GetMatchAnnulInfoCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMatchAnnulInfoCompleted(this, new GetMatchAnnulInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.aq(this, new GetMatchAnnulInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -430,9 +422,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetSendToClinicalOperationCompleted(object arg) {
-            if ((this.GetSendToClinicalCompleted != null)) {
+            if ((this.ar != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSendToClinicalCompleted(this, new GetSendToClinicalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ar(this, new GetSendToClinicalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -463,9 +455,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetSendBackInfoOperationCompleted(object arg) {
-            if ((this.GetSendBackInfoCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSendBackInfoCompleted(this, new GetSendBackInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.at(this, new GetSendBackInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -496,9 +488,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetRejectInfoOperationCompleted(object arg) {
-            if ((this.GetRejectInfoCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRejectInfoCompleted(this, new GetRejectInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.au(this, new GetRejectInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

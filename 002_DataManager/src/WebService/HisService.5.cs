@@ -9,14 +9,6 @@ namespace DataManager.WebService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HisServiceSoap", Namespace="http://www.syralia.com.cn/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TranReactionMoreInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClinicApplyBaseBillInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BloodBaseInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DictionaryInfo))]
     public partial class HisService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -49,9 +41,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetRollbackApplyOperationCompleted(object arg) {
-            if ((this.GetRollbackApplyCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRollbackApplyCompleted(this, new GetRollbackApplyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new GetRollbackApplyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -85,9 +77,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetBloodRollBackOperationCompleted(object arg) {
-            if ((this.GetBloodRollBackCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBloodRollBackCompleted(this, new GetBloodRollBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new GetBloodRollBackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,9 +113,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetSendToHospitalInfoOperationCompleted(object arg) {
-            if ((this.GetSendToHospitalInfoCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSendToHospitalInfoCompleted(this, new GetSendToHospitalInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new GetSendToHospitalInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,9 +149,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetBloodSendRollbackInfoOperationCompleted(object arg) {
-            if ((this.GetBloodSendRollbackInfoCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBloodSendRollbackInfoCompleted(this, new GetBloodSendRollbackInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new GetBloodSendRollbackInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +185,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetTranReactionInfoOperationCompleted(object arg) {
-            if ((this.GetTranReactionInfoCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTranReactionInfoCompleted(this, new GetTranReactionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new GetTranReactionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +216,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSelectNationalityInfoOperationCompleted(object arg) {
-            if ((this.SelectNationalityInfoCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectNationalityInfoCompleted(this, new SelectNationalityInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new SelectNationalityInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +247,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSelectNationInfoOperationCompleted(object arg) {
-            if ((this.SelectNationInfoCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectNationInfoCompleted(this, new SelectNationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new SelectNationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,9 +278,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSelectProductInfoOperationCompleted(object arg) {
-            if ((this.SelectProductInfoCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectProductInfoCompleted(this, new SelectProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new SelectProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,9 +309,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSelectProductNameInfoOperationCompleted(object arg) {
-            if ((this.SelectProductNameInfoCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectProductNameInfoCompleted(this, new SelectProductNameInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new SelectProductNameInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +340,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSelectOfficeInfoOperationCompleted(object arg) {
-            if ((this.SelectOfficeInfoCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectOfficeInfoCompleted(this, new SelectOfficeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new SelectOfficeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +371,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSelectBedAreaInfoOperationCompleted(object arg) {
-            if ((this.SelectBedAreaInfoCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectBedAreaInfoCompleted(this, new SelectBedAreaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new SelectBedAreaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +402,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSelectIllnessInfoOperationCompleted(object arg) {
-            if ((this.SelectIllnessInfoCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectIllnessInfoCompleted(this, new SelectIllnessInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new SelectIllnessInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +433,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSelectUseTypeInfoOperationCompleted(object arg) {
-            if ((this.SelectUseTypeInfoCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SelectUseTypeInfoCompleted(this, new SelectUseTypeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new SelectUseTypeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,9 +468,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetApplyBillInfoOperationCompleted(object arg) {
-            if ((this.GetApplyBillInfoCompleted != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetApplyBillInfoCompleted(this, new GetApplyBillInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new GetApplyBillInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -508,9 +500,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSyncOfficeInfoOperationCompleted(object arg) {
-            if ((this.SyncOfficeInfoCompleted != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SyncOfficeInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,6 +529,13 @@ namespace DataManager.WebService {
                         userName,
                         userPwd,
                         illnessDics}, this.SyncIllnessInfoOperationCompleted, userState);
+        }
+        
+        private void OnSyncIllnessInfoOperationCompleted(object arg) {
+            if ((this.bk != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }
