@@ -117,7 +117,7 @@ namespace DataManager
 				}
 				// Files whose names are not registered are skipped silently. When two files share
 				// a name with different extensions, only the first one found is imported.
-				foreach (KeyValuePair<string, List<string>> item in Validate.Validate.fileNameSheetNameDictionary)
+				foreach (KeyValuePair<string, List<string>> item in global::Validate.Validate.fileNameSheetNameDictionary)
 				{
 					for (int j = 0; j < fileNames.Length; j++)
 					{
@@ -143,7 +143,7 @@ namespace DataManager
 			int errorCount = 0;
 			// The file name without its extension is the lookup key, so a renamed workbook is
 			// rejected here.
-			if (!Validate.Validate.fileNameSheetNameDictionary.TryGetValue(excelName, out List<string> sheetNames))
+			if (!global::Validate.Validate.fileNameSheetNameDictionary.TryGetValue(excelName, out List<string> sheetNames))
 			{
 				rtbInfoList.Text += $"\r\n 错误：不存在文件名\"{excelName}\"。\r\n";
 				errorCount = 1;
@@ -186,9 +186,9 @@ namespace DataManager
 			List<string> propertyNames = new List<string>();
 			// The sheet's position in fileNameSheetNameDictionary picks the class name at the same
 			// position in fileNameSheetClassNameDictionary. The two lists must stay in step.
-			int index = Validate.Validate.fileNameSheetNameDictionary[ExcelName].IndexOf(sheetName);
-			string className = Validate.Validate.fileNameSheetClassNameDictionary[ExcelName][index];
-			propertyNames = Validate.Validate.classNamePropertyNameDictionary[className];
+			int index = global::Validate.Validate.fileNameSheetNameDictionary[ExcelName].IndexOf(sheetName);
+			string className = global::Validate.Validate.fileNameSheetClassNameDictionary[ExcelName][index];
+			propertyNames = global::Validate.Validate.classNamePropertyNameDictionary[className];
 			if (propertyNames.Count != allColumnNames.Length)
 			{
 				rtbInfoList.Text += $"\r\n 错误：工作表\"{sheetName}\"的列总数不正确，应该为\"{propertyNames.Count}\"";
@@ -268,7 +268,7 @@ namespace DataManager
 		/// </summary>
 		private int ValidInputMenu(Microsoft.Office.Interop.Excel.Workbook workbook, string excelName, int rc, ref dynamic applyProducts, ref dynamic validResult)
 		{
-			List<string> sheetNames = Validate.Validate.fileNameSheetNameDictionary[excelName];
+			List<string> sheetNames = global::Validate.Validate.fileNameSheetNameDictionary[excelName];
 			// The name of the master property whose value links detail rows to this master row. It
 			// comes from menuValue, so menuValueData must have run first.
 			string keyProperty = menuValue[excelName];
@@ -281,7 +281,7 @@ namespace DataManager
 			string message = "";
 			try
 			{
-				validResult = Validate.Validate.GetValidateResult(excelName, sheetNames[0], rowData, ref message);
+				validResult = global::Validate.Validate.GetValidateResult(excelName, sheetNames[0], rowData, ref message);
 				// A non-empty message means the row failed validation even though no exception was
 				// thrown; the row is rejected.
 				if (message != "")
@@ -333,7 +333,7 @@ namespace DataManager
 							try
 							{
 								message = "";
-								dynamic detail = Validate.Validate.GetValidateResult(excelName, sheetNames[1], detailData, ref message);
+								dynamic detail = global::Validate.Validate.GetValidateResult(excelName, sheetNames[1], detailData, ref message);
 								// The detail is added before its message is checked, but any error
 								// text later sets detailCount to -1, so the caller drops the whole
 								// master row anyway.
@@ -1082,7 +1082,7 @@ namespace DataManager
 		private void ExcelToData_Load(object sender, EventArgs e)
 		{
 			menuValueData();
-			foreach (KeyValuePair<string, List<string>> item in Validate.Validate.fileNameSheetNameDictionary)
+			foreach (KeyValuePair<string, List<string>> item in global::Validate.Validate.fileNameSheetNameDictionary)
 			{
 				lbFileNames.Items.Add(item.Key);
 			}
@@ -1163,476 +1163,476 @@ namespace DataManager
 			}
 			// The registries are replaced rather than added to, so calling this again cannot leave
 			// duplicate keys behind.
-			Validate.Validate.fileNameSheetNameDictionary = new Dictionary<string, List<string>>();
-			Validate.Validate.fileNameSheetClassNameDictionary = new Dictionary<string, List<string>>();
-			Validate.Validate.classNamePropertyNameDictionary = new Dictionary<string, List<string>>();
+			global::Validate.Validate.fileNameSheetNameDictionary = new Dictionary<string, List<string>>();
+			global::Validate.Validate.fileNameSheetClassNameDictionary = new Dictionary<string, List<string>>();
+			global::Validate.Validate.classNamePropertyNameDictionary = new Dictionary<string, List<string>>();
 			// 用血申请信息 is registered first; the folder import processes files in this order.
-			Validate.Validate.fileNameSheetNameDictionary.Add("用血申请信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["用血申请信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["用血申请信息"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("用血申请信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["用血申请信息"].Add("ClinicApplyBillInfo");
-			Validate.Validate.fileNameSheetClassNameDictionary["用血申请信息"].Add("ClinicApplyProduct");
-			Validate.Validate.classNamePropertyNameDictionary.Add("ClinicApplyBillInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("HospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BillId");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("用血申请信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["用血申请信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["用血申请信息"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("用血申请信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["用血申请信息"].Add("ClinicApplyBillInfo");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["用血申请信息"].Add("ClinicApplyProduct");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("ClinicApplyBillInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BillId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("UseTypeCode");
-				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("UseTypeName");
+				global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("UseTypeCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("UseTypeName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("UseTypeId");
+				global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("UseTypeId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("InHospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("LocalHospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("CaseId");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Name");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("SexId");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Age");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("AgeTypeId");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("IdCard");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Birthday");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("ApanageId");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("InHospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("LocalHospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("CaseId");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Name");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("SexId");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Age");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("AgeTypeId");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("IdCard");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Birthday");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("ApanageId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("OfficeCode");
-				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("OfficeName");
+				global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("OfficeCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("OfficeName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("OfficeId");
+				global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("OfficeId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BedNumber");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("HistoryId");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Pregnant");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Birth");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("TransDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BedNumber");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("HistoryId");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Pregnant");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Birth");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("TransDate");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("ICD10");
-				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("IllnessName");
+				global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("ICD10");
+				global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("IllnessName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("IllnessId");
+				global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("IllnessId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Aim");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Allow");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("ApplyDoctor");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("AuditDoctor");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("RequistionDate");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BloodType");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BloodRh");
-			Validate.Validate.classNamePropertyNameDictionary.Add("ClinicApplyProduct", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyProduct"].Add("ParentId");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyProduct"].Add("ProductId");
-			Validate.Validate.classNamePropertyNameDictionary["ClinicApplyProduct"].Add("Amount");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Aim");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("Allow");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("ApplyDoctor");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("AuditDoctor");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("RequistionDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BloodType");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyBillInfo"].Add("BloodRh");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("ClinicApplyProduct", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyProduct"].Add("ParentId");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyProduct"].Add("ProductId");
+			global::Validate.Validate.classNamePropertyNameDictionary["ClinicApplyProduct"].Add("Amount");
 			// 血型复核信息 has a single sheet and no detail class, which is why ValidInputMenu accepts
 			// it without detail rows.
-			Validate.Validate.fileNameSheetNameDictionary.Add("血型复核信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["血型复核信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("血型复核信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["血型复核信息"].Add("TestInfo");
-			Validate.Validate.classNamePropertyNameDictionary.Add("TestInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("HospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("BillId");
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("CaseId");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("血型复核信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["血型复核信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("血型复核信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["血型复核信息"].Add("TestInfo");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("TestInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("BillId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("CaseId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("MprojectCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("MprojectCode");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("MprojectId");
+				global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("MprojectId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Positive");
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Minus");
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Bloodrh");
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Antibody1Id");
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Antibody2Id");
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Antibody3Id");
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("AntithesesId");
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("AlbumenId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Positive");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Minus");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Bloodrh");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Antibody1Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Antibody2Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("Antibody3Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("AntithesesId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("AlbumenId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("TestManCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("TestManCode");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("TestManId");
+				global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("TestManId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("TestDate");
-			Validate.Validate.fileNameSheetNameDictionary.Add("交叉配血信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["交叉配血信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["交叉配血信息"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("交叉配血信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["交叉配血信息"].Add("MatchingInfo");
-			Validate.Validate.fileNameSheetClassNameDictionary["交叉配血信息"].Add("MatchingListInfo");
-			Validate.Validate.classNamePropertyNameDictionary.Add("MatchingInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TestInfo"].Add("TestDate");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("交叉配血信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["交叉配血信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["交叉配血信息"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("交叉配血信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["交叉配血信息"].Add("MatchingInfo");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["交叉配血信息"].Add("MatchingListInfo");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("MatchingInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("HospitalId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("HosMatchId");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("HosMatchId");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Id");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Id");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("BillId");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("BillId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("MatcherCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("MatcherCode");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("MatcherId");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("MatcherId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("MatchDate");
-			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Positive");
-			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Minus");
-			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Bloodrh");
-			Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Testresult");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("MatchDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Positive");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Minus");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Bloodrh");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("Testresult");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("ReTestManCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("ReTestManCode");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("ReTestManId");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingInfo"].Add("ReTestManId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary.Add("MatchingListInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingId");
-			Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("BloodId");
-			Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("DonCode");
-			Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("ProCode");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("MatchingListInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingId");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("BloodId");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("DonCode");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("ProCode");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MethordCode");
-				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MethordName");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MethordCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MethordName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MethordId");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MethordId");
 			}
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingResultCode");
-				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingResultName");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingResultCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingResultName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingResultId");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("MatchingResultId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("AllowSend");
-			Validate.Validate.fileNameSheetNameDictionary.Add("交叉配血取消信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["交叉配血取消信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["交叉配血取消信息"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("交叉配血取消信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["交叉配血取消信息"].Add("MatchAnnul");
-			Validate.Validate.fileNameSheetClassNameDictionary["交叉配血取消信息"].Add("MatchAnnulList");
-			Validate.Validate.classNamePropertyNameDictionary.Add("MatchAnnul", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("Id");
-			Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("HospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("BillId");
-			Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("MatchId");
-			Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("RecedeDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchingListInfo"].Add("AllowSend");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("交叉配血取消信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["交叉配血取消信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["交叉配血取消信息"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("交叉配血取消信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["交叉配血取消信息"].Add("MatchAnnul");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["交叉配血取消信息"].Add("MatchAnnulList");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("MatchAnnul", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("BillId");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("MatchId");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("RecedeDate");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("StanderCode");
-				Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("ReasonCode");
-				Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("ReasonName");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("StanderCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("ReasonCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("ReasonName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("StanderId");
-				Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("ReasonId");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("StanderId");
+				global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnul"].Add("ReasonId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary.Add("MatchAnnulList", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("ParentId");
-			Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("BloodId");
-			Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("DonCode");
-			Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("ProCode");
-			Validate.Validate.fileNameSheetNameDictionary.Add("临床发血信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["临床发血信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["临床发血信息"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("临床发血信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["临床发血信息"].Add("SendToClinicInfo");
-			Validate.Validate.fileNameSheetClassNameDictionary["临床发血信息"].Add("SendToClinicListInfo");
-			Validate.Validate.classNamePropertyNameDictionary.Add("SendToClinicInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Id");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("HospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("BillId");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("MatchAnnulList", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("ParentId");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("BloodId");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("DonCode");
+			global::Validate.Validate.classNamePropertyNameDictionary["MatchAnnulList"].Add("ProCode");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("临床发血信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["临床发血信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["临床发血信息"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("临床发血信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["临床发血信息"].Add("SendToClinicInfo");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["临床发血信息"].Add("SendToClinicListInfo");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("SendToClinicInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("BillId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("SenderCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("SenderCode");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("SenderId");
+				global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("SenderId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("SendDate");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Positive");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Minus");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("BloodRh");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Testresult");
-			Validate.Validate.classNamePropertyNameDictionary.Add("SendToClinicListInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("ParentId");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("BloodId");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("DonId");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("ProId");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("StateId");
-			Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("MatchId");
-			Validate.Validate.fileNameSheetNameDictionary.Add("发血回退信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["发血回退信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["发血回退信息"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("发血回退信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["发血回退信息"].Add("BloodClinicRollbackInfo");
-			Validate.Validate.fileNameSheetClassNameDictionary["发血回退信息"].Add("BloodClinicRollbackInfoList");
-			Validate.Validate.classNamePropertyNameDictionary.Add("BloodClinicRollbackInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("Id");
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("HospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("BillId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("Receder");
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("RecedeDate");
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("HandlerId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("SendDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Positive");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Minus");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("BloodRh");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicInfo"].Add("Testresult");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("SendToClinicListInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("ParentId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("BloodId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("DonId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("ProId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("StateId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToClinicListInfo"].Add("MatchId");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("发血回退信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["发血回退信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["发血回退信息"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("发血回退信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["发血回退信息"].Add("BloodClinicRollbackInfo");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["发血回退信息"].Add("BloodClinicRollbackInfoList");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("BloodClinicRollbackInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("BillId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("Receder");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("RecedeDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("HandlerId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("HandlerCode");
-				Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ReasonCode");
-				Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ReasonName");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("HandlerCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ReasonCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ReasonName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("AuditorId");
-				Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ReasonId");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("AuditorId");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ReasonId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ClinicSendId");
-			Validate.Validate.classNamePropertyNameDictionary.Add("BloodClinicRollbackInfoList", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("ParentId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("BloodId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("DonId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("ProId");
-			Validate.Validate.fileNameSheetNameDictionary.Add("报废血液信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["报废血液信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["报废血液信息"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("报废血液信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["报废血液信息"].Add("RejectInfo");
-			Validate.Validate.fileNameSheetClassNameDictionary["报废血液信息"].Add("RejectListInfo");
-			Validate.Validate.classNamePropertyNameDictionary.Add("RejectInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("Id");
-			Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfo"].Add("ClinicSendId");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("BloodClinicRollbackInfoList", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("ParentId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("BloodId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("DonId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodClinicRollbackInfoList"].Add("ProId");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("报废血液信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["报废血液信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["报废血液信息"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("报废血液信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["报废血液信息"].Add("RejectInfo");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["报废血液信息"].Add("RejectListInfo");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("RejectInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("HospitalId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("ReasonCode");
-				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("ReasonName");
+				global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("ReasonCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("ReasonName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("ReasonId");
+				global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("ReasonId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("RejectDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("RejectDate");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("RejectorCode");
-				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("AuditorCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("RejectorCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("AuditorCode");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("RejectorId");
-				Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("AuditorId");
+				global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("RejectorId");
+				global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("AuditorId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("IsDelete");
-			Validate.Validate.classNamePropertyNameDictionary.Add("RejectListInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("ParentId");
-			Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("BloodId");
-			Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("DonCode");
-			Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("ProCode");
-			Validate.Validate.fileNameSheetNameDictionary.Add("退血申请信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["退血申请信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["退血申请信息"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("退血申请信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["退血申请信息"].Add("RollbackApplyInfo");
-			Validate.Validate.fileNameSheetClassNameDictionary["退血申请信息"].Add("RollbackApplyInfoList");
-			Validate.Validate.classNamePropertyNameDictionary.Add("RollbackApplyInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("Id");
-			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("HospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("OrgId");
+			global::Validate.Validate.classNamePropertyNameDictionary["RejectInfo"].Add("IsDelete");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("RejectListInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("ParentId");
+			global::Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("BloodId");
+			global::Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("DonCode");
+			global::Validate.Validate.classNamePropertyNameDictionary["RejectListInfo"].Add("ProCode");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("退血申请信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["退血申请信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["退血申请信息"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("退血申请信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["退血申请信息"].Add("RollbackApplyInfo");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["退血申请信息"].Add("RollbackApplyInfoList");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("RollbackApplyInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("OrgId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("StanderCode");
-				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("AuditorCode");
-				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ReasonCode");
-				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ReasonName");
+				global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("StanderCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("AuditorCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ReasonCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ReasonName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("StanderId");
-				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("AuditorId");
-				Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ReasonId");
+				global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("StanderId");
+				global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("AuditorId");
+				global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ReasonId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ApplyDate");
-			Validate.Validate.classNamePropertyNameDictionary.Add("RollbackApplyInfoList", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("ParentId");
-			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("BloodId");
-			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("DonId");
-			Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("ProId");
-			Validate.Validate.fileNameSheetNameDictionary.Add("退回血站信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["退回血站信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["退回血站信息"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("退回血站信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["退回血站信息"].Add("BloodRollbackInfo");
-			Validate.Validate.fileNameSheetClassNameDictionary["退回血站信息"].Add("BloodRollbackInfoList");
-			Validate.Validate.classNamePropertyNameDictionary.Add("BloodRollbackInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("Id");
-			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfo"].Add("ApplyDate");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("RollbackApplyInfoList", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("ParentId");
+			global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("BloodId");
+			global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("DonId");
+			global::Validate.Validate.classNamePropertyNameDictionary["RollbackApplyInfoList"].Add("ProId");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("退回血站信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["退回血站信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["退回血站信息"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("退回血站信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["退回血站信息"].Add("BloodRollbackInfo");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["退回血站信息"].Add("BloodRollbackInfoList");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("BloodRollbackInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("HospitalId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("RecederCode");
-				Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("AuditorCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("RecederCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("AuditorCode");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("RecederId");
-				Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("AuditorId");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("RecederId");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("AuditorId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("RecedeDate");
-			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("ApplyId");
-			Validate.Validate.classNamePropertyNameDictionary.Add("BloodRollbackInfoList", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("ParentId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("BloodId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("DonCode");
-			Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("ProCode");
-			Validate.Validate.fileNameSheetNameDictionary.Add("外调血发血信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["外调血发血信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["外调血发血信息"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("外调血发血信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["外调血发血信息"].Add("SendToHospitalInfo");
-			Validate.Validate.fileNameSheetClassNameDictionary["外调血发血信息"].Add("SendToHospitalListInfo");
-			Validate.Validate.classNamePropertyNameDictionary.Add("SendToHospitalInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("Id");
-			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("HospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("HosCodeId");
-			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("Taker");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("RecedeDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfo"].Add("ApplyId");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("BloodRollbackInfoList", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("ParentId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("BloodId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("DonCode");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodRollbackInfoList"].Add("ProCode");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("外调血发血信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["外调血发血信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["外调血发血信息"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("外调血发血信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["外调血发血信息"].Add("SendToHospitalInfo");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["外调血发血信息"].Add("SendToHospitalListInfo");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("SendToHospitalInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("HosCodeId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("Taker");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("SenderCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("SenderCode");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("SenderId");
+				global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("SenderId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("SendDate");
-			Validate.Validate.classNamePropertyNameDictionary.Add("SendToHospitalListInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("ParentId");
-			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("BloodId");
-			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("DonCode");
-			Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("ProCode");
-			Validate.Validate.fileNameSheetNameDictionary.Add("调血回退信息", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["调血回退信息"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["调血回退信息"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("调血回退信息", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["调血回退信息"].Add("BloodSendRollbackInfo");
-			Validate.Validate.fileNameSheetClassNameDictionary["调血回退信息"].Add("BloodSendRollbackInfoList");
-			Validate.Validate.classNamePropertyNameDictionary.Add("BloodSendRollbackInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("Id");
-			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HosCodeId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("Receder");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalInfo"].Add("SendDate");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("SendToHospitalListInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("ParentId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("BloodId");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("DonCode");
+			global::Validate.Validate.classNamePropertyNameDictionary["SendToHospitalListInfo"].Add("ProCode");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("调血回退信息", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["调血回退信息"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["调血回退信息"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("调血回退信息", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["调血回退信息"].Add("BloodSendRollbackInfo");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["调血回退信息"].Add("BloodSendRollbackInfoList");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("BloodSendRollbackInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HosCodeId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("Receder");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HandlerCode");
-				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("AuditorCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HandlerCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("AuditorCode");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HandlerId");
-				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("AuditorId");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("HandlerId");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("AuditorId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("RecedeDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("RecedeDate");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("ReasonCode");
-				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("ReasonName");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("ReasonCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("ReasonName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("ReasonId");
+				global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("ReasonId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("");
-			Validate.Validate.classNamePropertyNameDictionary.Add("BloodSendRollbackInfoList", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("ParentId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("BloodId");
-			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("DonCode");
-			Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("ProCode");
-			Validate.Validate.fileNameSheetNameDictionary.Add("输血反应", new List<string>());
-			Validate.Validate.fileNameSheetNameDictionary["输血反应"].Add("Sheet1");
-			Validate.Validate.fileNameSheetNameDictionary["输血反应"].Add("Sheet2");
-			Validate.Validate.fileNameSheetClassNameDictionary.Add("输血反应", new List<string>());
-			Validate.Validate.fileNameSheetClassNameDictionary["输血反应"].Add("TranReactionInfo");
-			Validate.Validate.fileNameSheetClassNameDictionary["输血反应"].Add("TranReactionListInfo");
-			Validate.Validate.classNamePropertyNameDictionary.Add("TranReactionInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("HospitalId");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Id");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("CaseId");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Name");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("SexId");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("NationId");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Birthday");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("BloodSendRollbackInfoList", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("ParentId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("BloodId");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("DonCode");
+			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("ProCode");
+			global::Validate.Validate.fileNameSheetNameDictionary.Add("输血反应", new List<string>());
+			global::Validate.Validate.fileNameSheetNameDictionary["输血反应"].Add("Sheet1");
+			global::Validate.Validate.fileNameSheetNameDictionary["输血反应"].Add("Sheet2");
+			global::Validate.Validate.fileNameSheetClassNameDictionary.Add("输血反应", new List<string>());
+			global::Validate.Validate.fileNameSheetClassNameDictionary["输血反应"].Add("TranReactionInfo");
+			global::Validate.Validate.fileNameSheetClassNameDictionary["输血反应"].Add("TranReactionListInfo");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("TranReactionInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("HospitalId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Id");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("CaseId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Name");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("SexId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("NationId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Birthday");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeCode");
-				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeName");
+				global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeId");
+				global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Pregnant");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Birth");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("HistoryId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Pregnant");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Birth");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("HistoryId");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ICD10");
-				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("IllnessName");
+				global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ICD10");
+				global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("IllnessName");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("IllnessId");
+				global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("IllnessId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("BloodTypeName");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("BloodTypeRh");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ReflectId");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("StartDate");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("EndDate");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("BloodAmount");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ReactionDate");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ResultId");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("DeadDate");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Reporter");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ReportDate");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("BloodTypeName");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("BloodTypeRh");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ReflectId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("StartDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("EndDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("BloodAmount");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ReactionDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ResultId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("DeadDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Reporter");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ReportDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("");
 			if (textPost == "0")
 			{
-				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("StanderCode");
+				global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("StanderCode");
 			}
 			else
 			{
-				Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("StanderId");
+				global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("StanderId");
 			}
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("DisposeDate");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Describe");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ClinicDisposition");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("DeadReason");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeDisposition");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OpinionInfo");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("IsDelete");
-			Validate.Validate.classNamePropertyNameDictionary.Add("TranReactionListInfo", new List<string>());
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("ParentId");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("BloodId");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("DonCode");
-			Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("ProCode");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("DisposeDate");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Describe");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ClinicDisposition");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("DeadReason");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OfficeDisposition");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("OpinionInfo");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("IsDelete");
+			global::Validate.Validate.classNamePropertyNameDictionary.Add("TranReactionListInfo", new List<string>());
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("ParentId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("BloodId");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("DonCode");
+			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionListInfo"].Add("ProCode");
 		}
 
 		/// <summary>
