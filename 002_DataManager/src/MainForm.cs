@@ -25,6 +25,8 @@ namespace DataManager
             {
                 form.ShowDialog(this);
             }
+            // 窗体在自己的按钮里 Dispose 之后，Mono 不会恢复主窗口的可用状态
+            this.Enabled = true;
         }
 
         private void btnDictionaryToExcel_Click(object sender, EventArgs e)
@@ -33,6 +35,8 @@ namespace DataManager
             {
                 form.ShowDialog(this);
             }
+            // 窗体在自己的按钮里 Dispose 之后，Mono 不会恢复主窗口的可用状态
+            this.Enabled = true;
         }
 
         /// <summary>
