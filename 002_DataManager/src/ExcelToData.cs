@@ -73,7 +73,7 @@ namespace DataManager
 			{
 				if (openFileDialog1.FileName.Trim() != "")
 				{
-					string text = openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf("\\") + 1);
+					string text = Path.GetFileName(openFileDialog1.FileName);
 					text = text.Remove(text.LastIndexOf("."));
 					rtbInfoList.Text = "";
 					ToData(openFileDialog1.FileName.Trim(), text);
@@ -103,7 +103,7 @@ namespace DataManager
 				{
 					// The file name without its directory and extension is what gets compared with
 					// the registered names.
-					string text = files[i].Substring(files[i].LastIndexOf("\\") + 1);
+					string text = Path.GetFileName(files[i]);
 					text = (fileNames[i] = text.Remove(text.LastIndexOf(".")));
 					if (text == "用血申请信息")
 					{
@@ -1133,8 +1133,8 @@ namespace DataManager
 					"BillId"
 				}
 			};
-			// The link key follows the same switch as the columns: with "0", 交叉配血信息 and 输血反应 link
-			// detail rows on their hospital-side ids instead of Id.
+			// The link key follows the same switch as the columns: with "0", 交叉配血信息 links detail
+			// rows on its hospital-side id instead of Id.
 			if (textPost == "0")
 			{
 				menuValue.Add("交叉配血信息", "HosMatchId");
@@ -1146,7 +1146,7 @@ namespace DataManager
 				menuValue.Add("退回血站信息", "Id");
 				menuValue.Add("外调血发血信息", "Id");
 				menuValue.Add("调血回退信息", "Id");
-				menuValue.Add("输血反应", "HisReactionId");
+				menuValue.Add("输血反应", "Id");
 			}
 			else
 			{
@@ -1560,7 +1560,6 @@ namespace DataManager
 			{
 				global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("ReasonId");
 			}
-			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfo"].Add("");
 			global::Validate.Validate.classNamePropertyNameDictionary.Add("BloodSendRollbackInfoList", new List<string>());
 			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("ParentId");
 			global::Validate.Validate.classNamePropertyNameDictionary["BloodSendRollbackInfoList"].Add("BloodId");
@@ -1612,7 +1611,6 @@ namespace DataManager
 			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("DeadDate");
 			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("Reporter");
 			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("ReportDate");
-			global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("");
 			if (textPost == "0")
 			{
 				global::Validate.Validate.classNamePropertyNameDictionary["TranReactionInfo"].Add("StanderCode");
