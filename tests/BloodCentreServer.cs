@@ -32,8 +32,13 @@ namespace Tests
         /// </summary>
         public static Form LogIn(string userName, string password)
         {
-            // Program.Main sets this before it runs Login.
+            // Program.Main sets this before it runs Login; Validate's caches start empty, as in a new
+            // process of the program.
             Validate.Validate.assembly = typeof(DataManager.WebService.BloodOrderInfo).Assembly;
+            Validate.Validate.classNameTypes.Clear();
+            Validate.Validate.classNameBMTypes.Clear();
+            Validate.Validate.classTypePropertyDictionary.Clear();
+            Validate.Validate.bmClassTypePropertyDictionary.Clear();
             Program.GetField("User", Ui.Any).SetValue(null, null);
             DataManager.Login login = new DataManager.Login();
             login.Show();

@@ -398,7 +398,9 @@ namespace DataManager
 						// still appears.
 						if (saveFileDialog1.FileName.Trim() != "")
 						{
-							rtbInfoList.SaveFile(saveFileDialog1.FileName, RichTextBoxStreamType.PlainText);
+							// RichTextBox's PlainText stream writes "?" for Chinese under Mono, so the text
+							// is written as UTF-8.
+							File.WriteAllText(saveFileDialog1.FileName, rtbInfoList.Text, System.Text.Encoding.UTF8);
 						}
 						MessageBox.Show("日志保存成功。", "保存成功", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					}

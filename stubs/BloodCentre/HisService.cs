@@ -108,12 +108,23 @@ namespace BloodCentre
             successCount = 0;
             foreach (object record in records ?? new object[0])
             {
-                // A master record with details holds two properties: the master and the detail array.
-                PropertyInfo[] properties = record.GetType().GetProperties();
-                PropertyInfo detailProperty = Array.Find(properties, p => p.PropertyType.IsArray);
-                PropertyInfo masterProperty = Array.Find(properties, p => !p.PropertyType.IsArray && p.PropertyType != typeof(string) && p.PropertyType.IsClass);
-                object master = detailProperty == null ? record : masterProperty.GetValue(record, null);
-                Array details = detailProperty == null ? null : (Array)detailProperty.GetValue(record, null);
+                // A master record with details (a ...Clex) holds the master and the detail array.
+                object master = record;
+                Array details = null;
+                if (record.GetType().Name.EndsWith("Clex"))
+                {
+                    foreach (PropertyInfo property in record.GetType().GetProperties())
+                    {
+                        if (property.PropertyType.IsArray)
+                        {
+                            details = (Array)property.GetValue(record, null);
+                        }
+                        else
+                        {
+                            master = property.GetValue(record, null);
+                        }
+                    }
+                }
                 object key = master.GetType().GetProperty(keyProperty).GetValue(master, null);
                 lock (stored)
                 {
