@@ -78,7 +78,7 @@ namespace BloodCentre
             catch (Exception ex)
             {
                 Exception cause = ex is TargetInvocationException ? ex.InnerException : ex;
-                response = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + SecurityElement(cause.Message) + "</faultstring></soap:Fault>";
+                response = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + System.Security.SecurityElement.Escape(cause.Message) + "</faultstring></soap:Fault>";
                 context.Response.StatusCode = 500;
             }
             byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNamespace + "\"><soap:Body>" + response + "</soap:Body></soap:Envelope>");
@@ -86,11 +86,6 @@ namespace BloodCentre
             context.Response.ContentLength64 = body.Length;
             context.Response.OutputStream.Write(body, 0, body.Length);
             context.Response.Close();
-        }
-
-        private static string SecurityElement(string text)
-        {
-            return System.Security.SecurityElement.Escape(text);
         }
 
         /// <summary>

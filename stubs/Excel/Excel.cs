@@ -15,7 +15,6 @@ namespace Microsoft.Office.Interop.Excel
     public enum XlHAlign
     {
         xlHAlignCenter = -4108,
-        xlHAlignGeneral = 1,
         xlHAlignLeft = -4131,
         xlHAlignRight = -4152
     }
@@ -66,11 +65,6 @@ namespace Microsoft.Office.Interop.Excel
             this.application = application;
         }
 
-        public int Count
-        {
-            get { return workbooks.Count; }
-        }
-
         /// <summary>
         /// Opens a .xls or .xlsx file; the other arguments of Excel's Open are taken and ignored.
         /// </summary>
@@ -82,7 +76,7 @@ namespace Microsoft.Office.Interop.Excel
                 IWorkbook source = WorkbookFactory.Create(stream);
                 for (int i = 0; i < source.NumberOfSheets; i++)
                 {
-                    workbook.Worksheets.Append(Worksheet.Read(workbook, source.GetSheetAt(i)));
+                    workbook.Worksheets.Append(Worksheet.Read(source.GetSheetAt(i)));
                 }
             }
             return Activate(workbook);
@@ -94,7 +88,7 @@ namespace Microsoft.Office.Interop.Excel
         public Workbook Add(object Template = null)
         {
             Workbook workbook = new Workbook();
-            workbook.Worksheets.Append(new Worksheet(workbook, "Sheet1"));
+            workbook.Worksheets.Append(new Worksheet("Sheet1"));
             return Activate(workbook);
         }
 
@@ -184,7 +178,7 @@ namespace Microsoft.Office.Interop.Excel
             Worksheet sheet = null;
             for (int i = 0; i < count; i++)
             {
-                sheet = new Worksheet(workbook, NewName());
+                sheet = new Worksheet(NewName());
                 sheets.Insert(position + i, sheet);
             }
             workbook.ActiveSheet = sheet;

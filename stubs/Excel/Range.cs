@@ -33,11 +33,6 @@ namespace Microsoft.Office.Interop.Excel
 
         internal int LastColumn { get; private set; }
 
-        public Worksheet Worksheet
-        {
-            get { return sheet; }
-        }
-
         /// <summary>
         /// The cell at RowIndex, ColumnIndex counted from this range's top-left cell; setting it
         /// sets that cell's value.
@@ -105,21 +100,11 @@ namespace Microsoft.Office.Interop.Excel
 
         public object NumberFormat
         {
-            get
-            {
-                CellData cell = sheet.Cell(Row, Column, false);
-                return cell == null || cell.NumberFormat == null ? "General" : cell.NumberFormat;
-            }
             set { Each(cell => cell.NumberFormat = (string)value); }
         }
 
         public object HorizontalAlignment
         {
-            get
-            {
-                CellData cell = sheet.Cell(Row, Column, false);
-                return cell == null || cell.HorizontalAlignment == null ? XlHAlign.xlHAlignGeneral : cell.HorizontalAlignment.Value;
-            }
             set { Each(cell => cell.HorizontalAlignment = (XlHAlign)Convert.ToInt32(value)); }
         }
 
@@ -130,11 +115,6 @@ namespace Microsoft.Office.Interop.Excel
 
         internal double? FontSize
         {
-            get
-            {
-                CellData cell = sheet.Cell(Row, Column, false);
-                return cell != null && cell.FontSize != null ? cell.FontSize : sheet.DefaultFontSize;
-            }
             set
             {
                 if (IsWholeSheet)
@@ -255,7 +235,6 @@ namespace Microsoft.Office.Interop.Excel
 
         public object Size
         {
-            get { return range.FontSize; }
             set { range.FontSize = Convert.ToDouble(value); }
         }
     }

@@ -23,13 +23,10 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly SortedDictionary<long, CellData> cells = new SortedDictionary<long, CellData>();
         internal double? DefaultFontSize;
 
-        internal Worksheet(Workbook workbook, string name)
+        internal Worksheet(string name)
         {
-            Parent = workbook;
             Name = name;
         }
-
-        public Workbook Parent { get; private set; }
 
         public string Name { get; set; }
 
@@ -86,9 +83,9 @@ namespace Microsoft.Office.Interop.Excel
             return cell;
         }
 
-        internal static Worksheet Read(Workbook workbook, ISheet source)
+        internal static Worksheet Read(ISheet source)
         {
-            Worksheet sheet = new Worksheet(workbook, source.SheetName);
+            Worksheet sheet = new Worksheet(source.SheetName);
             foreach (IRow row in source)
             {
                 foreach (ICell cell in row)
