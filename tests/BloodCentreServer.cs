@@ -28,7 +28,7 @@ namespace Tests
         public StringWriter Output { get; } = new StringWriter();
 
         /// <summary>
-        /// Logs in through Login's button, as Program.Main starts it; returns Login's message, if any.
+        /// Logs in through Login's button, as Program.Main starts it; returns the Login window.
         /// </summary>
         public static Form LogIn(string userName, string password)
         {
