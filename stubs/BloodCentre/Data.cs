@@ -1,5 +1,6 @@
 // Stand-in for the blood centre's web service (see SoapServer.cs): its users, hospitals and
 // dictionaries, read from the plain data file BloodCentre.json with Syralia.Json.
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -42,7 +43,10 @@ namespace BloodCentre
             return (Data)json.ToString().ToCSharp(typeof(Data));
         }
 
-        public User FindUser(string userName, string password)
+        /// <summary>
+        /// The user of this name and password; any other pair is refused.
+        /// </summary>
+        public User CheckUser(string userName, string password)
         {
             foreach (User user in Users)
             {
@@ -51,7 +55,7 @@ namespace BloodCentre
                     return user;
                 }
             }
-            return null;
+            throw new UnauthorizedAccessException("用户名或密码错误。");
         }
 
         public Hospital FindHospital(string hospitalId)

@@ -20,12 +20,8 @@ namespace BloodCentre
 
         private User CheckUser()
         {
-            User user = UsernamePasswordHeaderValue == null ? null : data.FindUser(UsernamePasswordHeaderValue.UserName, UsernamePasswordHeaderValue.Password);
-            if (user == null)
-            {
-                throw new UnauthorizedAccessException("用户名或密码错误。");
-            }
-            return user;
+            UsernamePasswordHeader header = UsernamePasswordHeaderValue ?? new UsernamePasswordHeader();
+            return data.CheckUser(header.UserName, header.Password);
         }
 
         [Header("UsernamePasswordHeaderValue")]

@@ -36,7 +36,7 @@ namespace BloodCentre
         /// </summary>
         public string GetMatchInfo(string userName, string userPwd, MatchingInfoClex[] matchingInfoClexs, ref int successCount)
         {
-            User user = CheckUser(userName, userPwd);
+            User user = data.CheckUser(userName, userPwd);
             string key = data.FindHospital(user.HospitalId).TextPost == "0" ? "HosMatchId" : "Id";
             return Store("GetMatchInfo", userName, userPwd, matchingInfoClexs, key, ref successCount);
         }
@@ -86,16 +86,6 @@ namespace BloodCentre
             return Store("GetTranReactionInfo", userName, userPwd, tranReactionClexs, "Id", ref successCount);
         }
 
-        private User CheckUser(string userName, string userPwd)
-        {
-            User user = data.FindUser(userName, userPwd);
-            if (user == null)
-            {
-                throw new UnauthorizedAccessException("用户名或密码错误。");
-            }
-            return user;
-        }
-
         /// <summary>
         /// Stores each record (a master record with its detail array, or a record alone) under the
         /// operation and the master's key property; a key already held is refused and named in the
@@ -103,7 +93,7 @@ namespace BloodCentre
         /// </summary>
         private string Store(string operation, string userName, string userPwd, object[] records, string keyProperty, ref int successCount)
         {
-            User user = CheckUser(userName, userPwd);
+            User user = data.CheckUser(userName, userPwd);
             List<string> refused = new List<string>();
             successCount = 0;
             foreach (object record in records ?? new object[0])
