@@ -21,6 +21,8 @@ namespace Tests
             Assert.Equal(100, Authorization.DecryptTMIS("12345", sequence));
             Assert.Equal(-1, Authorization.DecryptTMIS("54321", sequence));
             Assert.Equal(-1, Authorization.DecryptTMIS("1234", sequence));
+            // Fractional peaks: the sequence keeps 15 digits, so the check allows for rounding.
+            Assert.Equal(100.7, Authorization.DecryptTMIS("12345", Authorization.EncryptTMIS(3.3, 2.2, 1.1, "12345", 100.7)), 9);
         }
 
         [Fact]
@@ -31,6 +33,7 @@ namespace Tests
             Assert.Equal(80, Authorization.DecryptRMIS("67890", sequence));
             Assert.Equal(-1, Authorization.DecryptRMIS("67891", sequence));
             Assert.Equal(-1, Authorization.DecryptRMIS("67890", "4@3@2@74@5098763173529731761"));
+            Assert.Equal(100.7, Authorization.DecryptRMIS("67890", Authorization.EncryptRMIS(3.3, 2.2, 1.1, "67890", 100.7)), 9);
         }
 
         [Fact]

@@ -57,7 +57,10 @@ namespace Tests
                 data[i * 2 + 1] = "献血者" + (i + 1);
             }
             data[records * 2] = "共70人";
-            string text = PdfText(new PdfGenerator(TwoColumnReport("A4"), data).Generate().ToArray());
+            PdfGenerator generator = new PdfGenerator(TwoColumnReport("A4"), data);
+            string text = PdfText(generator.Generate().ToArray());
+            // A second run on the same generator starts again at the first value.
+            Assert.Equal(text, PdfText(generator.Generate().ToArray()));
 
             string[] pages = text.TrimEnd('\f', '\n').Split('\f');
             Assert.True(pages.Length >= 2);

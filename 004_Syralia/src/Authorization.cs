@@ -91,8 +91,8 @@ namespace Syralia
                 //解密剩下来的数据段，其实到这里剩下的数据就是峰值的平方和，是为了增加破解难度而进行的绕圈加密方法。
                 double f = double.Parse(list[4].Substring(7));
 
-                //验证最终数据的合法性。
-                if (d != System.Math.Sqrt(System.Math.Sqrt(System.Math.Sqrt((f - System.Math.Pow(c, 2) - System.Math.Pow((a + b), 2))) - System.Math.Pow(b, 2)) - System.Math.Pow(a, 2)))
+                //验证最终数据的合法性，数据段只保留15位有效数字，故比较d的平方时允许相对误差。
+                if (!(System.Math.Abs(d * d - (System.Math.Sqrt(System.Math.Sqrt((f - System.Math.Pow(c, 2) - System.Math.Pow((a + b), 2))) - System.Math.Pow(b, 2)) - System.Math.Pow(a, 2))) <= 1e-12 * (d * d + a * a + 1)))
                 {
                     //如果是异常就标记返回为-1。
                     return -1;
@@ -245,8 +245,8 @@ namespace Syralia
                 //解密剩下来的数据段，其实到这里剩下的数据就是峰值的平方和，是为了增加破解难度而进行的绕圈加密方法。
                 double f = double.Parse(list[4].Substring(7));
 
-                //验证最终数据的合法性。
-                if (d != System.Math.Sqrt(System.Math.Sqrt(System.Math.Sqrt((f - System.Math.Pow(c, 2))) - System.Math.Pow(b, 2)) - System.Math.Pow(a, 2)))
+                //验证最终数据的合法性，数据段只保留15位有效数字，故比较d的平方时允许相对误差。
+                if (!(System.Math.Abs(d * d - (System.Math.Sqrt(System.Math.Sqrt((f - System.Math.Pow(c, 2))) - System.Math.Pow(b, 2)) - System.Math.Pow(a, 2))) <= 1e-12 * (d * d + a * a + 1)))
                 {
                     //如果是异常就标记返回为-1。
                     return -1;

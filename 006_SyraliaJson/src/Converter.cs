@@ -21,10 +21,11 @@ namespace Syralia.Json {
 
         public static object[] ToCSharp(string value, System.Type[] types) {
             CSharpSerialize i = new CSharpSerialize();
-            object[] r = i.Serialize(value, types);
-            // Dispose is skipped if Serialize throws, since there is no try/finally.
-            i.Dispose();
-            return r;
+            try {
+                return i.Serialize(value, types);
+            } finally {
+                i.Dispose();
+            }
         }
 
         /// <summary>
@@ -32,9 +33,11 @@ namespace Syralia.Json {
         /// </summary>
         public static object[] ToCSharp(string value, System.Type[] types, out string spareString) {
             CSharpSerialize i = new CSharpSerialize();
-            object[] r = i.Serialize(value, types, out spareString);
-            i.Dispose();
-            return r;
+            try {
+                return i.Serialize(value, types, out spareString);
+            } finally {
+                i.Dispose();
+            }
         }
     }
 }

@@ -54,13 +54,15 @@ namespace Syralia.Json
         /// <returns>回傳C#資料物件陣列.</returns>
         public static object[] ToCSharp(string value, Type[] types)
         {
-            // A Deserializer call that throws skips Dispose, because there is no try or finally
-            // here.
             GsonDeserializer deserializer = new GsonDeserializer();
-            object[] a = deserializer.Deserializer(value, types);
-            deserializer.Dispose();
-
-            return a;
+            try
+            {
+                return deserializer.Deserializer(value, types);
+            }
+            finally
+            {
+                deserializer.Dispose();
+            }
         }
 
         /// <summary>
@@ -75,10 +77,14 @@ namespace Syralia.Json
             GsonDeserializer deserializer = new GsonDeserializer();
             // Text left after the requested values is returned through spareString so the caller
             // can keep reading from it.
-            object[] a = deserializer.Deserializer(value, types, out spareString);
-            deserializer.Dispose();
-
-            return a;
+            try
+            {
+                return deserializer.Deserializer(value, types, out spareString);
+            }
+            finally
+            {
+                deserializer.Dispose();
+            }
         }
     }
 }

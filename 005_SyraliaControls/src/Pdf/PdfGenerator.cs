@@ -68,7 +68,7 @@ namespace Syralia.Controls.Pdf
         }
 
         /// <summary>
-        /// Position of the next value GetData returns. It starts at 0 and only ever grows.
+        /// Position of the next value GetData returns. Each Generate starts it at 0.
         /// </summary>
         private int _dataIndex = 0;
 
@@ -234,6 +234,7 @@ namespace Syralia.Controls.Pdf
         {
             //输出流
             MemoryStream outputStream = new MemoryStream();
+            this._dataIndex = 0;
 
             //使用A4纸纵向定义文档
             switch (this._reportInfo.Page.Paper)
@@ -539,6 +540,7 @@ namespace Syralia.Controls.Pdf
         {
             //输出流
             MemoryStream outputStream = new MemoryStream();
+            this._dataIndex = 0;
             //使用A4纸纵向定义文档
             switch (this._reportInfo.Page.Paper)
             {
