@@ -128,15 +128,15 @@ namespace Validate
                         if (value != null)
                             return decimal.Parse(value.ToString());
                         else
-                            return -1;
+                            return -1m;
                     }
                 case "String":
                     {
                         if (value != null)
                         {
-                            // A non-string cell, such as a double, is returned unchanged; SetValue
-                            // on a string property would then throw in Deserialize.
-                            if (type == value.GetType())
+                            // A number cell (a double) gives its text before the dot; any other
+                            // non-string cell is returned unchanged.
+                            if (type == value.GetType() || value is double)
                             {
                                 if (value.GetType().Name == "Double")
                                 {
@@ -203,18 +203,17 @@ namespace Validate
             int position = fileNameSheetNameDictionary[filename].IndexOf(sheetname);
             string className = fileNameSheetClassNameDictionary[filename][position];
             Type type = classNameBMTypes[className];
-            // The bound is taken from dimension 1 on its own, so this assumes a 1-based array, as
-            // an Excel range value array is; values are read from row 1, columns 1..N, and the
-            // last column index yields N property values.
-            object[] propertyValues = new object[arrayTable.GetUpperBound(1)];
-
             List<PropertyInfo> properties = bmClassTypePropertyDictionary[type];
 
+            // One value per property. The array is 1-based, as an Excel range value array is;
+            // values are read from row 1, columns 1..N.
+            object[] propertyValues = new object[properties.Count];
+
             // Column j maps to properties[j - 1], so the class's property name list must be in the
-            // same order as the sheet's columns and hold at least as many entries.
+            // same order as the sheet's columns; a column past the row's last one reads as empty.
             for (int j = 1; j <= propertyValues.Length; j++)
             {
-                object value = arrayTable.GetValue(1, j);
+                object value = j <= arrayTable.GetUpperBound(1) ? arrayTable.GetValue(1, j) : null;
                 Type propertyType = properties[j - 1].PropertyType;
                 try
                 {
@@ -301,14 +300,13 @@ namespace Validate
                                     // integer and fraction digits; e.g. "5,2" with 123.456 passes
                                     // the integer part (3 <= 5) but fails the fraction (3 > 2).
                                     string[] maxLength = ((ValidateAttribute)attrItem).MaxLength.Split(',');
-                                    // Splitting on '.' means that for case 1 only the text before
-                                    // the first dot is measured, so "abc.defgh" counts as length
-                                    // 3.
+                                    // Split on '.' for the integer and fraction digits of case 2;
+                                    // case 1 measures the whole text.
                                     string[] length = propertyValues[i].ToString().Split('.');
                                     switch (maxLength.Length)
                                     {
                                         case 1:
-                                            if (length[0].Length > int.Parse(maxLength[0]))
+                                            if (propertyValues[i].ToString().Length > int.Parse(maxLength[0]))
                                             {
                                                 valid.Append(string.Format("{0}的不能超长度过{1}", item.Name, maxLength[0]));
                                             }
@@ -334,7 +332,7 @@ namespace Validate
                             case ValidateType.Url:
                                 break;
                             case ValidateType.IsRegular:
-                                if (!Regex.IsMatch(propertyValues[i].ToString(), ((ValidateAttribute)attrItem).regular))
+                                if (propertyValues[i] != null && !Regex.IsMatch(propertyValues[i].ToString(), ((ValidateAttribute)attrItem).regular))
                                     valid.Append(string.Format(" {0}的格式不正确", item.Name));
                                 break;
                             // A non-empty value gets the length/digit checks; an empty one gets
