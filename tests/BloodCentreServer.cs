@@ -14,8 +14,9 @@ namespace Tests
 
         private readonly BloodCentre.SoapServer server;
 
-        public BloodCentreServer(string textPost = "1")
+        public BloodCentreServer(string textPost = "1", StringWriter output = null)
         {
+            Output = output ?? new StringWriter();
             Data = BloodCentre.Data.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BloodCentre.json"));
             Data.Hospitals[0].TextPost = textPost;
             object settings = typeof(DataManager.Login).Assembly.GetType("DataManager.Properties.Settings").GetProperty("Default").GetValue(null, null);
@@ -25,7 +26,7 @@ namespace Tests
 
         public BloodCentre.Data Data { get; private set; }
 
-        public StringWriter Output { get; } = new StringWriter();
+        public StringWriter Output { get; }
 
         /// <summary>
         /// Logs in through Login's button, as Program.Main starts it; returns the Login window.

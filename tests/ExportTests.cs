@@ -65,5 +65,36 @@ namespace Tests
             Assert.Equal(new[] { "1", "A00.9", "霍乱" }, icd10.GetRow(1).Cells.Select(c => c.StringCellValue));
             Assert.Equal(16, icd10.LastRowNum);
         }
+
+        [Fact]
+        public void ADictionaryWithoutRowsGetsItsHeaderOnly()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (BloodCentreServer server = new BloodCentreServer())
+            {
+                var rows = server.Data.Hospitals[0].Dictionaries[0].Rows;
+                foreach (string column in rows.Keys.ToList())
+                {
+                    rows[column] = new object[0];
+                }
+                var messages = Ui.Run(() =>
+                {
+                    BloodCentreServer.LogIn("demo", "demo123");
+                    DataManager.DictionaryToExcel form = new DataManager.DictionaryToExcel();
+                    form.Show();
+                    Ui.Field<SaveFileDialog>(form, "saveFileDialog1").FileName = file;
+                    Ui.Click(form, "btnExport");
+                });
+                Assert.Equal(new[] { "已成功导出数据，共计4个工作表" }, messages);
+            }
+            using (FileStream stream = File.OpenRead(file))
+            {
+                ISheet offices = WorkbookFactory.Create(stream).GetSheet("科室");
+                Assert.Equal(new[] { "Id", "Name", "KeyCode" }, offices.GetRow(0).Cells.Select(c => c.StringCellValue));
+                // The columns' alignment goes under the header, not onto it.
+                Assert.All(offices.GetRow(0).Cells, c => Assert.Equal(NPOI.SS.UserModel.HorizontalAlignment.General, c.CellStyle.Alignment));
+                Assert.All(offices.GetRow(1).Cells, c => Assert.Equal(CellType.Blank, c.CellType));
+            }
+        }
     }
 }

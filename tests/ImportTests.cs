@@ -144,11 +144,15 @@ namespace Tests
         [InlineData("header", "错误：工作表\"Sheet1\"的第\"2\"列应该为\"BillId\",现在为\"Bill\"。")]
         [InlineData("sheet name", "不包含对\"明细\"工作表的导入,工作表名称错误。")]
         [InlineData("sheet count", "错误：文件\"报废血液信息\"导入工作表数量错误，应该为\"2\"。")]
+        [InlineData("blank header", "错误：工作表\"Sheet1\"的第\"2\"列应该为\"HospitalId\",现在为\"\"。")]
+        [InlineData("last column gone", "错误：工作表\"Sheet1\"的列总数不正确")]
         public void AWrongLayoutStopsTheFile(string fault, string error)
         {
             string file = Edited("报废血液信息", w =>
             {
                 if (fault == "header") w.GetSheet("Sheet1").GetRow(0).GetCell(1).SetCellValue("Bill");
+                if (fault == "blank header") w.GetSheet("Sheet1").GetRow(0).GetCell(1).SetBlank();
+                if (fault == "last column gone") foreach (IRow row in w.GetSheet("Sheet1")) row.RemoveCell(row.GetCell(row.LastCellNum - 1));
                 if (fault == "sheet name") w.SetSheetName(1, "明细");
                 if (fault == "sheet count") w.RemoveSheetAt(1);
             });
@@ -163,6 +167,38 @@ namespace Tests
                 Assert.Contains(error, log);
                 Assert.Contains("信息：文件\"报废血液信息\"没有导入。", log);
                 Assert.Equal("", server.Output.ToString());
+            }
+        }
+
+        /// <summary>
+        /// The stand-in's log, whose first line throws: the first upload fails as a service error.
+        /// </summary>
+        sealed class FirstUploadFails : StringWriter
+        {
+            bool failed;
+
+            public override void WriteLine(string format, params object[] arg)
+            {
+                if (!failed)
+                {
+                    failed = true;
+                    throw new IOException("服务暂时不可用");
+                }
+                base.WriteLine(format, arg);
+            }
+        }
+
+        [Fact]
+        public void AFailedUploadDropsItsBatchAndTheNextOneGoesUp()
+        {
+            string file = Path.Combine(Samples, "workbooks-1", "血型复核信息.xlsx");
+            using (BloodCentreServer server = new BloodCentreServer(output: new FirstUploadFails()))
+            {
+                string log = null;
+                Ui.Run(() => { Form form = OpenImport(); ChooseFile(form, file); log = Log(form); });
+                Assert.Contains("服务暂时不可用", log);
+                Assert.Contains("信息：文件\"血型复核信息\"共导入成功1条记录。", log);
+                Assert.Contains("GetTestInfo H0001 BillId=TI003", server.Output.ToString());
             }
         }
 

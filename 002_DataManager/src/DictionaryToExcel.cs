@@ -119,9 +119,9 @@ namespace DataManager
                                 dcss = (DataManager.WebExportService.ExportDicList[])DataManager.Properties.Resources.Icd10Css.ToCSharp(cssType);
                                 dStr = DataManager.Properties.Resources.Icd10;
                             }
-                            // Every "null" text becomes an empty JSON string before conversion,
+                            // Every null value becomes an empty JSON string before conversion,
                             // and ToArray also turns null items into "".
-                            data = (Array)ToArray((Dictionary<string, Collection<object>>)dStr.Replace("null", "\"\"").ToCSharp(dataType));
+                            data = (Array)ToArray((Dictionary<string, Collection<object>>)System.Text.RegularExpressions.Regex.Replace(dStr, "(?<=[\\[,:])null(?=[,\\]}])", "\"\"").ToCSharp(dataType));
                             int start = 0, dlend = 2;
                             
                             // 属性数
@@ -141,7 +141,8 @@ namespace DataManager
                                     // app.Cells addresses the active sheet, so w must still be the
                                     // active sheet here.
                                     app.Cells[1, start] = d.AttributeName;
-                                    range = (Microsoft.Office.Interop.Excel.Range)w.Range[app.Cells[2, start], app.Cells[dr + 1, start]];
+                                    // With no rows the range still stays under the header row.
+                                    range = (Microsoft.Office.Interop.Excel.Range)w.Range[app.Cells[2, start], app.Cells[System.Math.Max(dr, 1) + 1, start]];
                                     range.Font.Size = d.FontSize;
                                     // A column named "id" in any letter case is always text,
                                     // whatever Format says.
@@ -182,9 +183,13 @@ namespace DataManager
                             // Data starts at row dlend (2), under the header row, and fills dr
                             // rows by dc columns; for example, dr=100 and dc=5 gives A2:E101. It
                             // always starts at column 1, so headers line up only when the
-                            // displayed style entries follow the data columns in order.
-                            range = (Microsoft.Office.Interop.Excel.Range)w.Range[app.Cells[dlend, 1], app.Cells[dr + dlend - 1, dc]];
-                            range.Value2 = data;
+                            // displayed style entries follow the data columns in order. A
+                            // dictionary without rows writes nothing under its header.
+                            if (dr > 0)
+                            {
+                                range = (Microsoft.Office.Interop.Excel.Range)w.Range[app.Cells[dlend, 1], app.Cells[dr + dlend - 1, dc]];
+                                range.Value2 = data;
+                            }
 
                             this.progressBar1.PerformStep();
                             // Item 0 is always this sheet's line, because each sheet inserts its

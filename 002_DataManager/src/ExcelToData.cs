@@ -74,7 +74,7 @@ namespace DataManager
 				if (openFileDialog1.FileName.Trim() != "")
 				{
 					string text = Path.GetFileName(openFileDialog1.FileName);
-					text = text.Remove(text.LastIndexOf("."));
+					text = Path.GetFileNameWithoutExtension(text);
 					rtbInfoList.Text = "";
 					ToData(openFileDialog1.FileName.Trim(), text);
 				}
@@ -104,7 +104,7 @@ namespace DataManager
 					// The file name without its directory and extension is what gets compared with
 					// the registered names.
 					string text = Path.GetFileName(files[i]);
-					text = (fileNames[i] = text.Remove(text.LastIndexOf(".")));
+					text = (fileNames[i] = Path.GetFileNameWithoutExtension(text));
 					if (text == "用血申请信息")
 					{
 						applyFileCount++;
@@ -124,6 +124,11 @@ namespace DataManager
 						if (fileNames[j] == item.Key)
 						{
 							ToData(files[j], fileNames[j]);
+							// A workbook that threw has closed the form, which ends the folder.
+							if (IsDisposed)
+							{
+								return;
+							}
 							break;
 						}
 					}
@@ -195,13 +200,13 @@ namespace DataManager
 				errcount++;
 			}
 			// Columns are compared in order, so headers must appear in exactly the registered
-			// order, not just be present.
-			for (int i = 1; i <= propertyNames.Count; i++)
+			// order, not just be present; a blank header cell reads as "".
+			for (int i = 1; i <= propertyNames.Count && i <= allColumnNames.GetUpperBound(1); i++)
 			{
-				if (propertyNames[i - 1] != allColumnNames[1, i].ToString())
+				if (propertyNames[i - 1] != Convert.ToString(allColumnNames[1, i]))
 				{
 					errcount++;
-					rtbInfoList.Text += $"\r\n 错误：工作表\"{sheetName}\"的第\"{i.ToString()}\"列应该为\"{propertyNames[i - 1]}\",现在为\"{allColumnNames[1, i].ToString()}\"。";
+					rtbInfoList.Text += $"\r\n 错误：工作表\"{sheetName}\"的第\"{i.ToString()}\"列应该为\"{propertyNames[i - 1]}\",现在为\"{Convert.ToString(allColumnNames[1, i])}\"。";
 				}
 			}
 			return errcount;
@@ -477,8 +482,8 @@ namespace DataManager
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
-						// Resetting rowCount and clearing infos start the next batch; they run
-						// only when the call returns normally.
+						// Resetting rowCount and clearing infos start the next batch; a call that
+						// throws is logged and its batch dropped the same way.
 						rowCount = 0;
 						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
 						infos.Clear();
@@ -486,6 +491,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -538,6 +545,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -592,6 +601,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -645,6 +656,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -698,6 +711,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -751,6 +766,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -804,6 +821,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -857,6 +876,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -910,6 +931,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -963,6 +986,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -1016,6 +1041,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
@@ -1069,6 +1096,8 @@ namespace DataManager
 					catch (Exception ex)
 					{
 						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rowCount = 0;
+						infos.Clear();
 					}
 				}
 				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
