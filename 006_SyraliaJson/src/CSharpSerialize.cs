@@ -208,7 +208,8 @@ namespace Syralia.Json
                 case '(': return SerializeDateTime();
                 case '"': return SerializeString();
                 case '[': return SerializeArray();
-                case '{': return null;
+                case '{': return SerializeIDictionary(typeof(Hashtable));
+                case 'n': ReadNull(); return null;
                 default: return SerializeNumber();
             }
         }
@@ -288,6 +289,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -311,6 +313,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -334,6 +337,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -362,6 +366,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -390,6 +395,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -418,6 +424,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -446,6 +453,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -475,6 +483,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -502,6 +511,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -510,7 +520,7 @@ namespace Syralia.Json
             var v = PopCache();
             if (!string.IsNullOrEmpty(v) && v.Trim().ToUpper() != "NULL")
             {
-                if (float.TryParse(v, out value))
+                if (float.TryParse(v, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value))
                 {
                     return value;
                 }
@@ -530,6 +540,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -538,7 +549,7 @@ namespace Syralia.Json
             var v = PopCache();
             if (!string.IsNullOrEmpty(v) && v.Trim().ToUpper() != "NULL")
             {
-                if (double.TryParse(v, out value))
+                if (double.TryParse(v, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value))
                 {
                     return value;
                 }
@@ -559,6 +570,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -566,7 +578,7 @@ namespace Syralia.Json
             var v = PopCache();
             if (!string.IsNullOrEmpty(v) && v.Trim().ToUpper() != "NULL")
             {
-                if (decimal.TryParse(v, out value))
+                if (decimal.TryParse(v, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
                 {
                     return value;
                 }
@@ -586,6 +598,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -764,6 +777,7 @@ namespace Syralia.Json
                     && charactor != '}'
                     && charactor != ']'
                     && charactor != ','
+                    && charactor != ':'
                 )
             {
                 PushCache();
@@ -773,11 +787,11 @@ namespace Syralia.Json
                 var v = PopCache();
                 if (v.Contains("."))
                 {
-                    return double.Parse(v, CultureInfo.CurrentUICulture.NumberFormat);
+                    return double.Parse(v, CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    return long.Parse(v, CultureInfo.CurrentUICulture.NumberFormat);
+                    return long.Parse(v, CultureInfo.InvariantCulture);
                 }
             }
             catch
@@ -788,7 +802,11 @@ namespace Syralia.Json
 
         object SerializeExtend(Type type)
         {
-            if (type.IsGenericType)
+            if (type == typeof(object))
+            {
+                return Serialize();
+            }
+            else if (type.IsGenericType)
             {
                 return SerializeGeneric(type);
             }
@@ -837,6 +855,10 @@ namespace Syralia.Json
 
                 if (ReadChar())
                 {
+                    if (charactor == '}')
+                    {
+                        break;
+                    }
                     object key = Serialize();
 
                     if (charactor == ':'
@@ -864,7 +886,7 @@ namespace Syralia.Json
         {
             IList results;
 
-            Type elementType = type.GetElementType();
+            Type elementType = type.GetElementType() ?? typeof(object);
             if (type.IsArray)
             {
                 results = (IList)new ArrayList();
@@ -887,7 +909,7 @@ namespace Syralia.Json
                             case '(': results.Add(SerializeDateTime()); break;
                             case '"': results.Add(SerializeString()); break;
                             case '{': results.Add(Serialize(elementType)); break;
-                            case '[': results.Add(SerializeIList(elementType)); break;
+                            case '[': results.Add(Serialize(elementType)); break;
                             case 'n':
                                 if (ReadNull())
                                 {
@@ -969,7 +991,7 @@ namespace Syralia.Json
 
         object SerializeArray()
         {
-            return SerializeIList(null);
+            return SerializeIList(typeof(object[]));
         }
 
         object SerializeGeneric(Type type)
@@ -1045,11 +1067,11 @@ namespace Syralia.Json
                             case '(': results.Add(SerializeDateTime()); break;
                             case '"': results.Add(SerializeString()); break;
                             case '{': results.Add(Serialize(elementType)); break;
-                            case '[': results.Add(SerializeIList(elementType)); break;
+                            case '[': results.Add(Serialize(elementType)); break;
                             default:
                                 if (elementType == typeof(object))
                                 {
-                                    results.Add(SerializeNumber());
+                                    results.Add(Serialize());
                                 }
                                 else
                                 {
@@ -1241,7 +1263,17 @@ namespace Syralia.Json
                 switch (name)
                 {
                     case "Name": if (charactor == ':' && ReadChar()) { dc.ColumnName = SerializeString(); } break;
-                    case "Type": if (charactor == ':' && ReadChar()) { dc.DataType = Type.GetType(SerializeString()); } break;
+                    case "Type":
+                        if (charactor == ':' && ReadChar())
+                        {
+                            Type dataType = Type.GetType(SerializeString());
+                            if (dataType != null && !CSharpConverter.Deserializer.IsColumnDataType(dataType))
+                            {
+                                throw ExceptionManager.Rise("E005", null);
+                            }
+                            dc.DataType = dataType;
+                        }
+                        break;
                     default: throw ExceptionManager.Rise("E005", null);
                 }
 

@@ -147,6 +147,9 @@ namespace Syralia.Json {
         case '[':
           return this.DeserializerArray();
         case '{':
+          return this.DeserializerIDictionary(typeof(Hashtable));
+        case 'n':
+          this.ReadNull();
           return null;
         default:
           return this.DeserializerNumber();
@@ -229,7 +232,7 @@ namespace Syralia.Json {
     private sbyte DeserializerSByte() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       SByte result = 0;
@@ -244,7 +247,7 @@ namespace Syralia.Json {
     private byte DeserializerByte() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       Byte result = 0;
@@ -259,7 +262,7 @@ namespace Syralia.Json {
     private Int16? DeserializerInt16() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       Int16 result = 0;
@@ -278,7 +281,7 @@ namespace Syralia.Json {
     private UInt16? DeserializerUInt16() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       UInt16 result = 0;
@@ -297,7 +300,7 @@ namespace Syralia.Json {
     private int? DeserializerInt32() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       Int32 result = 0;
@@ -316,7 +319,7 @@ namespace Syralia.Json {
     private uint? DeserializerUInt32() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       UInt32 result = 0;
@@ -335,7 +338,7 @@ namespace Syralia.Json {
     private long? DeserializerInt64() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       Int64 result = 0;
@@ -354,7 +357,7 @@ namespace Syralia.Json {
     private ulong? DeserializerUInt64() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       UInt64 result = 0;
@@ -373,7 +376,7 @@ namespace Syralia.Json {
     private float? DeserializerSingle() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       Single result = 0;
@@ -381,7 +384,7 @@ namespace Syralia.Json {
       if (string.IsNullOrEmpty(cache) || cache.Trim().ToUpper() == "NULL") {
         return null;
       }
-      if (Single.TryParse(cache, out result)) {
+      if (Single.TryParse(cache, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result)) {
         return result;
       }
       else {
@@ -392,7 +395,7 @@ namespace Syralia.Json {
     private double? DeserializerDouble() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       Double result = 0;
@@ -400,7 +403,7 @@ namespace Syralia.Json {
       if (string.IsNullOrEmpty(cache) || cache.Trim().ToUpper() == "NULL") {
         return null;
       }
-      if (Double.TryParse(cache, out result)) {
+      if (Double.TryParse(cache, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result)) {
         return result;
       }
       else {
@@ -411,7 +414,7 @@ namespace Syralia.Json {
     private decimal? DeserializerDecimal() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       Decimal result = new Decimal(0);
@@ -419,7 +422,7 @@ namespace Syralia.Json {
       if (string.IsNullOrEmpty(cache) || cache.Trim().ToUpper() == "NULL") {
         return null;
       }
-      if (Decimal.TryParse(cache, out result)) {
+      if (Decimal.TryParse(cache, NumberStyles.Number, CultureInfo.InvariantCulture, out result)) {
         return result;
       }
       else {
@@ -575,16 +578,16 @@ namespace Syralia.Json {
     private object DeserializerNumber() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',') {
+      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
         this.PushCache();
       }
       try {
         string result = this.PopCache();
         if (result.Contains(".")) {
-          return Double.Parse(result, CultureInfo.CurrentUICulture.NumberFormat);
+          return Double.Parse(result, CultureInfo.InvariantCulture);
         }
         else {
-          return Int64.Parse(result, CultureInfo.CurrentUICulture.NumberFormat);
+          return Int64.Parse(result, CultureInfo.InvariantCulture);
         }
       }
       catch {
@@ -593,6 +596,9 @@ namespace Syralia.Json {
     }
 
     private object DeserializerExtend(Type type) {
+      if (type == typeof(object)) {
+        return this.Deserializer();
+      }
       if (type.IsGenericType) {
         return this.DeserializerGeneric(type);
       }
@@ -628,6 +634,9 @@ namespace Syralia.Json {
       IDictionary obj = (IDictionary)Activator.CreateInstance(type);
       while (this.charactor != '}') {
         if (this.ReadChar()) {
+          if (this.charactor == '}') {
+            break;
+          }
           object key = this.Deserializer();
           if (this.charactor == ':' && this.ReadChar()) {
             object value = this.Deserializer();
@@ -647,7 +656,7 @@ namespace Syralia.Json {
 
     private IList DeserializerIList(Type type) {
       IList obj;
-      Type elementType = type.GetElementType();
+      Type elementType = type.GetElementType() ?? typeof(object);
       if (type.IsArray) {
         obj = new ArrayList();
       }
@@ -672,7 +681,7 @@ namespace Syralia.Json {
                 obj.Add(this.Deserializer(elementType));
                 break;
               case '[':
-                obj.Add(this.DeserializerIList(elementType));
+                obj.Add(this.Deserializer(elementType));
                 break;
               case 'n':
                 if (this.ReadNull()) {
@@ -737,7 +746,7 @@ namespace Syralia.Json {
     }
 
     private object DeserializerArray() {
-      return this.DeserializerIList(null);
+      return this.DeserializerIList(typeof(object[]));
     }
 
     private object DeserializerGeneric(Type type) {
@@ -806,11 +815,11 @@ namespace Syralia.Json {
                 obj.Add(this.Deserializer(elementType));
                 break;
               case '[':
-                obj.Add(this.DeserializerIList(elementType));
+                obj.Add(this.Deserializer(elementType));
                 break;
               default:
                 if (elementType == typeof(object)) {
-                  obj.Add(this.DeserializerNumber());
+                  obj.Add(this.Deserializer());
                 }
                 else {
                   obj.Add(this.Deserializer(elementType));
@@ -959,7 +968,11 @@ namespace Syralia.Json {
             break;
           case "Type":
             if (this.charactor == ':' && this.ReadChar()) {
-              obj.DataType = Type.GetType(this.DeserializerString());
+              Type dataType = Type.GetType(this.DeserializerString());
+              if (dataType != null && !CSharpConverter.Deserializer.IsColumnDataType(dataType)) {
+                throw ExceptionManager.Rise("E005", null);
+              }
+              obj.DataType = dataType;
             }
             break;
           default:

@@ -309,8 +309,18 @@ namespace Syralia.Json
             this.SerializeIList(array);
         }
 
+        /// <summary>
+        /// The objects being written, outermost first: meeting one of them again is a cycle.
+        /// </summary>
+        private readonly List<object> parents = new List<object>();
+
         private void SerializeObject(object o)
         {
+            if (this.parents.Exists(parent => ReferenceEquals(parent, o)))
+            {
+                throw ExceptionManager.Rise("E017", null, o.GetType().FullName);
+            }
+            this.parents.Add(o);
             this.json.Append("{");
             Collection<MemberInfo> fieldsAndProperties = Syralia.Json.Serialize.GetFieldsAndProperties(o.GetType());
             Collection<MemberInfo> collectionMemberInfo = new Collection<MemberInfo>();
@@ -360,6 +370,7 @@ namespace Syralia.Json
                 }
             }
             this.json.Append("}");
+            this.parents.RemoveAt(this.parents.Count - 1);
         }
         /// <summary>
         /// Column metadata: the name plus the CLR type's full name, e.g.
@@ -413,6 +424,11 @@ namespace Syralia.Json
             bool flag = false;
             foreach (DataRow dataRow in dataRowCollection)
             {
+                // A deleted row's values can no longer be read, and it is no longer in the table.
+                if (dataRow.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 if (flag)
                 {
                     this.json.Append(",");

@@ -133,10 +133,10 @@ namespace Syralia.Json
         private static readonly System.DateTime MinimumJavaScriptDate = new System.DateTime(100, 1, 1).ToUniversalTime();
 
         /// <summary>
-        /// Tick count of the 1970-01-01 base, taken after converting it to UTC in the same way as
-        /// the written value, so both sides of the subtraction shift alike.
+        /// Tick count of the 1970-01-01 base on the local clock, from which the value's local
+        /// clock time is counted.
         /// </summary>
-        private static readonly long InitialJavaScriptDateTicks = new System.DateTime(1970, 1, 1).ToUniversalTime().Ticks;
+        private static readonly long InitialJavaScriptDateTicks = new System.DateTime(1970, 1, 1).Ticks;
 
         /// <summary>
         /// DateTime
@@ -152,7 +152,7 @@ namespace Syralia.Json
             // Ticks are 100 ns, so dividing by TicksPerMillisecond gives milliseconds from the
             // base. For example, one second after the base is 10,000,000 ticks, which becomes
             // 1000.
-            System.Int64 ticks = (value.Ticks - InitialJavaScriptDateTicks) / System.TimeSpan.TicksPerMillisecond;
+            System.Int64 ticks = (value.ToLocalTime().Ticks - InitialJavaScriptDateTicks) / System.TimeSpan.TicksPerMillisecond;
             // Emits a JavaScript expression rather than a literal. The browser adds its own
             // timezone offset in minutes times 60000 ms, for example 1000 + (-60 * 60000) for an
             // offset of -60.
@@ -345,8 +345,18 @@ namespace Syralia.Json
         /// Serialize Object
         /// </summary>
         /// <param name="o"></param>
+        /// <summary>
+        /// The objects being written, outermost first: meeting one of them again is a cycle.
+        /// </summary>
+        private readonly System.Collections.Generic.List<object> parents = new System.Collections.Generic.List<object>();
+
         private void SerializeObject(object o)
         {
+            if (parents.Exists(parent => ReferenceEquals(parent, o)))
+            {
+                throw ExceptionManager.Rise("E017", null, o.GetType().FullName);
+            }
+            parents.Add(o);
             json.Append("{");
 
             // Members are collected first and written afterwards, so comma placement depends on
@@ -397,6 +407,7 @@ namespace Syralia.Json
             }
 
             json.Append("}");
+            parents.RemoveAt(parents.Count - 1);
         }
         #endregion
 
@@ -467,6 +478,11 @@ namespace Syralia.Json
             System.Boolean added = false;
             foreach (System.Data.DataRow i in dataRowCollection)
             {
+                // A deleted row's values can no longer be read, and it is no longer in the table.
+                if (i.RowState == System.Data.DataRowState.Deleted)
+                {
+                    continue;
+                }
                 if (added)
                 {
                     json.Append(",");

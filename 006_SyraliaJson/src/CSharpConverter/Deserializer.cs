@@ -209,7 +209,7 @@ namespace Syralia.Json.CSharpConverter {
 
         /// <summary>
         /// Untyped value, chosen by its first character: t or f is a boolean, '(' a date, a quote a
-        /// string, '[' a list, anything else a number.
+        /// string, '[' an object array, '{' a Hashtable, n null, anything else a number.
         /// </summary>
         private object Deserialize()
         {
@@ -224,6 +224,9 @@ namespace Syralia.Json.CSharpConverter {
                 case '[':
                     return DeserializeArray();
                 case '{':
+                    return DeserializeIDictionary(typeof(Hashtable));
+                case 'n':
+                    ReadNull();
                     return null;
                 default:
                     return DeserializeNumber();
@@ -320,7 +323,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
@@ -336,7 +339,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
@@ -352,7 +355,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
@@ -368,7 +371,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
@@ -384,7 +387,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
@@ -400,7 +403,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
@@ -416,7 +419,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
@@ -432,7 +435,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
@@ -448,12 +451,12 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
             Single result;
-            if (Single.TryParse(PopCache(), out result)) {
+            if (Single.TryParse(PopCache(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result)) {
                 return result;
             }
 
@@ -464,12 +467,12 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
             double result;
-            if (double.TryParse(PopCache(), out result)) {
+            if (double.TryParse(PopCache(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result)) {
                 return result;
             }
 
@@ -484,7 +487,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
@@ -494,7 +497,7 @@ namespace Syralia.Json.CSharpConverter {
                 return null;
             }
 
-            if (decimal.TryParse(input, out result)) {
+            if (decimal.TryParse(input, NumberStyles.Number, CultureInfo.InvariantCulture, out result)) {
                 return result;
             }
 
@@ -509,7 +512,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
@@ -659,23 +662,23 @@ namespace Syralia.Json.CSharpConverter {
         /// <summary>
         /// Untyped number. A '.' anywhere selects double, otherwise Int64. "2.5" gives 2.5, "25"
         /// gives 25L, and "1e3" has no dot, so it is parsed as Int64 and fails with E022. Uses
-        /// CurrentUICulture's number format.
+        /// the invariant number format, as the serializers write it.
         /// </summary>
         private object DeserializeNumber()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',') {
+            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
                 PushCache();
             }
 
             try {
                 string s = PopCache();
                 if (s.Contains(".")) {
-                    return double.Parse(s, CultureInfo.CurrentUICulture.NumberFormat);
+                    return double.Parse(s, CultureInfo.InvariantCulture);
                 }
 
-                return Int64.Parse(s, CultureInfo.CurrentUICulture.NumberFormat);
+                return Int64.Parse(s, CultureInfo.InvariantCulture);
             } catch {
                 throw ExceptionManager.Rise("E022", null, PopCache());
             }
@@ -689,6 +692,10 @@ namespace Syralia.Json.CSharpConverter {
         /// </summary>
         private object DeserializeExtend(Type type)
         {
+            if (type == typeof(object)) {
+                return Deserialize();
+            }
+
             if (type.IsGenericType) {
                 return DeserializeGeneric(type);
             }
@@ -723,13 +730,18 @@ namespace Syralia.Json.CSharpConverter {
 
         /// <summary>
         /// Non-generic dictionary, started on '{'. Keys and values are read untyped, so they come
-        /// back as bool, string, DateTime?, long or double. Each pass steps past the '{' or ','.
+        /// back as bool, string, DateTime?, long, double, object[], Hashtable or null. Each pass
+        /// steps past the '{' or ','; "{}" gives an empty dictionary.
         /// </summary>
         private IDictionary DeserializeIDictionary(Type type)
         {
             var result = (IDictionary) Activator.CreateInstance(type);
             while (charactor != '}') {
                 if (ReadChar()) {
+                    if (charactor == '}') {
+                        break;
+                    }
+
                     object key = Deserialize();
                     if (charactor == ':' && ReadChar()) {
                         object value = Deserialize();
@@ -756,7 +768,7 @@ namespace Syralia.Json.CSharpConverter {
         private IList DeserializeIList(Type type)
         {
             IList result;
-            Type elementType = type.GetElementType();
+            Type elementType = type.GetElementType() ?? typeof(object);
             if (type.IsArray) {
                 result = new ArrayList();
             } else {
@@ -782,7 +794,7 @@ namespace Syralia.Json.CSharpConverter {
                             result.Add(Deserialize(elementType));
                             break;
                         case '[':
-                            result.Add(DeserializeIList(elementType));
+                            result.Add(Deserialize(elementType));
                             break;
                         case 'n':
                             if (ReadNull()) {
@@ -855,7 +867,7 @@ namespace Syralia.Json.CSharpConverter {
 
         private object DeserializeArray()
         {
-            return DeserializeIList(null);
+            return DeserializeIList(typeof(object[]));
         }
 
         /// <summary>
@@ -937,11 +949,11 @@ namespace Syralia.Json.CSharpConverter {
                             result.Add(Deserialize(elementType));
                             break;
                         case '[':
-                            result.Add(DeserializeIList(elementType));
+                            result.Add(Deserialize(elementType));
                             break;
                         default:
                             if (elementType == typeof(object))
-                                result.Add(DeserializeNumber());
+                                result.Add(Deserialize());
                             else
                                 result.Add(Deserialize(elementType));
                             break;
@@ -1140,7 +1152,7 @@ namespace Syralia.Json.CSharpConverter {
         /// Allowed types are object, any type whose TypeCode is not Object, and one-dimensional
         /// arrays of those, checked recursively. int[] and string[] pass; int[,] and Guid do not.
         /// </summary>
-        private static bool IsColumnDataType(Type type)
+        internal static bool IsColumnDataType(Type type)
         {
             if (type.IsArray) {
                 return type.GetArrayRank() == 1 && IsColumnDataType(type.GetElementType());

@@ -297,8 +297,18 @@ namespace Syralia.Json.CSharpConverter
             SerializeIList(array);
         }
 
+        /// <summary>
+        /// The objects being written, outermost first: meeting one of them again is a cycle.
+        /// </summary>
+        private readonly List<object> parents = new List<object>();
+
         private void SerializeObject(object o)
         {
+            if (parents.Exists(parent => ReferenceEquals(parent, o)))
+            {
+                throw ExceptionManager.Rise("E017", null, o.GetType().FullName);
+            }
+            parents.Add(o);
             json.Append("{");
 
             Collection<MemberInfo> mi = Serialize.GetFieldsAndProperties(o.GetType());
@@ -354,6 +364,7 @@ namespace Syralia.Json.CSharpConverter
             }
 
             json.Append("}");
+            parents.RemoveAt(parents.Count - 1);
         }
 
         private void SerializeDataColumn(DataColumn dataColumn)
@@ -416,6 +427,11 @@ namespace Syralia.Json.CSharpConverter
             bool i = false;
             foreach (DataRow item in dataRowCollection)
             {
+                // A deleted row's values can no longer be read, and it is no longer in the table.
+                if (item.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 if (i)
                 {
                     json.Append(",");
