@@ -13,6 +13,19 @@ namespace Tests
     [Collection("windows")]
     public class ExportTests
     {
+        /// <summary>
+        /// Logs in, opens DictionaryToExcel and exports to file; on the program's thread.
+        /// </summary>
+        static Form Export(string file)
+        {
+            BloodCentreServer.LogIn("demo", "demo123");
+            DataManager.DictionaryToExcel form = new DataManager.DictionaryToExcel();
+            form.Show();
+            Ui.Field<SaveFileDialog>(form, "saveFileDialog1").FileName = file;
+            Ui.Click(form, "btnExport");
+            return form;
+        }
+
         [Theory]
         [InlineData(".xlsx")]
         [InlineData(".xls")]
@@ -24,11 +37,7 @@ namespace Tests
             {
                 var messages = Ui.Run(() =>
                 {
-                    BloodCentreServer.LogIn("demo", "demo123");
-                    DataManager.DictionaryToExcel form = new DataManager.DictionaryToExcel();
-                    form.Show();
-                    Ui.Field<SaveFileDialog>(form, "saveFileDialog1").FileName = file;
-                    Ui.Click(form, "btnExport");
+                    Form form = Export(file);
                     listed = Ui.Field<ListBox>(form, "lsbox").Items.Cast<object>().Select(i => i.ToString()).ToArray();
                     Assert.Equal(4, Ui.Field<ProgressBar>(form, "progressBar1").Maximum);
                 });
@@ -77,14 +86,7 @@ namespace Tests
                 {
                     rows[column] = new object[0];
                 }
-                var messages = Ui.Run(() =>
-                {
-                    BloodCentreServer.LogIn("demo", "demo123");
-                    DataManager.DictionaryToExcel form = new DataManager.DictionaryToExcel();
-                    form.Show();
-                    Ui.Field<SaveFileDialog>(form, "saveFileDialog1").FileName = file;
-                    Ui.Click(form, "btnExport");
-                });
+                var messages = Ui.Run(() => Export(file));
                 Assert.Equal(new[] { "已成功导出数据，共计4个工作表" }, messages);
             }
             using (FileStream stream = File.OpenRead(file))

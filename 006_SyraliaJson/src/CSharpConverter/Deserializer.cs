@@ -315,9 +315,10 @@ namespace Syralia.Json.CSharpConverter {
         }
 
         /// <summary>
-        /// Collects from the current character up to, but not including, the next '}', ']' or ','
-        /// (or end of input), then parses with the current culture. The delimiter stays in
-        /// charactor. Out-of-range text, such as "300" for sbyte, fails TryParse and throws.
+        /// Collects from the current character up to, but not including, the next '}', ']', ',' or
+        /// ':' after a key (or end of input), then parses with the current culture. The delimiter
+        /// stays in charactor. Out-of-range text, such as "300" for sbyte, fails TryParse and
+        /// throws.
         /// </summary>
         private sbyte DeserializeSByte()
         {
