@@ -6,59 +6,59 @@ namespace DataManager.WebService {
 
     public partial class HisService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private BldSedBloodANDEntryInfoCompletedEventHandler ae;
+        private BldSedBloodANDEntryInfoCompletedEventHandler bldSedBloodANDEntryInfoCompleted;
         
-        private SendBloodInfoCompletedEventHandler af;
+        private SendBloodInfoCompletedEventHandler sendBloodInfoCompleted;
         
-        private DeleteBloodInfoCompletedEventHandler ag;
+        private DeleteBloodInfoCompletedEventHandler deleteBloodInfoCompleted;
         
-        private GetSendBloodInfoCompletedEventHandler ah;
+        private GetSendBloodInfoCompletedEventHandler getSendBloodInfoCompleted;
         
-        private DeleteSendSingleBloodInfoCompletedEventHandler ai;
+        private DeleteSendSingleBloodInfoCompletedEventHandler deleteSendSingleBloodInfoCompleted;
         
-        private InPatientInfoCompletedEventHandler aj;
+        private InPatientInfoCompletedEventHandler inPatientInfoCompleted;
         
-        private InCureInfoCompletedEventHandler ak;
+        private InCureInfoCompletedEventHandler inCureInfoCompleted;
         
-        private InSecondPatientInfoCompletedEventHandler al;
+        private InSecondPatientInfoCompletedEventHandler inSecondPatientInfoCompleted;
         
-        private InSecondCureInfoCompletedEventHandler am;
+        private InSecondCureInfoCompletedEventHandler inSecondCureInfoCompleted;
         
-        private GetApplyBillCompletedEventHandler an;
+        private GetApplyBillCompletedEventHandler getApplyBillCompleted;
         
-        private GetTestInfoCompletedEventHandler ao;
+        private GetTestInfoCompletedEventHandler getTestInfoCompleted;
         
-        private GetMatchInfoCompletedEventHandler ap;
+        private GetMatchInfoCompletedEventHandler getMatchInfoCompleted;
         
-        private GetMatchAnnulInfoCompletedEventHandler aq;
+        private GetMatchAnnulInfoCompletedEventHandler getMatchAnnulInfoCompleted;
         
-        private GetSendToClinicalCompletedEventHandler ar;
+        private GetSendToClinicalCompletedEventHandler getSendToClinicalCompleted;
         
-        private GetSendBackInfoCompletedEventHandler at;
+        private GetSendBackInfoCompletedEventHandler getSendBackInfoCompleted;
         
-        private GetRejectInfoCompletedEventHandler au;
+        private GetRejectInfoCompletedEventHandler getRejectInfoCompleted;
         
-        private GetRollbackApplyCompletedEventHandler av;
+        private GetRollbackApplyCompletedEventHandler getRollbackApplyCompleted;
         
-        private GetBloodRollBackCompletedEventHandler aw;
+        private GetBloodRollBackCompletedEventHandler getBloodRollBackCompleted;
         
-        private GetSendToHospitalInfoCompletedEventHandler ax;
+        private GetSendToHospitalInfoCompletedEventHandler getSendToHospitalInfoCompleted;
         
-        private GetBloodSendRollbackInfoCompletedEventHandler ay;
+        private GetBloodSendRollbackInfoCompletedEventHandler getBloodSendRollbackInfoCompleted;
         
-        private GetTranReactionInfoCompletedEventHandler az;
+        private GetTranReactionInfoCompletedEventHandler getTranReactionInfoCompleted;
         
-        private SelectNationalityInfoCompletedEventHandler ba;
+        private SelectNationalityInfoCompletedEventHandler selectNationalityInfoCompleted;
         
-        private SelectNationInfoCompletedEventHandler bb;
+        private SelectNationInfoCompletedEventHandler selectNationInfoCompleted;
         
-        private SelectProductInfoCompletedEventHandler bc;
+        private SelectProductInfoCompletedEventHandler selectProductInfoCompleted;
         
-        private SelectProductNameInfoCompletedEventHandler bd;
+        private SelectProductNameInfoCompletedEventHandler selectProductNameInfoCompleted;
         
-        private SelectOfficeInfoCompletedEventHandler be;
+        private SelectOfficeInfoCompletedEventHandler selectOfficeInfoCompleted;
         
-        private SelectBedAreaInfoCompletedEventHandler bf;
+        private SelectBedAreaInfoCompletedEventHandler selectBedAreaInfoCompleted;
         
         /// <summary>
         /// Lock-free subscription shared by every event below. T is constrained only to class, so
@@ -104,161 +104,161 @@ namespace DataManager.WebService {
         public event BldSedBloodANDEntryInfoCompletedEventHandler BldSedBloodANDEntryInfoCompleted {
             // Each event must keep its own backing field. Pointing two events at one field would
             // run one event's handlers when the other completes.
-            add { AddEventHandler(ref ae, value); }
-            remove { RemoveEventHandler(ref ae, value); }
+            add { AddEventHandler(ref bldSedBloodANDEntryInfoCompleted, value); }
+            remove { RemoveEventHandler(ref bldSedBloodANDEntryInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event SendBloodInfoCompletedEventHandler SendBloodInfoCompleted {
-            add { AddEventHandler(ref af, value); }
-            remove { RemoveEventHandler(ref af, value); }
+            add { AddEventHandler(ref sendBloodInfoCompleted, value); }
+            remove { RemoveEventHandler(ref sendBloodInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event DeleteBloodInfoCompletedEventHandler DeleteBloodInfoCompleted {
-            add { AddEventHandler(ref ag, value); }
-            remove { RemoveEventHandler(ref ag, value); }
+            add { AddEventHandler(ref deleteBloodInfoCompleted, value); }
+            remove { RemoveEventHandler(ref deleteBloodInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event GetSendBloodInfoCompletedEventHandler GetSendBloodInfoCompleted {
-            add { AddEventHandler(ref ah, value); }
-            remove { RemoveEventHandler(ref ah, value); }
+            add { AddEventHandler(ref getSendBloodInfoCompleted, value); }
+            remove { RemoveEventHandler(ref getSendBloodInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event DeleteSendSingleBloodInfoCompletedEventHandler DeleteSendSingleBloodInfoCompleted {
-            add { AddEventHandler(ref ai, value); }
-            remove { RemoveEventHandler(ref ai, value); }
+            add { AddEventHandler(ref deleteSendSingleBloodInfoCompleted, value); }
+            remove { RemoveEventHandler(ref deleteSendSingleBloodInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event InPatientInfoCompletedEventHandler InPatientInfoCompleted {
-            add { AddEventHandler(ref aj, value); }
-            remove { RemoveEventHandler(ref aj, value); }
+            add { AddEventHandler(ref inPatientInfoCompleted, value); }
+            remove { RemoveEventHandler(ref inPatientInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event InCureInfoCompletedEventHandler InCureInfoCompleted {
-            add { AddEventHandler(ref ak, value); }
-            remove { RemoveEventHandler(ref ak, value); }
+            add { AddEventHandler(ref inCureInfoCompleted, value); }
+            remove { RemoveEventHandler(ref inCureInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event InSecondPatientInfoCompletedEventHandler InSecondPatientInfoCompleted {
-            add { AddEventHandler(ref al, value); }
-            remove { RemoveEventHandler(ref al, value); }
+            add { AddEventHandler(ref inSecondPatientInfoCompleted, value); }
+            remove { RemoveEventHandler(ref inSecondPatientInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event InSecondCureInfoCompletedEventHandler InSecondCureInfoCompleted {
-            add { AddEventHandler(ref am, value); }
-            remove { RemoveEventHandler(ref am, value); }
+            add { AddEventHandler(ref inSecondCureInfoCompleted, value); }
+            remove { RemoveEventHandler(ref inSecondCureInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event GetApplyBillCompletedEventHandler GetApplyBillCompleted {
-            add { AddEventHandler(ref an, value); }
-            remove { RemoveEventHandler(ref an, value); }
+            add { AddEventHandler(ref getApplyBillCompleted, value); }
+            remove { RemoveEventHandler(ref getApplyBillCompleted, value); }
         }
         
         /// <remarks/>
         public event GetTestInfoCompletedEventHandler GetTestInfoCompleted {
-            add { AddEventHandler(ref ao, value); }
-            remove { RemoveEventHandler(ref ao, value); }
+            add { AddEventHandler(ref getTestInfoCompleted, value); }
+            remove { RemoveEventHandler(ref getTestInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event GetMatchInfoCompletedEventHandler GetMatchInfoCompleted {
-            add { AddEventHandler(ref ap, value); }
-            remove { RemoveEventHandler(ref ap, value); }
+            add { AddEventHandler(ref getMatchInfoCompleted, value); }
+            remove { RemoveEventHandler(ref getMatchInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event GetMatchAnnulInfoCompletedEventHandler GetMatchAnnulInfoCompleted {
-            add { AddEventHandler(ref aq, value); }
-            remove { RemoveEventHandler(ref aq, value); }
+            add { AddEventHandler(ref getMatchAnnulInfoCompleted, value); }
+            remove { RemoveEventHandler(ref getMatchAnnulInfoCompleted, value); }
         }
 
         public event GetSendToClinicalCompletedEventHandler GetSendToClinicalCompleted {
-            add { AddEventHandler(ref ar, value); }
-            remove { RemoveEventHandler(ref ar, value); }
+            add { AddEventHandler(ref getSendToClinicalCompleted, value); }
+            remove { RemoveEventHandler(ref getSendToClinicalCompleted, value); }
         }
 
         public event GetSendBackInfoCompletedEventHandler GetSendBackInfoCompleted {
-            add { AddEventHandler(ref at, value); }
-            remove { RemoveEventHandler(ref at, value); }
+            add { AddEventHandler(ref getSendBackInfoCompleted, value); }
+            remove { RemoveEventHandler(ref getSendBackInfoCompleted, value); }
         }
 
         public event GetRejectInfoCompletedEventHandler GetRejectInfoCompleted {
-            add { AddEventHandler(ref au, value); }
-            remove { RemoveEventHandler(ref au, value); }
+            add { AddEventHandler(ref getRejectInfoCompleted, value); }
+            remove { RemoveEventHandler(ref getRejectInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event GetRollbackApplyCompletedEventHandler GetRollbackApplyCompleted {
-            add { AddEventHandler(ref av, value); }
-            remove { RemoveEventHandler(ref av, value); }
+            add { AddEventHandler(ref getRollbackApplyCompleted, value); }
+            remove { RemoveEventHandler(ref getRollbackApplyCompleted, value); }
         }
         
         /// <remarks/>
         public event GetBloodRollBackCompletedEventHandler GetBloodRollBackCompleted {
-            add { AddEventHandler(ref aw, value); }
-            remove { RemoveEventHandler(ref aw, value); }
+            add { AddEventHandler(ref getBloodRollBackCompleted, value); }
+            remove { RemoveEventHandler(ref getBloodRollBackCompleted, value); }
         }
         
         /// <remarks/>
         public event GetSendToHospitalInfoCompletedEventHandler GetSendToHospitalInfoCompleted {
-            add { AddEventHandler(ref ax, value); }
-            remove { RemoveEventHandler(ref ax, value); }
+            add { AddEventHandler(ref getSendToHospitalInfoCompleted, value); }
+            remove { RemoveEventHandler(ref getSendToHospitalInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event GetBloodSendRollbackInfoCompletedEventHandler GetBloodSendRollbackInfoCompleted {
-            add { AddEventHandler(ref ay, value); }
-            remove { RemoveEventHandler(ref ay, value); }
+            add { AddEventHandler(ref getBloodSendRollbackInfoCompleted, value); }
+            remove { RemoveEventHandler(ref getBloodSendRollbackInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event GetTranReactionInfoCompletedEventHandler GetTranReactionInfoCompleted {
-            add { AddEventHandler(ref az, value); }
-            remove { RemoveEventHandler(ref az, value); }
+            add { AddEventHandler(ref getTranReactionInfoCompleted, value); }
+            remove { RemoveEventHandler(ref getTranReactionInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event SelectNationalityInfoCompletedEventHandler SelectNationalityInfoCompleted {
-            add { AddEventHandler(ref ba, value); }
-            remove { RemoveEventHandler(ref ba, value); }
+            add { AddEventHandler(ref selectNationalityInfoCompleted, value); }
+            remove { RemoveEventHandler(ref selectNationalityInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event SelectNationInfoCompletedEventHandler SelectNationInfoCompleted {
-            add { AddEventHandler(ref bb, value); }
-            remove { RemoveEventHandler(ref bb, value); }
+            add { AddEventHandler(ref selectNationInfoCompleted, value); }
+            remove { RemoveEventHandler(ref selectNationInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event SelectProductInfoCompletedEventHandler SelectProductInfoCompleted {
-            add { AddEventHandler(ref bc, value); }
-            remove { RemoveEventHandler(ref bc, value); }
+            add { AddEventHandler(ref selectProductInfoCompleted, value); }
+            remove { RemoveEventHandler(ref selectProductInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event SelectProductNameInfoCompletedEventHandler SelectProductNameInfoCompleted {
-            add { AddEventHandler(ref bd, value); }
-            remove { RemoveEventHandler(ref bd, value); }
+            add { AddEventHandler(ref selectProductNameInfoCompleted, value); }
+            remove { RemoveEventHandler(ref selectProductNameInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event SelectOfficeInfoCompletedEventHandler SelectOfficeInfoCompleted {
-            add { AddEventHandler(ref be, value); }
-            remove { RemoveEventHandler(ref be, value); }
+            add { AddEventHandler(ref selectOfficeInfoCompleted, value); }
+            remove { RemoveEventHandler(ref selectOfficeInfoCompleted, value); }
         }
         
         /// <remarks/>
         public event SelectBedAreaInfoCompletedEventHandler SelectBedAreaInfoCompleted {
-            add { AddEventHandler(ref bf, value); }
-            remove { RemoveEventHandler(ref bf, value); }
+            add { AddEventHandler(ref selectBedAreaInfoCompleted, value); }
+            remove { RemoveEventHandler(ref selectBedAreaInfoCompleted, value); }
         }
     }
 }

@@ -7,158 +7,158 @@ namespace DataManager.WebService {
 
     public partial class HisService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        private SelectIllnessInfoCompletedEventHandler bg;
+        private SelectIllnessInfoCompletedEventHandler selectIllnessInfoCompleted;
         
-        private SelectUseTypeInfoCompletedEventHandler bh;
+        private SelectUseTypeInfoCompletedEventHandler selectUseTypeInfoCompleted;
         
-        private GetApplyBillInfoCompletedEventHandler bi;
+        private GetApplyBillInfoCompletedEventHandler getApplyBillInfoCompleted;
         
-        private SyncOfficeInfoCompletedEventHandler bj;
+        private SyncOfficeInfoCompletedEventHandler syncOfficeInfoCompleted;
         
-        private SyncIllnessInfoCompletedEventHandler bk;
+        private SyncIllnessInfoCompletedEventHandler syncIllnessInfoCompleted;
         
-        private SaveClinicApplyInfoCompletedEventHandler bl;
+        private SaveClinicApplyInfoCompletedEventHandler saveClinicApplyInfoCompleted;
         
-        private SyncApplyStateCompletedEventHandler bm;
+        private SyncApplyStateCompletedEventHandler syncApplyStateCompleted;
         
-        private SaveClinicApplyInfosCompletedEventHandler bn;
+        private SaveClinicApplyInfosCompletedEventHandler saveClinicApplyInfosCompleted;
         
-        private SelectHISApplyIdCompletedEventHandler bo;
+        private SelectHISApplyIdCompletedEventHandler selectHISApplyIdCompleted;
         
-        private SyncHISOrderInfoCompletedEventHandler bp;
+        private SyncHISOrderInfoCompletedEventHandler syncHISOrderInfoCompleted;
         
-        private SyncHISRestoreInfoCompletedEventHandler bq;
+        private SyncHISRestoreInfoCompletedEventHandler syncHISRestoreInfoCompleted;
         
-        private SyncHISConfirmOrderCompletedEventHandler br;
+        private SyncHISConfirmOrderCompletedEventHandler syncHISConfirmOrderCompleted;
         
-        private SyncBSBloodSendInfoCompletedEventHandler bs;
+        private SyncBSBloodSendInfoCompletedEventHandler syncBSBloodSendInfoCompleted;
         
-        private SyncHISBloodSendInfoCompletedEventHandler bt;
+        private SyncHISBloodSendInfoCompletedEventHandler syncHISBloodSendInfoCompleted;
         
-        private SyncHISBloodBackInfoCompletedEventHandler bu;
+        private SyncHISBloodBackInfoCompletedEventHandler syncHISBloodBackInfoCompleted;
         
-        private SyncHISBloodRejectInfoCompletedEventHandler bv;
+        private SyncHISBloodRejectInfoCompletedEventHandler syncHISBloodRejectInfoCompleted;
         
-        private SyncHISReactionInfoCompletedEventHandler bw;
+        private SyncHISReactionInfoCompletedEventHandler syncHISReactionInfoCompleted;
         
-        private SyncBSBloodBackInfoCompletedEventHandler bx;
+        private SyncBSBloodBackInfoCompletedEventHandler syncBSBloodBackInfoCompleted;
         
-        private SyncHISLateCheckInfoCompletedEventHandler bz;
+        private SyncHISLateCheckInfoCompletedEventHandler syncHISLateCheckInfoCompleted;
         
-        private SyncBloodStorageListsCompletedEventHandler ca;
+        private SyncBloodStorageListsCompletedEventHandler syncBloodStorageListsCompleted;
         
-        private SyncRemoveBloodInfosCompletedEventHandler cb;
+        private SyncRemoveBloodInfosCompletedEventHandler syncRemoveBloodInfosCompleted;
         
-        private SyncRollbackRemoveInfoCompletedEventHandler cc;
+        private SyncRollbackRemoveInfoCompletedEventHandler syncRollbackRemoveInfoCompleted;
         
         public event SelectIllnessInfoCompletedEventHandler SelectIllnessInfoCompleted {
-            add { this.bg += value; }
-            remove { this.bg -= value; }
+            add { this.selectIllnessInfoCompleted += value; }
+            remove { this.selectIllnessInfoCompleted -= value; }
         }
         
         public event SelectUseTypeInfoCompletedEventHandler SelectUseTypeInfoCompleted {
-            add { this.bh += value; }
-            remove { this.bh -= value; }
+            add { this.selectUseTypeInfoCompleted += value; }
+            remove { this.selectUseTypeInfoCompleted -= value; }
         }
 
         public event GetApplyBillInfoCompletedEventHandler GetApplyBillInfoCompleted {
-            add { this.bi += value; }
-            remove { this.bi -= value; }
+            add { this.getApplyBillInfoCompleted += value; }
+            remove { this.getApplyBillInfoCompleted -= value; }
         }
 
         public event SyncOfficeInfoCompletedEventHandler SyncOfficeInfoCompleted {
-            add { this.bj += value; }
-            remove { this.bj -= value; }
+            add { this.syncOfficeInfoCompleted += value; }
+            remove { this.syncOfficeInfoCompleted -= value; }
         }
 
         public event SyncIllnessInfoCompletedEventHandler SyncIllnessInfoCompleted {
-            add { this.bk += value; }
-            remove { this.bk -= value; }
+            add { this.syncIllnessInfoCompleted += value; }
+            remove { this.syncIllnessInfoCompleted -= value; }
         }
 
         public event SaveClinicApplyInfoCompletedEventHandler SaveClinicApplyInfoCompleted {
-            add { this.bl += value; }
-            remove { this.bl -= value; }
+            add { this.saveClinicApplyInfoCompleted += value; }
+            remove { this.saveClinicApplyInfoCompleted -= value; }
         }
         
         public event SyncApplyStateCompletedEventHandler SyncApplyStateCompleted {
-            add { this.bm += value; }
-            remove { this.bm -= value; }
+            add { this.syncApplyStateCompleted += value; }
+            remove { this.syncApplyStateCompleted -= value; }
         }
 
         public event SaveClinicApplyInfosCompletedEventHandler SaveClinicApplyInfosCompleted {
-            add { this.bn += value; }
-            remove { this.bn -= value; }
+            add { this.saveClinicApplyInfosCompleted += value; }
+            remove { this.saveClinicApplyInfosCompleted -= value; }
         }
 
         public event SelectHISApplyIdCompletedEventHandler SelectHISApplyIdCompleted {
-            add { this.bo += value; }
-            remove { this.bo -= value; }
+            add { this.selectHISApplyIdCompleted += value; }
+            remove { this.selectHISApplyIdCompleted -= value; }
         }
         
         public event SyncHISOrderInfoCompletedEventHandler SyncHISOrderInfoCompleted {
-            add { this.bp += value; }
-            remove { this.bp -= value; }
+            add { this.syncHISOrderInfoCompleted += value; }
+            remove { this.syncHISOrderInfoCompleted -= value; }
         }
 
         public event SyncHISRestoreInfoCompletedEventHandler SyncHISRestoreInfoCompleted {
-            add { this.bq += value; }
-            remove { this.bq -= value; }
+            add { this.syncHISRestoreInfoCompleted += value; }
+            remove { this.syncHISRestoreInfoCompleted -= value; }
         }
 
         public event SyncHISConfirmOrderCompletedEventHandler SyncHISConfirmOrderCompleted {
-            add { this.br += value; }
-            remove { this.br -= value; }
+            add { this.syncHISConfirmOrderCompleted += value; }
+            remove { this.syncHISConfirmOrderCompleted -= value; }
         }
 
         public event SyncBSBloodSendInfoCompletedEventHandler SyncBSBloodSendInfoCompleted {
-            add { this.bs += value; }
-            remove { this.bs -= value; }
+            add { this.syncBSBloodSendInfoCompleted += value; }
+            remove { this.syncBSBloodSendInfoCompleted -= value; }
         }
         
         public event SyncHISBloodSendInfoCompletedEventHandler SyncHISBloodSendInfoCompleted {
-            add { this.bt += value; }
-            remove { this.bt -= value; }
+            add { this.syncHISBloodSendInfoCompleted += value; }
+            remove { this.syncHISBloodSendInfoCompleted -= value; }
         }
         
         public event SyncHISBloodBackInfoCompletedEventHandler SyncHISBloodBackInfoCompleted {
-            add { this.bu += value; }
-            remove { this.bu -= value; }
+            add { this.syncHISBloodBackInfoCompleted += value; }
+            remove { this.syncHISBloodBackInfoCompleted -= value; }
         }
 
         public event SyncHISBloodRejectInfoCompletedEventHandler SyncHISBloodRejectInfoCompleted {
-            add { this.bv += value; }
-            remove { this.bv -= value; }
+            add { this.syncHISBloodRejectInfoCompleted += value; }
+            remove { this.syncHISBloodRejectInfoCompleted -= value; }
         }
 
         public event SyncHISReactionInfoCompletedEventHandler SyncHISReactionInfoCompleted {
-            add { this.bw += value; }
-            remove { this.bw -= value; }
+            add { this.syncHISReactionInfoCompleted += value; }
+            remove { this.syncHISReactionInfoCompleted -= value; }
         }
         
         public event SyncBSBloodBackInfoCompletedEventHandler SyncBSBloodBackInfoCompleted {
-            add { this.bx += value; }
-            remove { this.bx -= value; }
+            add { this.syncBSBloodBackInfoCompleted += value; }
+            remove { this.syncBSBloodBackInfoCompleted -= value; }
         }
         
         public event SyncHISLateCheckInfoCompletedEventHandler SyncHISLateCheckInfoCompleted {
-            add { this.bz += value; }
-            remove { this.bz -= value; }
+            add { this.syncHISLateCheckInfoCompleted += value; }
+            remove { this.syncHISLateCheckInfoCompleted -= value; }
         }
 
         public event SyncBloodStorageListsCompletedEventHandler SyncBloodStorageListsCompleted {
-            add { this.ca += value; }
-            remove { this.ca -= value; }
+            add { this.syncBloodStorageListsCompleted += value; }
+            remove { this.syncBloodStorageListsCompleted -= value; }
         }
         
         public event SyncRemoveBloodInfosCompletedEventHandler SyncRemoveBloodInfosCompleted {
-            add { this.cb += value; }
-            remove { this.cb -= value; }
+            add { this.syncRemoveBloodInfosCompleted += value; }
+            remove { this.syncRemoveBloodInfosCompleted -= value; }
         }
         
         public event SyncRollbackRemoveInfoCompletedEventHandler SyncRollbackRemoveInfoCompleted {
-            add { this.cc += value; }
-            remove { this.cc -= value; }
+            add { this.syncRollbackRemoveInfoCompleted += value; }
+            remove { this.syncRollbackRemoveInfoCompleted -= value; }
         }
 
         /// <summary>

@@ -9,9 +9,9 @@ namespace DataManager.WebService {
     public partial class HisService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnBldSedBloodANDEntryInfoOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.bldSedBloodANDEntryInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new BldSedBloodANDEntryInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bldSedBloodANDEntryInfoCompleted(this, new BldSedBloodANDEntryInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -41,9 +41,9 @@ namespace DataManager.WebService {
         }
         
         private void OnSendBloodInfoOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.sendBloodInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new SendBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.sendBloodInfoCompleted(this, new SendBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -73,9 +73,9 @@ namespace DataManager.WebService {
         }
         
         private void OnDeleteBloodInfoOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.deleteBloodInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new DeleteBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteBloodInfoCompleted(this, new DeleteBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetSendBloodInfoOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.getSendBloodInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new GetSendBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSendBloodInfoCompleted(this, new GetSendBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace DataManager.WebService {
         }
         
         private void OnDeleteSendSingleBloodInfoOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.deleteSendSingleBloodInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new DeleteSendSingleBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteSendSingleBloodInfoCompleted(this, new DeleteSendSingleBloodInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace DataManager.WebService {
         }
         
         private void OnInPatientInfoOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.inPatientInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new InPatientInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.inPatientInfoCompleted(this, new InPatientInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace DataManager.WebService {
         }
         
         private void OnInCureInfoOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.inCureInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new InCureInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.inCureInfoCompleted(this, new InCureInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace DataManager.WebService {
         }
         
         private void OnInSecondPatientInfoOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.inSecondPatientInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new InSecondPatientInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.inSecondPatientInfoCompleted(this, new InSecondPatientInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace DataManager.WebService {
         }
         
         private void OnInSecondCureInfoOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.inSecondCureInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new InSecondCureInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.inSecondCureInfoCompleted(this, new InSecondCureInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace DataManager.WebService {
         }
 
         private void OnGetApplyBillOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.getApplyBillCompleted != null)) {
                 var e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new GetApplyBillCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getApplyBillCompleted(this, new GetApplyBillCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -323,9 +323,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetTestInfoOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.getTestInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new GetTestInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getTestInfoCompleted(this, new GetTestInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetMatchInfoOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.getMatchInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new GetMatchInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMatchInfoCompleted(this, new GetMatchInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetMatchAnnulInfoOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.getMatchAnnulInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new GetMatchAnnulInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getMatchAnnulInfoCompleted(this, new GetMatchAnnulInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetSendToClinicalOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.getSendToClinicalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new GetSendToClinicalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSendToClinicalCompleted(this, new GetSendToClinicalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetSendBackInfoOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.getSendBackInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new GetSendBackInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getSendBackInfoCompleted(this, new GetSendBackInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace DataManager.WebService {
         }
         
         private void OnGetRejectInfoOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.getRejectInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new GetRejectInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getRejectInfoCompleted(this, new GetRejectInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }
