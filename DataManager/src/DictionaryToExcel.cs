@@ -279,7 +279,7 @@ namespace DataManager
             this.btnExport.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.btnExport.FlatStyle = FlatStyle.Flat;
             this.btnExport.ForeColor = Color.White;
-            this.btnExport.Image = (Image)DataManager.Properties.Resources.ButtonBg;
+            this.btnExport.Image = DataManager.Properties.Resources.ButtonBg;
             this.btnExport.Location = new Point(0x135, 0x10a);
             this.btnExport.Margin = new Padding(0);
             this.btnExport.Name = "btnExport";
@@ -295,7 +295,7 @@ namespace DataManager
             this.btnClose.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.btnClose.FlatStyle = FlatStyle.Flat;
             this.btnClose.ForeColor = Color.White;
-            this.btnClose.Image = (Image)DataManager.Properties.Resources.ButtonBg;
+            this.btnClose.Image = DataManager.Properties.Resources.ButtonBg;
             this.btnClose.Location = new Point(399, 0x10a);
             this.btnClose.Margin = new Padding(0);
             this.btnClose.Name = "btnClose";

@@ -27,9 +27,9 @@ namespace DataManager
 
 		/// <summary>
 		/// Maps each import file name to the master property that links its detail rows. Filled by
-		/// menuValueData and shared by all instances.
+		/// RegisterImportFiles and shared by all instances.
 		/// </summary>
-		private static Dictionary<string, string> menuValue;
+		private static Dictionary<string, string> masterKeyProperty;
 
 		private IContainer components = null;
 
@@ -73,14 +73,13 @@ namespace DataManager
 			{
 				if (openFileDialog1.FileName.Trim() != "")
 				{
-					string text = Path.GetFileName(openFileDialog1.FileName);
-					text = Path.GetFileNameWithoutExtension(text);
+					string text = Path.GetFileNameWithoutExtension(openFileDialog1.FileName);
 					rtbInfoList.Text = "";
 					ToData(openFileDialog1.FileName.Trim(), text);
 				}
 				// The summary is written even when the chosen name was blank and nothing was
 				// imported.
-				rtbInfoList.Text += $"\r\n 本次导入结束：共导入成功{successTotalCount.ToString()}条记录,涉及{fileCount.ToString()}个文件。\r\n";
+				rtbInfoList.Text += $"\r\n 本次导入结束：共导入成功{successTotalCount}条记录,涉及{fileCount}个文件。\r\n";
 			}
 		}
 
@@ -103,8 +102,7 @@ namespace DataManager
 				{
 					// The file name without its directory and extension is what gets compared with
 					// the registered names.
-					string text = Path.GetFileName(files[i]);
-					text = (fileNames[i] = Path.GetFileNameWithoutExtension(text));
+					string text = fileNames[i] = Path.GetFileNameWithoutExtension(files[i]);
 					if (text == "用血申请信息")
 					{
 						applyFileCount++;
@@ -133,7 +131,7 @@ namespace DataManager
 						}
 					}
 				}
-				rtbInfoList.Text += $"\r\n 本次导入结束：共导入成功{successTotalCount.ToString()}条记录,涉及{fileCount.ToString()}个文件。\r\n";
+				rtbInfoList.Text += $"\r\n 本次导入结束：共导入成功{successTotalCount}条记录,涉及{fileCount}个文件。\r\n";
 			}
 		}
 
@@ -181,23 +179,23 @@ namespace DataManager
 
 		/// <summary>
 		/// Compares one header row with the property list registered for the sheet's class. Each
-		/// differing or misplaced column adds to errcount, and the updated errcount is returned.
+		/// differing or misplaced column adds to errorCount, and the updated errorCount is returned.
 		/// </summary>
-		private int ValidColumnDesign(string ExcelName, string sheetName, object valuea, ref int errcount)
+		private int ValidColumnDesign(string excelName, string sheetName, object headerRow, ref int errorCount)
 		{
 			// Value2 of the header range is a 1-based object[1, n] array, so its Length is the
 			// number of header cells.
-			object[,] allColumnNames = (object[,])valuea;
+			object[,] allColumnNames = (object[,])headerRow;
 			List<string> propertyNames = new List<string>();
 			// The sheet's position in fileNameSheetNameDictionary picks the class name at the same
 			// position in fileNameSheetClassNameDictionary. The two lists must stay in step.
-			int index = global::Validate.Validate.fileNameSheetNameDictionary[ExcelName].IndexOf(sheetName);
-			string className = global::Validate.Validate.fileNameSheetClassNameDictionary[ExcelName][index];
+			int index = global::Validate.Validate.fileNameSheetNameDictionary[excelName].IndexOf(sheetName);
+			string className = global::Validate.Validate.fileNameSheetClassNameDictionary[excelName][index];
 			propertyNames = global::Validate.Validate.classNamePropertyNameDictionary[className];
 			if (propertyNames.Count != allColumnNames.Length)
 			{
 				rtbInfoList.Text += $"\r\n 错误：工作表\"{sheetName}\"的列总数不正确，应该为\"{propertyNames.Count}\"";
-				errcount++;
+				errorCount++;
 			}
 			// Columns are compared in order, so headers must appear in exactly the registered
 			// order, not just be present; a blank header cell reads as "".
@@ -205,11 +203,11 @@ namespace DataManager
 			{
 				if (propertyNames[i - 1] != Convert.ToString(allColumnNames[1, i]))
 				{
-					errcount++;
-					rtbInfoList.Text += $"\r\n 错误：工作表\"{sheetName}\"的第\"{i.ToString()}\"列应该为\"{propertyNames[i - 1]}\",现在为\"{Convert.ToString(allColumnNames[1, i])}\"。";
+					errorCount++;
+					rtbInfoList.Text += $"\r\n 错误：工作表\"{sheetName}\"的第\"{i}\"列应该为\"{propertyNames[i - 1]}\",现在为\"{Convert.ToString(allColumnNames[1, i])}\"。";
 				}
 			}
-			return errcount;
+			return errorCount;
 		}
 
 		/// <summary>
@@ -275,8 +273,8 @@ namespace DataManager
 		{
 			List<string> sheetNames = global::Validate.Validate.fileNameSheetNameDictionary[excelName];
 			// The name of the master property whose value links detail rows to this master row. It
-			// comes from menuValue, so menuValueData must have run first.
-			string keyProperty = menuValue[excelName];
+			// comes from masterKeyProperty, so RegisterImportFiles must have run first.
+			string keyProperty = masterKeyProperty[excelName];
 			dynamic worksheet = workbook.Worksheets[1];
 			int count = worksheet.UsedRange.Columns.Count;
 			int rows = worksheet.UsedRange.Rows.Count;
@@ -291,13 +289,13 @@ namespace DataManager
 				// thrown; the row is rejected.
 				if (message != "")
 				{
-					rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc.ToString(), message);
+					rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc, message);
 					return -1;
 				}
 			}
 			catch (Exception ex)
 			{
-				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc.ToString(), ex.Message.ToString());
+				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc, ex.Message);
 				return -1;
 			}
 			// GetProperty returns null when keyProperty is not a property of the validated type;
@@ -310,7 +308,7 @@ namespace DataManager
 			}
 			catch (Exception ex)
 			{
-				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc.ToString(), ex.Message.ToString());
+				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc, ex.Message);
 				return -1;
 			}
 			int detailCount = 0;
@@ -346,12 +344,12 @@ namespace DataManager
 								detailCount++;
 								if (message != "")
 								{
-									errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet2", i.ToString(), message.ToString());
+									errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet2", i, message);
 								}
 							}
 							catch (Exception ex)
 							{
-								errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet2", i.ToString(), ex.Message.ToString());
+								errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet2", i, ex.Message);
 							}
 						}
 						else if (found == 1)
@@ -362,7 +360,7 @@ namespace DataManager
 				}
 				catch
 				{
-					errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常:{2}。", "Sheet2", rc.ToString(), validResult);
+					errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常:{2}。", "Sheet2", rc, validResult);
 				}
 				if (errorText != "")
 				{
@@ -381,7 +379,7 @@ namespace DataManager
 			// Zero here means a two-sheet file whose master row had no matching detail row at all.
 			if (detailCount == 0)
 			{
-				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常:{2}。", "Sheet1", rc.ToString(), "未查找到对应的从表数据");
+				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常:{2}。", "Sheet1", rc, "未查找到对应的从表数据");
 			}
 			return detailCount;
 		}
@@ -456,7 +454,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					// Decides when to upload. A batch is sent when rowCount reaches validRow, or
@@ -476,7 +474,7 @@ namespace DataManager
 						// and returns a non-empty string when something in the batch failed. Both
 						// are logged, and the batch is cleared either way.
 						string result = Program.hisService.GetApplyBill(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
@@ -485,17 +483,17 @@ namespace DataManager
 						// Resetting rowCount and clearing infos start the next batch; a call that
 						// throws is logged and its batch dropped the same way.
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "血型复核信息":
@@ -521,7 +519,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -532,24 +530,24 @@ namespace DataManager
 					{
 						int totalSuccess = 0;
 						string result = Program.hisService.GetTestInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "交叉配血信息":
@@ -576,7 +574,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -588,24 +586,24 @@ namespace DataManager
 						rowCount = 0;
 						int totalSuccess = 0;
 						string result = Program.hisService.GetMatchInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "交叉配血取消信息":
@@ -632,7 +630,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -643,24 +641,24 @@ namespace DataManager
 					{
 						int totalSuccess = 0;
 						string result = Program.hisService.GetMatchAnnulInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "临床发血信息":
@@ -687,7 +685,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -698,24 +696,24 @@ namespace DataManager
 					{
 						int totalSuccess = 0;
 						string result = Program.hisService.GetSendToClinical(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "发血回退信息":
@@ -742,7 +740,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -753,24 +751,24 @@ namespace DataManager
 					{
 						int totalSuccess = 0;
 						string result = Program.hisService.GetSendBackInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "报废血液信息":
@@ -797,7 +795,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -808,24 +806,24 @@ namespace DataManager
 					{
 						int totalSuccess = 0;
 						string result = Program.hisService.GetRejectInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "退血申请信息":
@@ -852,7 +850,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -863,24 +861,24 @@ namespace DataManager
 					{
 						int totalSuccess = 0;
 						string result = Program.hisService.GetRollbackApply(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "退回血站信息":
@@ -907,7 +905,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -918,24 +916,24 @@ namespace DataManager
 					{
 						int totalSuccess = 0;
 						string result = Program.hisService.GetBloodRollBack(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "外调血发血信息":
@@ -962,7 +960,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -973,24 +971,24 @@ namespace DataManager
 					{
 						int totalSuccess = 0;
 						string result = Program.hisService.GetSendToHospitalInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "调血回退信息":
@@ -1017,7 +1015,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -1028,24 +1026,24 @@ namespace DataManager
 					{
 						int totalSuccess = 0;
 						string result = Program.hisService.GetBloodSendRollbackInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			case "输血反应":
@@ -1072,7 +1070,7 @@ namespace DataManager
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row.ToString(), ex.ToString());
+						rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：{2}", "Sheet1", row, ex);
 						continue;
 					}
 					if (rowCount != validRow && (rowCount >= validRow || rows - row != 0))
@@ -1083,36 +1081,36 @@ namespace DataManager
 					{
 						int totalSuccess = 0;
 						string result = Program.hisService.GetTranReactionInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
-						if (result != null && result.ToString() != "")
+						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
 						}
 						successRowCount += totalSuccess;
 						successTotalCount += totalSuccess;
 						rowCount = 0;
-						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount.ToString()}条";
+						rtbInfoList.Text += $"\r\n 已导入成功数据：{successTotalCount}条";
 						infos.Clear();
 					}
 					catch (Exception ex)
 					{
-						rtbInfoList.Text += $"\r\n 异常：{ex.ToString()}。";
+						rtbInfoList.Text += $"\r\n 异常：{ex}。";
 						rowCount = 0;
 						infos.Clear();
 					}
 				}
-				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount.ToString()}条记录。\r\n";
+				rtbInfoList.Text += $"\r\n 信息：文件\"{excelName}\"共导入成功{successRowCount}条记录。\r\n";
 				break;
 			}
 			}
 		}
 
 		/// <summary>
-		/// menuValueData must run before the list is filled, because it creates the dictionary that
+		/// RegisterImportFiles must run before the list is filled, because it creates the dictionary that
 		/// supplies the list entries.
 		/// </summary>
 		private void ExcelToData_Load(object sender, EventArgs e)
 		{
-			menuValueData();
+			RegisterImportFiles();
 			foreach (KeyValuePair<string, List<string>> item in global::Validate.Validate.fileNameSheetNameDictionary)
 			{
 				lbFileNames.Items.Add(item.Key);
@@ -1143,17 +1141,17 @@ namespace DataManager
 		/// rebuilds the shared sheet, class and column registries. The order in which entries are
 		/// added is the required order of sheets and header columns in the workbooks.
 		/// </summary>
-		private void menuValueData()
+		private void RegisterImportFiles()
 		{
 			string textPost = Program.ExService.SelectSystemSettingsInfos(Program.User.HospitalId);
-			// With no setting returned, the registries and menuValue are left as they were and
+			// With no setting returned, the registries and masterKeyProperty are left as they were and
 			// nothing new is registered.
 			if (textPost == "")
 			{
 				rtbInfoList.Text += "未找到对应的参数：System_TextPost【文本接口需要医院HIS对字典信息【0-否 1-是】】！";
 				return;
 			}
-			menuValue = new Dictionary<string, string>
+			masterKeyProperty = new Dictionary<string, string>
 			{
 				{
 					"用血申请信息",
@@ -1168,29 +1166,29 @@ namespace DataManager
 			// rows on its hospital-side id instead of Id.
 			if (textPost == "0")
 			{
-				menuValue.Add("交叉配血信息", "HosMatchId");
-				menuValue.Add("交叉配血取消信息", "Id");
-				menuValue.Add("临床发血信息", "Id");
-				menuValue.Add("发血回退信息", "Id");
-				menuValue.Add("报废血液信息", "Id");
-				menuValue.Add("退血申请信息", "Id");
-				menuValue.Add("退回血站信息", "Id");
-				menuValue.Add("外调血发血信息", "Id");
-				menuValue.Add("调血回退信息", "Id");
-				menuValue.Add("输血反应", "Id");
+				masterKeyProperty.Add("交叉配血信息", "HosMatchId");
+				masterKeyProperty.Add("交叉配血取消信息", "Id");
+				masterKeyProperty.Add("临床发血信息", "Id");
+				masterKeyProperty.Add("发血回退信息", "Id");
+				masterKeyProperty.Add("报废血液信息", "Id");
+				masterKeyProperty.Add("退血申请信息", "Id");
+				masterKeyProperty.Add("退回血站信息", "Id");
+				masterKeyProperty.Add("外调血发血信息", "Id");
+				masterKeyProperty.Add("调血回退信息", "Id");
+				masterKeyProperty.Add("输血反应", "Id");
 			}
 			else
 			{
-				menuValue.Add("交叉配血信息", "Id");
-				menuValue.Add("交叉配血取消信息", "Id");
-				menuValue.Add("临床发血信息", "Id");
-				menuValue.Add("发血回退信息", "Id");
-				menuValue.Add("报废血液信息", "Id");
-				menuValue.Add("退血申请信息", "Id");
-				menuValue.Add("退回血站信息", "Id");
-				menuValue.Add("外调血发血信息", "Id");
-				menuValue.Add("调血回退信息", "Id");
-				menuValue.Add("输血反应", "Id");
+				masterKeyProperty.Add("交叉配血信息", "Id");
+				masterKeyProperty.Add("交叉配血取消信息", "Id");
+				masterKeyProperty.Add("临床发血信息", "Id");
+				masterKeyProperty.Add("发血回退信息", "Id");
+				masterKeyProperty.Add("报废血液信息", "Id");
+				masterKeyProperty.Add("退血申请信息", "Id");
+				masterKeyProperty.Add("退回血站信息", "Id");
+				masterKeyProperty.Add("外调血发血信息", "Id");
+				masterKeyProperty.Add("调血回退信息", "Id");
+				masterKeyProperty.Add("输血反应", "Id");
 			}
 			// The registries are replaced rather than added to, so calling this again cannot leave
 			// duplicate keys behind.

@@ -112,7 +112,7 @@ namespace DataManager
             this.btnLogin.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.btnLogin.FlatStyle = FlatStyle.Flat;
             this.btnLogin.ForeColor = Color.White;
-            this.btnLogin.Image = (Image)DataManager.Properties.Resources.ButtonBg;
+            this.btnLogin.Image = DataManager.Properties.Resources.ButtonBg;
             this.btnLogin.Location = new Point(120, 120);
             this.btnLogin.Margin = new Padding(0);
             this.btnLogin.Name = "btnLogin";
@@ -128,7 +128,7 @@ namespace DataManager
             this.btnClose.FlatAppearance.MouseOverBackColor = Color.Transparent;
             this.btnClose.FlatStyle = FlatStyle.Flat;
             this.btnClose.ForeColor = Color.White;
-            this.btnClose.Image = (Image)DataManager.Properties.Resources.ButtonBg;
+            this.btnClose.Image = DataManager.Properties.Resources.ButtonBg;
             this.btnClose.Location = new Point(220, 120);
             this.btnClose.Margin = new Padding(0);
             this.btnClose.Name = "btnClose";

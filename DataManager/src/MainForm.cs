@@ -66,7 +66,7 @@ namespace DataManager
             this.btnExcelToData.FlatStyle = FlatStyle.Flat;
             this.btnExcelToData.Font = new Font("宋体", 12f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.btnExcelToData.ForeColor = Color.White;
-            this.btnExcelToData.BackgroundImage = (Image)DataManager.Properties.Resources.ButtonBg;
+            this.btnExcelToData.BackgroundImage = DataManager.Properties.Resources.ButtonBg;
             this.btnExcelToData.BackgroundImageLayout = ImageLayout.Stretch;
             this.btnExcelToData.Location = new Point(40, 40);
             this.btnExcelToData.Margin = new Padding(0);
@@ -84,7 +84,7 @@ namespace DataManager
             this.btnDictionaryToExcel.FlatStyle = FlatStyle.Flat;
             this.btnDictionaryToExcel.Font = new Font("宋体", 12f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.btnDictionaryToExcel.ForeColor = Color.White;
-            this.btnDictionaryToExcel.BackgroundImage = (Image)DataManager.Properties.Resources.ButtonBg;
+            this.btnDictionaryToExcel.BackgroundImage = DataManager.Properties.Resources.ButtonBg;
             this.btnDictionaryToExcel.BackgroundImageLayout = ImageLayout.Stretch;
             this.btnDictionaryToExcel.Location = new Point(220, 40);
             this.btnDictionaryToExcel.Margin = new Padding(0);
