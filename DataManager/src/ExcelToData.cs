@@ -1105,8 +1105,8 @@ namespace DataManager
 		}
 
 		/// <summary>
-		/// RegisterImportFiles must run before the list is filled, because it creates the dictionary that
-		/// supplies the list entries.
+		/// RegisterImportFiles must run before the list is filled, because it creates the dictionary
+		/// that supplies the list entries.
 		/// </summary>
 		private void ExcelToData_Load(object sender, EventArgs e)
 		{
@@ -1144,8 +1144,8 @@ namespace DataManager
 		private void RegisterImportFiles()
 		{
 			string textPost = Program.ExService.SelectSystemSettingsInfos(Program.User.HospitalId);
-			// With no setting returned, the registries and masterKeyProperty are left as they were and
-			// nothing new is registered.
+			// With no setting returned, the registries and masterKeyProperty are left as they were
+			// and nothing new is registered.
 			if (textPost == "")
 			{
 				rtbInfoList.Text += "未找到对应的参数：System_TextPost【文本接口需要医院HIS对字典信息【0-否 1-是】】！";
