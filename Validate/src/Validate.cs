@@ -332,7 +332,7 @@ namespace Validate
                             case ValidateType.Url:
                                 break;
                             case ValidateType.IsRegular:
-                                if (propertyValues[i] != null && !Regex.IsMatch(propertyValues[i].ToString(), ((ValidateAttribute)attrItem).regular))
+                                if (propertyValues[i] != null && !Regex.IsMatch(propertyValues[i].ToString(), ((ValidateAttribute)attrItem).Regular))
                                     valid.Append(string.Format(" {0}的格式不正确", item.Name));
                                 break;
                             // A non-empty value gets the length/digit checks; an empty one gets

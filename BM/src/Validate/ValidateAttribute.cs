@@ -3,7 +3,7 @@ using System;
 namespace BM.Validate
 {
     /// <summary>
-    /// 属性验证规则：ValidateType 可组合多个规则，MaxLength 为 "n" 或 "整数位,小数位"，regular 为正则表达式。
+    /// 属性验证规则：ValidateType 可组合多个规则，MaxLength 为 "n" 或 "整数位,小数位"，Regular 为正则表达式。
     /// </summary>
     [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
     public class ValidateAttribute : Attribute
@@ -13,7 +13,7 @@ namespace BM.Validate
         private string _maxLength;
         public string MaxLength { get => _maxLength; set => _maxLength = value; }
         private string _regular;
-        public string regular { get => _regular; set => _regular = value; }
+        public string Regular { get => _regular; set => _regular = value; }
 
         public ValidateAttribute(ValidateType validateType)
         {
