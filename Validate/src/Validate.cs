@@ -54,13 +54,13 @@ namespace Validate
                     // The import class is looked up under "DataManager.WebService." and the
                     // validation class under "BM." with the same short name; both must expose the
                     // listed property names.
-                    Type tp = assembly.GetType("DataManager.WebService." + className);
+                    Type webServiceType = assembly.GetType("DataManager.WebService." + className);
 
-                    Type BMtp = typeof(BM.UserInfo).Assembly.GetType("BM." + className);
-                    classNameTypes.Add(className, tp);
-                    classNameBMTypes.Add(className, BMtp);
-                    classTypePropertyDictionary.Add(tp, InitializeProperty(tp, propertyNames));
-                    bmClassTypePropertyDictionary.Add(BMtp, InitializeProperty(BMtp, propertyNames));
+                    Type bmType = typeof(BM.UserInfo).Assembly.GetType("BM." + className);
+                    classNameTypes.Add(className, webServiceType);
+                    classNameBMTypes.Add(className, bmType);
+                    classTypePropertyDictionary.Add(webServiceType, InitializeProperty(webServiceType, propertyNames));
+                    bmClassTypePropertyDictionary.Add(bmType, InitializeProperty(bmType, propertyNames));
                 }
                 catch (Exception)
                 {
@@ -121,7 +121,7 @@ namespace Validate
                         }
                         // An empty date becomes 1900-01-01, which the Required check treats as
                         // blank because it falls before 1901-01-01.
-                        return Convert.ToDateTime("1900-01-01");
+                        return new DateTime(1900, 1, 1);
                     }
                 case "Decimal":
                     {
@@ -165,8 +165,8 @@ namespace Validate
                         {
                             // Only a cell reading 1 (or 1.x) is true; anything else, including
                             // "true", is false.
-                            string va = value.ToString().Split('.')[0];
-                            if (va == "1")
+                            string integerPart = value.ToString().Split('.')[0];
+                            if (integerPart == "1")
                             {
                                 return true;
                             }
@@ -224,7 +224,7 @@ namespace Validate
                     // When value is null the conversion does not throw for the handled types, so
                     // this path is reached with a non-null cell; the first failing cell stops the
                     // row and no validation messages are gathered.
-                    errorContent += value.ToString() + ex.Message.ToString() + ";";
+                    errorContent += value.ToString() + ex.Message + ";";
                     return null;
                 }
             }
@@ -260,12 +260,12 @@ namespace Validate
                 object[] attrs = item.GetCustomAttributes(typeof(ValidateAttribute), true);
                 if (attrs != null)
                 {
-                    foreach (var attrItem in attrs)
+                    foreach (ValidateAttribute attrItem in attrs)
                     {
                         // 组合的规则逐个执行其中每一项的验证
                         foreach (ValidateType validateType in Enum.GetValues(typeof(ValidateType)))
                         {
-                        if (!((ValidateAttribute)attrItem).ValidateType.HasFlag(validateType))
+                        if (!attrItem.ValidateType.HasFlag(validateType))
                             continue;
                         switch (validateType)
                         {
@@ -282,7 +282,7 @@ namespace Validate
                                     {
                                         // FormatValue turns an empty date cell into 1900-01-01, so
                                         // any date before 1901-01-01 counts as missing here.
-                                        if (DateTime.Parse(propertyValues[i].ToString()) < DateTime.Parse("1901-01-01"))
+                                        if ((DateTime)propertyValues[i] < new DateTime(1901, 1, 1))
                                         {
                                             valid.Append(string.Format("{0} 不能为空", item.Name));
                                         }
@@ -299,7 +299,7 @@ namespace Validate
                                     // MaxLength is "n" for a plain length limit or "n,m" for
                                     // integer and fraction digits; e.g. "5,2" with 123.456 passes
                                     // the integer part (3 <= 5) but fails the fraction (3 > 2).
-                                    string[] maxLength = ((ValidateAttribute)attrItem).MaxLength.Split(',');
+                                    string[] maxLength = attrItem.MaxLength.Split(',');
                                     // Split on '.' for the integer and fraction digits of case 2;
                                     // case 1 measures the whole text.
                                     string[] length = propertyValues[i].ToString().Split('.');
@@ -332,7 +332,7 @@ namespace Validate
                             case ValidateType.Url:
                                 break;
                             case ValidateType.IsRegular:
-                                if (propertyValues[i] != null && !Regex.IsMatch(propertyValues[i].ToString(), ((ValidateAttribute)attrItem).Regular))
+                                if (propertyValues[i] != null && !Regex.IsMatch(propertyValues[i].ToString(), attrItem.Regular))
                                     valid.Append(string.Format(" {0}的格式不正确", item.Name));
                                 break;
                             // A non-empty value gets the length/digit checks; an empty one gets
