@@ -17,11 +17,10 @@ namespace Syralia
         {
             //通过自定义方法计算出新密码。
             string newPassword = "";
-            System.Text.Encoding ASCII = System.Text.Encoding.ASCII;
-            byte[] arrByte = ASCII.GetBytes(password);
+            byte[] arrByte = Encoding.ASCII.GetBytes(password);
             for (int i = 0; i <= password.Length - 1; i++)
             {
-                newPassword = newPassword + (System.Math.Pow((int.Parse(arrByte[i].ToString()) - i * 2), 2) + i).ToString();
+                newPassword = newPassword + (System.Math.Pow(arrByte[i] - i * 2, 2) + i).ToString();
             }
 
             //再用MD5编码方法加密新密码。
