@@ -247,33 +247,33 @@ namespace Syralia.Controls.Pdf
                         // Orientation true selects the upright page and false selects the rotated
                         // one. Margins are given in millimetres and scaled by Modulus, so a 20 mm
                         // margin becomes 56.6 units.
-                        document = new Document(PageSize.A4, this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.A4, this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     else
                     {
-                        document = new Document(PageSize.A4.Rotate(), this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.A4.Rotate(), this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     break;
 
                 case "A5":
                     if (this._reportInfo.Page.Orientation)
                     {
-                        document = new Document(PageSize.A5, this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.A5, this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     else
                     {
-                        document = new Document(PageSize.A5.Rotate(), this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.A5.Rotate(), this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     break;
 
                 case "B5":
                     if (this._reportInfo.Page.Orientation)
                     {
-                        document = new Document(PageSize.B5, this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.B5, this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     else
                     {
-                        document = new Document(PageSize.B5.Rotate(), this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.B5.Rotate(), this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     break;
 
@@ -288,21 +288,21 @@ namespace Syralia.Controls.Pdf
             try
             {
                 //在该输出流即时写出PDF
-                PdfWriter pwriter = PdfWriter.GetInstance(document, outputStream);
+                PdfWriter writer = PdfWriter.GetInstance(document, outputStream);
 
                 //添加一个页面事件，用于输出自定义的页眉和页脚
-                PdfPageEvent pevent = new PdfPageEvent();
-                pevent.HeaderLeft = this._reportInfo.Page.HeaderLeft;
-                pevent.HeaderTop = this._reportInfo.Page.HeaderTop;
-                pevent.HeaderFontSize = this._reportInfo.Page.HeaderFontSize;
-                pevent.Header = this._reportInfo.Page.Header;
-                pevent.FooterLeft = this._reportInfo.Page.FooterLeft;
-                pevent.FooterBottom = this._reportInfo.Page.FooterBottom;
-                pevent.FooterFontSize = this._reportInfo.Page.FooterFontSize;
-                pevent.Footer = this._reportInfo.Page.Footer;
+                PdfPageEvent pageEvent = new PdfPageEvent();
+                pageEvent.HeaderLeft = this._reportInfo.Page.HeaderLeft;
+                pageEvent.HeaderTop = this._reportInfo.Page.HeaderTop;
+                pageEvent.HeaderFontSize = this._reportInfo.Page.HeaderFontSize;
+                pageEvent.Header = this._reportInfo.Page.Header;
+                pageEvent.FooterLeft = this._reportInfo.Page.FooterLeft;
+                pageEvent.FooterBottom = this._reportInfo.Page.FooterBottom;
+                pageEvent.FooterFontSize = this._reportInfo.Page.FooterFontSize;
+                pageEvent.Footer = this._reportInfo.Page.Footer;
                 // The page event is attached before document.Open so that the first page also gets
                 // the header and footer.
-                pwriter.PageEvent = pevent;
+                writer.PageEvent = pageEvent;
 
                 //创建文档
                 document.Open();
@@ -547,33 +547,33 @@ namespace Syralia.Controls.Pdf
                 case "A4":
                     if (this._reportInfo.Page.Orientation)
                     {
-                        document = new Document(PageSize.A4, this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.A4, this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     else
                     {
-                        document = new Document(PageSize.A4.Rotate(), this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.A4.Rotate(), this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     break;
 
                 case "A5":
                     if (this._reportInfo.Page.Orientation)
                     {
-                        document = new Document(PageSize.A5, this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.A5, this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     else
                     {
-                        document = new Document(PageSize.A5.Rotate(), this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.A5.Rotate(), this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     break;
 
                 case "B5":
                     if (this._reportInfo.Page.Orientation)
                     {
-                        document = new Document(PageSize.B5, this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.B5, this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     else
                     {
-                        document = new Document(PageSize.B5.Rotate(), this._reportInfo.Page.Left * (float)Modulus, this._reportInfo.Page.Right * (float)Modulus, this._reportInfo.Page.Top * (float)Modulus, this._reportInfo.Page.Bottom * (float)Modulus);
+                        document = new Document(PageSize.B5.Rotate(), this._reportInfo.Page.Left * Modulus, this._reportInfo.Page.Right * Modulus, this._reportInfo.Page.Top * Modulus, this._reportInfo.Page.Bottom * Modulus);
                     }
                     break;
 
@@ -587,19 +587,19 @@ namespace Syralia.Controls.Pdf
             try
             {
                 //在该输出流即时写出PDF
-                PdfWriter pwriter = PdfWriter.GetInstance(document, outputStream);
+                PdfWriter writer = PdfWriter.GetInstance(document, outputStream);
 
                 //添加一个页面事件，用于输出自定义的页眉和页脚
-                PdfPageEvent pevent = new PdfPageEvent();
-                pevent.HeaderLeft = this._reportInfo.Page.HeaderLeft;
-                pevent.HeaderTop = this._reportInfo.Page.HeaderTop;
-                pevent.HeaderFontSize = this._reportInfo.Page.HeaderFontSize;
-                pevent.Header = this._reportInfo.Page.Header;
-                pevent.FooterLeft = this._reportInfo.Page.FooterLeft;
-                pevent.FooterBottom = this._reportInfo.Page.FooterBottom;
-                pevent.FooterFontSize = this._reportInfo.Page.FooterFontSize;
-                pevent.Footer = this._reportInfo.Page.Footer;
-                pwriter.PageEvent = pevent;
+                PdfPageEvent pageEvent = new PdfPageEvent();
+                pageEvent.HeaderLeft = this._reportInfo.Page.HeaderLeft;
+                pageEvent.HeaderTop = this._reportInfo.Page.HeaderTop;
+                pageEvent.HeaderFontSize = this._reportInfo.Page.HeaderFontSize;
+                pageEvent.Header = this._reportInfo.Page.Header;
+                pageEvent.FooterLeft = this._reportInfo.Page.FooterLeft;
+                pageEvent.FooterBottom = this._reportInfo.Page.FooterBottom;
+                pageEvent.FooterFontSize = this._reportInfo.Page.FooterFontSize;
+                pageEvent.Footer = this._reportInfo.Page.Footer;
+                writer.PageEvent = pageEvent;
 
                 //创建文档
                 document.Open();
@@ -946,25 +946,25 @@ namespace Syralia.Controls.Pdf
                 case '5':
                     // SetStyle adds to the style already on the font, so code 5 is bold plus
                     // underline, 6 is italic plus underline, and 7 is italic, underline and bold.
-                    Font fontDeleted1 = new Font(TheFont, fontSize, Font.BOLD);
-                    fontDeleted1.SetStyle(Font.UNDERLINE);
-                    Phrase phraseDeleted = new Phrase(text == null ? "" : text.Replace("<br />", "\n").Replace("&nbsp;", " "), fontDeleted1);
-                    cell.Add(phraseDeleted);
+                    Font fontBoldUnderline = new Font(TheFont, fontSize, Font.BOLD);
+                    fontBoldUnderline.SetStyle(Font.UNDERLINE);
+                    Phrase phraseBoldUnderline = new Phrase(text == null ? "" : text.Replace("<br />", "\n").Replace("&nbsp;", " "), fontBoldUnderline);
+                    cell.Add(phraseBoldUnderline);
                     break;
 
                 case '6':
-                    Font fontDeleted2 = new Font(TheFont, fontSize, Font.ITALIC);
-                    fontDeleted2.SetStyle(Font.UNDERLINE);
-                    Phrase phraseDeletedItalic = new Phrase(text == null ? "" : text.Replace("<br />", "\n").Replace("&nbsp;", " "), fontDeleted2);
-                    cell.Add(phraseDeletedItalic);
+                    Font fontItalicUnderline = new Font(TheFont, fontSize, Font.ITALIC);
+                    fontItalicUnderline.SetStyle(Font.UNDERLINE);
+                    Phrase phraseItalicUnderline = new Phrase(text == null ? "" : text.Replace("<br />", "\n").Replace("&nbsp;", " "), fontItalicUnderline);
+                    cell.Add(phraseItalicUnderline);
                     break;
 
                 case '7':
-                    Font fontInserted = new Font(TheFont, fontSize, Font.ITALIC);
-                    fontInserted.SetStyle(Font.UNDERLINE);
-                    fontInserted.SetStyle(Font.BOLD);
-                    Phrase phraseInsertedItalic = new Phrase(text == null ? "" : text.Replace("<br />", "\n").Replace("&nbsp;", " "), fontInserted);
-                    cell.Add(phraseInsertedItalic);
+                    Font fontBoldItalicUnderline = new Font(TheFont, fontSize, Font.ITALIC);
+                    fontBoldItalicUnderline.SetStyle(Font.UNDERLINE);
+                    fontBoldItalicUnderline.SetStyle(Font.BOLD);
+                    Phrase phraseBoldItalicUnderline = new Phrase(text == null ? "" : text.Replace("<br />", "\n").Replace("&nbsp;", " "), fontBoldItalicUnderline);
+                    cell.Add(phraseBoldItalicUnderline);
                     break;
 
                 default:

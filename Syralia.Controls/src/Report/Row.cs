@@ -11,7 +11,7 @@ namespace Syralia.Controls.Report
         {
             get { return cells; }
             // Resetting the cached count forces a recount against the new cells.
-            set { cells = value; dataCount = 0; ; }
+            set { cells = value; dataCount = 0; }
         }
         public int DataCount
         {

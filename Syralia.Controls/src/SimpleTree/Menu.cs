@@ -110,7 +110,7 @@ namespace Syralia.Controls.SimpleTree
 
         #region 渲染内容
         /// <summary>
-        /// The tree must render before the script: RenderNode fills _proxy, which RenderJavaScript
+        /// The tree must render before the script: RenderNode fills _clickScripts, which RenderJavaScript
         /// embeds in the _Click lookup table.
         /// </summary>
         protected override void Render(HtmlTextWriter writer)
@@ -119,7 +119,7 @@ namespace Syralia.Controls.SimpleTree
             RenderJavaScript(writer);
         }
 
-        private string _proxy;
+        private string _clickScripts;
         private void RenderJavaScript(HtmlTextWriter writer)
         {
             string script = "<script language=\"JavaScript\">";
@@ -137,7 +137,7 @@ namespace Syralia.Controls.SimpleTree
             // ids maps each node Id to the script for that node. When i is above 1000, the entry
             // keyed by its first three digits runs first; for example, 1234 runs ids["123"] and
             // then ids[1234]. An unknown i evaluates undefined.
-            writer.Write("<script>function " + UniqueID + "_Click(i,sign){var ids= {" + _proxy + "none:\"alert('无此功能！');\"};if(i>1000){eval(ids[i.toString().substr(0,3)]);}eval(ids[i]);}</script>");
+            writer.Write("<script>function " + UniqueID + "_Click(i,sign){var ids= {" + _clickScripts + "none:\"alert('无此功能！');\"};if(i>1000){eval(ids[i.toString().substr(0,3)]);}eval(ids[i]);}</script>");
         }
 
         private void RenderMenuTree(HtmlTextWriter writer)
@@ -201,7 +201,7 @@ namespace Syralia.Controls.SimpleTree
                     cell.Attributes.Add("onmouseout", UniqueID + "_out(this," + level.ToString() + ");");
                     // References the leaf cell by the ID just assigned, which is why the counter
                     // is read minus one.
-                    _proxy += node.Child[i].Attributes.Id + ":\"" + (_leefClickScript == null || _leefClickScript == "" ? UniqueID + "_LeefClick(document.getElementById('" + UniqueID + (_index - 1).ToString() + "'),sign)" : _leefClickScript) + "\",";
+                    _clickScripts += node.Child[i].Attributes.Id + ":\"" + (_leefClickScript == null || _leefClickScript == "" ? UniqueID + "_LeefClick(document.getElementById('" + UniqueID + (_index - 1).ToString() + "'),sign)" : _leefClickScript) + "\",";
                 }
                 else
                 {
@@ -229,7 +229,7 @@ namespace Syralia.Controls.SimpleTree
                     tc.Attributes.Add("onclick", UniqueID + "_NodeClick('" + parentID + "_" + j.ToString() + "',true);");
                     tc.Attributes.Add("onmouseover", UniqueID + "_over(this," + level.ToString() + ");");
                     tc.Attributes.Add("onmouseout", UniqueID + "_out(this," + level.ToString() + ");");
-                    _proxy += node.Child[i].Attributes.Id + ":\"" + UniqueID + "_NodeClick('" + parentID + "_" + j.ToString() + "')\",";
+                    _clickScripts += node.Child[i].Attributes.Id + ":\"" + UniqueID + "_NodeClick('" + parentID + "_" + j.ToString() + "')\",";
                     tr.Cells.Add(tc);
                     childTable.Rows.Add(tr);
                     TableRow childTr = new TableRow();
