@@ -14,8 +14,8 @@ namespace Syralia.Json
         public static System.Object Deserialize(System.String s, System.Type type)
         {
             // A new deserializer is created for each call, so no state is shared between calls.
-            CSharpConverter .Deserializer c = new CSharpConverter.Deserializer ();
-            return c.Deserialize(s, type);
+            CSharpConverter.Deserializer deserializer = new CSharpConverter.Deserializer();
+            return deserializer.Deserialize(s, type);
         }
 
         /// <summary>
@@ -27,8 +27,8 @@ namespace Syralia.Json
         {
             // This overload never honors JsonIgnoreAttribute; all fields and properties are
             // written.
-            CSharpConverter.Serializer j = new CSharpConverter.Serializer(o, false);
-            return j.Value;
+            CSharpConverter.Serializer serializer = new CSharpConverter.Serializer(o, false);
+            return serializer.Value;
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace Syralia.Json
         /// <returns></returns>
         public static System.String Serialize(object o, bool jsonAttribute)
         {
-            CSharpConverter.Serializer j = new CSharpConverter.Serializer(o, jsonAttribute);
-            return j.Value;
+            CSharpConverter.Serializer serializer = new CSharpConverter.Serializer(o, jsonAttribute);
+            return serializer.Value;
         }
 
         /// <summary>
@@ -50,10 +50,10 @@ namespace Syralia.Json
         /// <returns></returns>
         public static System.Text.StringBuilder SerializeToStringBuilder(System.Object o)
         {
-            CSharpConverter.Serializer j = new CSharpConverter.Serializer(o, false);
+            CSharpConverter.Serializer serializer = new CSharpConverter.Serializer(o, false);
             // Returns the builder itself rather than a string, so the caller can append to it
             // without an extra copy.
-            return j.ValueOfStringBuilder;
+            return serializer.ValueOfStringBuilder;
         }
 
         /// <summary>
@@ -64,8 +64,8 @@ namespace Syralia.Json
         /// <returns></returns>
         public static System.Text.StringBuilder SerializeToStringBuilder(object o, bool jsonAttribute)
         {
-            CSharpConverter.Serializer j = new CSharpConverter.Serializer(o, jsonAttribute);
-            return j.ValueOfStringBuilder;
+            CSharpConverter.Serializer serializer = new CSharpConverter.Serializer(o, jsonAttribute);
+            return serializer.ValueOfStringBuilder;
         }
     }
 }

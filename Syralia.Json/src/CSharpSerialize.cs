@@ -14,7 +14,7 @@ namespace Syralia.Json
     {
         private static readonly long InitialJavaScriptDateTicks = new DateTime(1970, 1, 1).Ticks;
 
-        private char charactor;
+        private char character;
         private StringReader stringReader;
         private StringBuilder cache;
 
@@ -37,9 +37,9 @@ namespace Syralia.Json
             object[] results = new object[types.Length];
             for (int i = 0; i < types.Length; i++)
             {
-                if (charactor == ',' && !ReadChar())
+                if (character == ',' && !ReadChar())
                 {
-                    throw ExceptionManager.Rise("E001", null);
+                    throw ExceptionManager.Raise("E001", null);
                 }
 
                 results[i] = Serialize(types[i]);
@@ -67,9 +67,9 @@ namespace Syralia.Json
             object[] results = new object[types.Length];
             for (int i = 0; i < types.Length; i++)
             {
-                if (charactor == ',' && !ReadChar())
+                if (character == ',' && !ReadChar())
                 {
-                    throw ExceptionManager.Rise("E001", null);
+                    throw ExceptionManager.Raise("E001", null);
                 }
 
                 results[i] = Serialize(types[i]);
@@ -78,7 +78,7 @@ namespace Syralia.Json
             StringBuilder sb = new StringBuilder();
             while (ReadChar())
             {
-                sb.Append(charactor);
+                sb.Append(character);
             }
 
             spareString = sb.ToString();
@@ -95,9 +95,9 @@ namespace Syralia.Json
 
         void PushCache()
         {
-            if (charactor != default(char))
+            if (character != default(char))
             {
-                cache.Append(charactor);
+                cache.Append(character);
             }
         }
 
@@ -120,7 +120,7 @@ namespace Syralia.Json
             }
             else
             {
-                charactor = (char)result;
+                character = (char)result;
                 return true;
             }
         }
@@ -133,7 +133,7 @@ namespace Syralia.Json
                 {
                     PushCache();
 
-                    if (charactor == c)
+                    if (character == c)
                     {
                         break;
                     }
@@ -143,7 +143,7 @@ namespace Syralia.Json
             {
                 while (ReadChar())
                 {
-                    if (charactor == c)
+                    if (character == c)
                     {
                         break;
                     }
@@ -154,11 +154,11 @@ namespace Syralia.Json
         bool ReadNull()
         {
             if (ReadChar()
-                    && charactor == 'u'
+                    && character == 'u'
                     && ReadChar()
-                    && charactor == 'l'
+                    && character == 'l'
                     && ReadChar()
-                    && charactor == 'l'
+                    && character == 'l'
                 )
             {
                 ReadChar();
@@ -166,28 +166,28 @@ namespace Syralia.Json
             }
             else
             {
-                throw ExceptionManager.Rise("E006", null, PopCache());
+                throw ExceptionManager.Raise("E006", null, PopCache());
             }
         }
 
         bool ReadUndefined()
         {
             if (ReadChar()
-                    && charactor == 'n'
+                    && character == 'n'
                     && ReadChar()
-                    && charactor == 'd'
+                    && character == 'd'
                     && ReadChar()
-                    && charactor == 'e'
+                    && character == 'e'
                     && ReadChar()
-                    && charactor == 'f'
+                    && character == 'f'
                     && ReadChar()
-                    && charactor == 'i'
+                    && character == 'i'
                     && ReadChar()
-                    && charactor == 'n'
+                    && character == 'n'
                     && ReadChar()
-                    && charactor == 'e'
+                    && character == 'e'
                     && ReadChar()
-                    && charactor == 'd'
+                    && character == 'd'
                     && ReadChar()
                 )
             {
@@ -195,13 +195,13 @@ namespace Syralia.Json
             }
             else
             {
-                throw ExceptionManager.Rise("E023", null, PopCache());
+                throw ExceptionManager.Raise("E023", null, PopCache());
             }
         }
 
         object Serialize()
         {
-            switch (charactor)
+            switch (character)
             {
                 case 'f':
                 case 't': return SerializeBoolean();
@@ -241,7 +241,7 @@ namespace Syralia.Json
 
         bool SerializeBoolean()
         {
-            if (charactor == 't')
+            if (character == 't')
             {
                 NewCache();
                 PushCache();
@@ -255,10 +255,10 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E024", null, PopCache());
+                    throw ExceptionManager.Raise("E024", null, PopCache());
                 }
             }
-            else if (charactor == 'f')
+            else if (character == 'f')
             {
                 NewCache();
                 PushCache();
@@ -272,12 +272,12 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E002", null, PopCache());
+                    throw ExceptionManager.Raise("E002", null, PopCache());
                 }
             }
             else
             {
-                throw ExceptionManager.Rise("E025", null, charactor.ToString(Thread.CurrentThread.CurrentCulture));
+                throw ExceptionManager.Raise("E025", null, character.ToString(Thread.CurrentThread.CurrentCulture));
             }
         }
 
@@ -286,10 +286,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -301,7 +301,7 @@ namespace Syralia.Json
             }
             else
             {
-                throw ExceptionManager.Rise("E016", null, PopCache());
+                throw ExceptionManager.Raise("E016", null, PopCache());
             }
         }
 
@@ -310,10 +310,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -325,7 +325,7 @@ namespace Syralia.Json
             }
             else
             {
-                throw ExceptionManager.Rise("E003", null, PopCache());
+                throw ExceptionManager.Raise("E003", null, PopCache());
             }
         }
 
@@ -334,10 +334,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -352,7 +352,7 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E013", null, PopCache());
+                    throw ExceptionManager.Raise("E013", null, PopCache());
                 }
             }
             return null;
@@ -363,10 +363,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -381,7 +381,7 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E019", null, PopCache());
+                    throw ExceptionManager.Raise("E019", null, PopCache());
                 }
             }
             return null;
@@ -392,10 +392,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -410,7 +410,7 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E014", null, PopCache());
+                    throw ExceptionManager.Raise("E014", null, PopCache());
                 }
             }
             return null;
@@ -421,10 +421,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -439,7 +439,7 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E020", null, PopCache());
+                    throw ExceptionManager.Raise("E020", null, PopCache());
                 }
             }
             return null;
@@ -450,10 +450,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -468,7 +468,7 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E015", null, PopCache());
+                    throw ExceptionManager.Raise("E015", null, PopCache());
                 }
             }
             return null;
@@ -480,10 +480,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -497,7 +497,7 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E021", null, PopCache());
+                    throw ExceptionManager.Raise("E021", null, PopCache());
                 }
             }
             return null;
@@ -508,10 +508,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -526,7 +526,7 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E017", null, PopCache());
+                    throw ExceptionManager.Raise("E017", null, PopCache());
                 }
             }
             return null;
@@ -537,10 +537,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -555,7 +555,7 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E009", null, PopCache());
+                    throw ExceptionManager.Raise("E009", null, PopCache());
                 }
             }
             return null;
@@ -567,10 +567,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -584,7 +584,7 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E008", null, PopCache());
+                    throw ExceptionManager.Raise("E008", null, PopCache());
                 }
             }
             return null;
@@ -595,10 +595,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -617,12 +617,12 @@ namespace Syralia.Json
                     }
                     catch
                     {
-                        throw ExceptionManager.Rise("E007", null, v);
+                        throw ExceptionManager.Raise("E007", null, v);
                     }
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E007", null, v);
+                    throw ExceptionManager.Raise("E007", null, v);
                 }
             }
             return null;
@@ -632,14 +632,14 @@ namespace Syralia.Json
         {
             NewCache();
             while (ReadChar()
-                    && charactor != '"'
+                    && character != '"'
                 )
             {
-                if (charactor == '\\'
+                if (character == '\\'
                     && ReadChar()
                     )
                 {
-                    switch (charactor)
+                    switch (character)
                     {
                         case '"':
                             PushCache();
@@ -648,23 +648,23 @@ namespace Syralia.Json
                             PushCache();
                             break;
                         case 'b':
-                            charactor = '\b';
+                            character = '\b';
                             PushCache();
                             break;
                         case 'f':
-                            charactor = '\f';
+                            character = '\f';
                             PushCache();
                             break;
                         case 'n':
-                            charactor = '\n';
+                            character = '\n';
                             PushCache();
                             break;
                         case 'r':
-                            charactor = '\r';
+                            character = '\r';
                             PushCache();
                             break;
                         case 't':
-                            charactor = '\t';
+                            character = '\t';
                             PushCache();
                             break;
                         default:
@@ -686,25 +686,25 @@ namespace Syralia.Json
             }
             else
             {
-                throw ExceptionManager.Rise("E000", null, PopCache());
+                throw ExceptionManager.Raise("E000", null, PopCache());
             }
         }
 
         string SerializeString()
         {
             NewCache();
-            switch (charactor)
+            switch (character)
             {
                 case '"':
                     while (ReadChar()
-                            && charactor != '"'
+                            && character != '"'
                         )
                     {
-                        if (charactor == '\\'
+                        if (character == '\\'
                             && ReadChar()
                             )
                         {
-                            switch (charactor)
+                            switch (character)
                             {
                                 case '"':
                                     PushCache();
@@ -713,23 +713,23 @@ namespace Syralia.Json
                                     PushCache();
                                     break;
                                 case 'b':
-                                    charactor = '\b';
+                                    character = '\b';
                                     PushCache();
                                     break;
                                 case 'f':
-                                    charactor = '\f';
+                                    character = '\f';
                                     PushCache();
                                     break;
                                 case 'n':
-                                    charactor = '\n';
+                                    character = '\n';
                                     PushCache();
                                     break;
                                 case 'r':
-                                    charactor = '\r';
+                                    character = '\r';
                                     PushCache();
                                     break;
                                 case 't':
-                                    charactor = '\t';
+                                    character = '\t';
                                     PushCache();
                                     break;
                                 default:
@@ -751,7 +751,7 @@ namespace Syralia.Json
                     }
                     else
                     {
-                        throw ExceptionManager.Rise("E016", null, PopCache());
+                        throw ExceptionManager.Raise("E016", null, PopCache());
                     }
                 case 'u':
                     if (ReadUndefined())
@@ -760,10 +760,10 @@ namespace Syralia.Json
                     }
                     else
                     {
-                        throw ExceptionManager.Rise("E023", null, PopCache());
+                        throw ExceptionManager.Raise("E023", null, PopCache());
                     }
                 default:
-                    throw ExceptionManager.Rise("E018", null, PopCache());
+                    throw ExceptionManager.Raise("E018", null, PopCache());
             }
             ReadChar();
             return PopCache();
@@ -774,10 +774,10 @@ namespace Syralia.Json
             NewCache();
             PushCache();
             while (ReadChar()
-                    && charactor != '}'
-                    && charactor != ']'
-                    && charactor != ','
-                    && charactor != ':'
+                    && character != '}'
+                    && character != ']'
+                    && character != ','
+                    && character != ':'
                 )
             {
                 PushCache();
@@ -796,7 +796,7 @@ namespace Syralia.Json
             }
             catch
             {
-                throw ExceptionManager.Rise("E022", null, PopCache());
+                throw ExceptionManager.Raise("E022", null, PopCache());
             }
         }
 
@@ -820,7 +820,7 @@ namespace Syralia.Json
             }
             else
             {
-                switch (charactor)
+                switch (character)
                 {
                     case '[': return SerializeIList(type);
                     case '{':
@@ -839,7 +839,7 @@ namespace Syralia.Json
                         }
                         else
                         {
-                            throw ExceptionManager.Rise("E006", null, PopCache());
+                            throw ExceptionManager.Raise("E006", null, PopCache());
                         }
                     default: return Serialize();
                 }
@@ -850,18 +850,18 @@ namespace Syralia.Json
         {
             IDictionary results = (IDictionary)Activator.CreateInstance(type);
 
-            while (charactor != '}')
+            while (character != '}')
             {
 
                 if (ReadChar())
                 {
-                    if (charactor == '}')
+                    if (character == '}')
                     {
                         break;
                     }
                     object key = Serialize();
 
-                    if (charactor == ':'
+                    if (character == ':'
                         && ReadChar()
                         )
                     {
@@ -870,12 +870,12 @@ namespace Syralia.Json
                     }
                     else
                     {
-                        throw ExceptionManager.Rise("E011", null);
+                        throw ExceptionManager.Raise("E011", null);
                     }
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E011", null);
+                    throw ExceptionManager.Raise("E011", null);
                 }
             }
             ReadChar();
@@ -898,11 +898,11 @@ namespace Syralia.Json
 
             if (ReadChar())
             {
-                if (charactor != ']')
+                if (character != ']')
                 {
-                    while (charactor != ']')
+                    while (character != ']')
                     {
-                        switch (charactor)
+                        switch (character)
                         {
                             case 'f':
                             case 't': results.Add(SerializeBoolean()); break;
@@ -917,7 +917,7 @@ namespace Syralia.Json
                                 }
                                 else
                                 {
-                                    throw ExceptionManager.Rise("E006", null, PopCache());
+                                    throw ExceptionManager.Raise("E006", null, PopCache());
                                 }
                                 break;
                             default:
@@ -931,9 +931,9 @@ namespace Syralia.Json
                                 }
                                 break;
                         }
-                        if (charactor == ',' && !ReadChar())
+                        if (character == ',' && !ReadChar())
                         {
-                            throw ExceptionManager.Rise("E012", null);
+                            throw ExceptionManager.Raise("E012", null);
                         }
                     }
                 }
@@ -950,20 +950,20 @@ namespace Syralia.Json
         {
             object results = Activator.CreateInstance(type);
 
-            while (charactor != '}')
+            while (character != '}')
             {
-                if (ReadChar() && charactor == '"')
+                if (ReadChar() && character == '"')
                 {
                     string value = SerializeString();
 
-                    if (charactor == ':'
+                    if (character == ':'
                         && ReadChar()
                         )
                     {
                         var mi = Syralia.Json.Serialize.GetMemberInfo(type, value);
                         if (mi == null)
                         {
-                            throw ExceptionManager.Rise("E010", null, type.FullName + "/" + value);
+                            throw ExceptionManager.Raise("E010", null, type.FullName + "/" + value);
                         }
                         var miType = Syralia.Json.Serialize.GetMemberType(mi);
                         var miValue = Serialize(miType);
@@ -972,16 +972,16 @@ namespace Syralia.Json
                     }
                     else
                     {
-                        throw ExceptionManager.Rise("E010", null, type.FullName + "/" + value);
+                        throw ExceptionManager.Raise("E010", null, type.FullName + "/" + value);
                     }
                 }
-                else if (charactor == '}')
+                else if (character == '}')
                 {
                     break;
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E010", null, PopCache());
+                    throw ExceptionManager.Raise("E010", null, PopCache());
                 }
             }
 
@@ -999,7 +999,7 @@ namespace Syralia.Json
             var type0 = type.GetGenericTypeDefinition();
             if (type0 == typeof(Nullable<>))
             {
-                switch (charactor)
+                switch (character)
                 {
                     case 'n':
                         if (ReadNull())
@@ -1008,13 +1008,13 @@ namespace Syralia.Json
                         }
                         else
                         {
-                            throw ExceptionManager.Rise("E006", null, PopCache());
+                            throw ExceptionManager.Raise("E006", null, PopCache());
                         }
                     default: return Serialize(type.GetGenericArguments()[0]);
                 }
             }
 
-            switch (charactor)
+            switch (character)
             {
                 case '[': return SerializeGenericIList(type);
                 case '{':
@@ -1034,9 +1034,9 @@ namespace Syralia.Json
                     }
                     else
                     {
-                        throw ExceptionManager.Rise("E006", null, PopCache());
+                        throw ExceptionManager.Raise("E006", null, PopCache());
                     }
-                default: throw ExceptionManager.Rise("E010", null, PopCache());
+                default: throw ExceptionManager.Raise("E010", null, PopCache());
             }
         }
 
@@ -1056,11 +1056,11 @@ namespace Syralia.Json
 
             if (ReadChar())
             {
-                if (charactor != ']')
+                if (character != ']')
                 {
-                    while (charactor != ']')
+                    while (character != ']')
                     {
-                        switch (charactor)
+                        switch (character)
                         {
                             case 'f':
                             case 't': results.Add(SerializeBoolean()); break;
@@ -1079,9 +1079,9 @@ namespace Syralia.Json
                                 }
                                 break;
                         }
-                        if (charactor == ',' && !ReadChar())
+                        if (character == ',' && !ReadChar())
                         {
-                            throw ExceptionManager.Rise("E012", null);
+                            throw ExceptionManager.Raise("E012", null);
                         }
                     }
                 }
@@ -1098,17 +1098,17 @@ namespace Syralia.Json
         {
             IDictionary results = (IDictionary)Activator.CreateInstance(type);
 
-            while (charactor != '}')
+            while (character != '}')
             {
                 if (ReadChar())
                 {
-                    if (charactor != '}')
+                    if (character != '}')
                     {
                         Type[] types = type.GetGenericArguments();
 
                         object key = Serialize(types[0]);
 
-                        if (charactor == ':'
+                        if (character == ':'
                             && ReadChar()
                             )
                         {
@@ -1117,7 +1117,7 @@ namespace Syralia.Json
                         }
                         else
                         {
-                            throw ExceptionManager.Rise("E011", null);
+                            throw ExceptionManager.Raise("E011", null);
                         }
                     }
                     else
@@ -1127,7 +1127,7 @@ namespace Syralia.Json
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E011", null);
+                    throw ExceptionManager.Raise("E011", null);
                 }
             }
             ReadChar();
@@ -1138,20 +1138,20 @@ namespace Syralia.Json
         {
             object results = Activator.CreateInstance(type);
 
-            while (charactor != '}')
+            while (character != '}')
             {
-                if (ReadChar() && charactor == '"')
+                if (ReadChar() && character == '"')
                 {
                     string value = SerializeString();
 
-                    if (charactor == ':'
+                    if (character == ':'
                         && ReadChar()
                         )
                     {
                         var mi = Syralia.Json.Serialize.GetMemberInfo(type, value);
                         if (mi == null)
                         {
-                            throw ExceptionManager.Rise("E010", null, type.FullName + "/" + value);
+                            throw ExceptionManager.Raise("E010", null, type.FullName + "/" + value);
                         }
                         var miType = Syralia.Json.Serialize.GetMemberType(mi);
                         var miValue = Serialize(miType);
@@ -1160,16 +1160,16 @@ namespace Syralia.Json
                     }
                     else
                     {
-                        throw ExceptionManager.Rise("E010", null, type.FullName + "/" + value);
+                        throw ExceptionManager.Raise("E010", null, type.FullName + "/" + value);
                     }
                 }
-                else if (charactor == '}')
+                else if (character == '}')
                 {
                     break;
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E010", null, PopCache());
+                    throw ExceptionManager.Raise("E010", null, PopCache());
                 }
             }
 
@@ -1182,15 +1182,15 @@ namespace Syralia.Json
             DataSet ds = new DataSet();
             ds.Locale = CultureInfo.CurrentCulture;
 
-            while (charactor != '}')
+            while (character != '}')
             {
                 if (ReadChar()
-                    && charactor == '"'
+                    && character == '"'
                     )
                 {
                     string name = SerializeString();
 
-                    if (charactor == ':'
+                    if (character == ':'
                         && ReadChar()
                         )
                     {
@@ -1198,51 +1198,51 @@ namespace Syralia.Json
                         {
                             case "Name": ds.DataSetName = SerializeString(); break;
                             case "Tables":
-                                if (charactor == '[')
+                                if (character == '[')
                                 {
                                     if (ReadChar())
                                     {
-                                        while (charactor != ']')
+                                        while (character != ']')
                                         {
-                                            switch (charactor)
+                                            switch (character)
                                             {
                                                 case '{': ds.Tables.Add(SerializeDataTable()); break;
                                                 case 'n':
                                                     ReadNull();
                                                     break;
-                                                default: throw ExceptionManager.Rise("E004", null);
+                                                default: throw ExceptionManager.Raise("E004", null);
                                             }
 
-                                            if (charactor == ','
+                                            if (character == ','
                                                 && !ReadChar()
                                                 )
                                             {
-                                                throw ExceptionManager.Rise("E004", null);
+                                                throw ExceptionManager.Raise("E004", null);
                                             }
                                         }
                                         ReadChar();
                                     }
                                 }
-                                else if (charactor == 'n')
+                                else if (character == 'n')
                                 {
                                     ReadNull();
                                 }
                                 else
                                 {
-                                    throw ExceptionManager.Rise("E004", null);
+                                    throw ExceptionManager.Raise("E004", null);
                                 }
                                 break;
-                            default: throw ExceptionManager.Rise("E004", null);
+                            default: throw ExceptionManager.Raise("E004", null);
                         }
                     }
                     else
                     {
-                        throw ExceptionManager.Rise("E004", null);
+                        throw ExceptionManager.Raise("E004", null);
                     }
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E004", null);
+                    throw ExceptionManager.Raise("E004", null);
                 }
             }
             ReadChar();
@@ -1254,34 +1254,34 @@ namespace Syralia.Json
             DataColumn dc = new DataColumn();
             string name = null;
 
-            while (charactor != '}'
-                    && charactor == '"'
+            while (character != '}'
+                    && character == '"'
                     )
             {
                 name = SerializeString();
 
                 switch (name)
                 {
-                    case "Name": if (charactor == ':' && ReadChar()) { dc.ColumnName = SerializeString(); } break;
+                    case "Name": if (character == ':' && ReadChar()) { dc.ColumnName = SerializeString(); } break;
                     case "Type":
-                        if (charactor == ':' && ReadChar())
+                        if (character == ':' && ReadChar())
                         {
                             Type dataType = Type.GetType(SerializeString());
                             if (dataType != null && !CSharpConverter.Deserializer.IsColumnDataType(dataType))
                             {
-                                throw ExceptionManager.Rise("E005", null);
+                                throw ExceptionManager.Raise("E005", null);
                             }
                             dc.DataType = dataType;
                         }
                         break;
-                    default: throw ExceptionManager.Rise("E005", null);
+                    default: throw ExceptionManager.Raise("E005", null);
                 }
 
-                if (charactor == ','
+                if (character == ','
                     && !ReadChar()
                     )
                 {
-                    throw ExceptionManager.Rise("E005", null);
+                    throw ExceptionManager.Raise("E005", null);
                 }
             }
             ReadChar();
@@ -1294,27 +1294,27 @@ namespace Syralia.Json
 
         DataRow SerializeDataRow(DataRow dataRow)
         {
-            if (charactor == '['
+            if (character == '['
                 && ReadChar()
                 )
             {
-                for (int i = 0; charactor != ']'; i++)
+                for (int i = 0; character != ']'; i++)
                 {
                     object value = Serialize(dataRow.Table.Columns[i].DataType);
                     dataRow[i] = value == null ? DBNull.Value : value;
 
-                    if (charactor == ','
+                    if (character == ','
                         && !ReadChar()
                         )
                     {
-                        throw ExceptionManager.Rise("E005", null);
+                        throw ExceptionManager.Raise("E005", null);
                     }
                 }
                 ReadChar();
             }
             else
             {
-                throw ExceptionManager.Rise("E005", null);
+                throw ExceptionManager.Raise("E005", null);
             }
             return dataRow;
         }
@@ -1324,30 +1324,30 @@ namespace Syralia.Json
             DataTable dt = new DataTable();
             dt.Locale = CultureInfo.CurrentCulture;
 
-            while (charactor != '}')
+            while (character != '}')
             {
                 if (ReadChar()
-                    && charactor == '"'
+                    && character == '"'
                     )
                 {
                     string name = SerializeString();
 
-                    if (charactor == ':'
+                    if (character == ':'
                         && ReadChar()
                         )
                     {
                         switch (name)
                         {
                             case "Name": dt.TableName = SerializeString(); break;
-                            case "Column": if (charactor == '{') { ReadChar('}', false); ReadChar(); } break;
+                            case "Column": if (character == '{') { ReadChar('}', false); ReadChar(); } break;
                             case "Columns":
-                                if (charactor == '['
+                                if (character == '['
                                     && ReadChar()
                                     )
                                 {
-                                    while (charactor != ']')
+                                    while (character != ']')
                                     {
-                                        if (charactor == '{'
+                                        if (character == '{'
                                                 && ReadChar()
                                                 )
                                         {
@@ -1356,59 +1356,59 @@ namespace Syralia.Json
                                             {
                                                 dt.Columns.Add(dc);
                                             }
-                                            if (charactor == ','
+                                            if (character == ','
                                                 && !ReadChar()
                                                 )
                                             {
-                                                throw ExceptionManager.Rise("E005", null);
+                                                throw ExceptionManager.Raise("E005", null);
                                             }
                                         }
                                         else
                                         {
-                                            throw ExceptionManager.Rise("E005", null);
+                                            throw ExceptionManager.Raise("E005", null);
                                         }
                                     }
                                     ReadChar();
                                 }
                                 else
                                 {
-                                    throw ExceptionManager.Rise("E005", null);
+                                    throw ExceptionManager.Raise("E005", null);
                                 }
                                 break;
                             case "Rows":
-                                if (charactor == '['
+                                if (character == '['
                                     && ReadChar()
                                     )
                                 {
-                                    while (charactor != ']')
+                                    while (character != ']')
                                     {
                                         dt.Rows.Add(SerializeDataRow(dt.NewRow()));
 
-                                        if (charactor == ','
+                                        if (character == ','
                                             && !ReadChar()
                                             )
                                         {
-                                            throw ExceptionManager.Rise("E005", null);
+                                            throw ExceptionManager.Raise("E005", null);
                                         }
                                     }
                                     ReadChar();
                                 }
                                 else
                                 {
-                                    throw ExceptionManager.Rise("E005", null);
+                                    throw ExceptionManager.Raise("E005", null);
                                 }
                                 break;
-                            default: throw ExceptionManager.Rise("E005", null);
+                            default: throw ExceptionManager.Raise("E005", null);
                         }
                     }
                     else
                     {
-                        throw ExceptionManager.Rise("E005", null);
+                        throw ExceptionManager.Raise("E005", null);
                     }
                 }
                 else
                 {
-                    throw ExceptionManager.Rise("E005", null);
+                    throw ExceptionManager.Raise("E005", null);
                 }
             }
             ReadChar();

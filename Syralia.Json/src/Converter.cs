@@ -3,13 +3,13 @@ using System.Text;
 namespace Syralia.Json {
     public static class Converter {
         public static StringBuilder ToJavaScript(object o) {
-            JavaScriptSerialize c = new JavaScriptSerialize(o, false);
-            return c.Serialize();
+            JavaScriptSerialize serializer = new JavaScriptSerialize(o, false);
+            return serializer.Serialize();
         }
 
         public static StringBuilder ToJavaScript(object o, bool jsonAttribute) {
-            JavaScriptSerialize c = new JavaScriptSerialize(o, jsonAttribute);
-            return c.Serialize();
+            JavaScriptSerialize serializer = new JavaScriptSerialize(o, jsonAttribute);
+            return serializer.Serialize();
         }
 
         public static object ToCSharp(this string value, System.Type type) {
@@ -20,11 +20,11 @@ namespace Syralia.Json {
         }
 
         public static object[] ToCSharp(string value, System.Type[] types) {
-            CSharpSerialize i = new CSharpSerialize();
+            CSharpSerialize reader = new CSharpSerialize();
             try {
-                return i.Serialize(value, types);
+                return reader.Serialize(value, types);
             } finally {
-                i.Dispose();
+                reader.Dispose();
             }
         }
 
@@ -32,11 +32,11 @@ namespace Syralia.Json {
         /// spareString receives whatever text is left after the requested types are read.
         /// </summary>
         public static object[] ToCSharp(string value, System.Type[] types, out string spareString) {
-            CSharpSerialize i = new CSharpSerialize();
+            CSharpSerialize reader = new CSharpSerialize();
             try {
-                return i.Serialize(value, types, out spareString);
+                return reader.Serialize(value, types, out spareString);
             } finally {
-                i.Dispose();
+                reader.Dispose();
             }
         }
     }

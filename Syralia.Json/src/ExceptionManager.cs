@@ -7,12 +7,12 @@ namespace Syralia.Json
     internal static class ExceptionManager
     {
         /// <summary>
-        /// Rise an exception
+        /// Raise an exception
         /// </summary>
         /// <param name="id">a unique id</param>
         /// <param name="innerException">Inner Exception</param>
         /// <returns></returns>
-        internal static JsonException Rise(string id, System.Exception innerException)
+        internal static JsonException Raise(string id, System.Exception innerException)
         {
             // Looks up the message by id in the current thread's UI-independent culture
             // (CurrentCulture), so the text follows the caller's regional setting. The lookup
@@ -22,13 +22,13 @@ namespace Syralia.Json
         }
 
         /// <summary>
-        /// Rise an exception
+        /// Raise an exception
         /// </summary>
         /// <param name="id">a unique id</param>
         /// <param name="innerException">Inner Exception</param>
         /// <param name="message">message</param>
         /// <returns></returns>
-        internal static JsonException Rise(string id, System.Exception innerException, string message)
+        internal static JsonException Raise(string id, System.Exception innerException, string message)
         {
             // The extra detail is appended in square brackets after the localized text, for
             // example "text[detail]".

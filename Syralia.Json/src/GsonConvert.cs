@@ -57,7 +57,7 @@ namespace Syralia.Json
             GsonDeserializer deserializer = new GsonDeserializer();
             try
             {
-                return deserializer.Deserializer(value, types);
+                return deserializer.Deserialize(value, types);
             }
             finally
             {
@@ -79,7 +79,7 @@ namespace Syralia.Json
             // can keep reading from it.
             try
             {
-                return deserializer.Deserializer(value, types, out spareString);
+                return deserializer.Deserialize(value, types, out spareString);
             }
             finally
             {

@@ -15,7 +15,7 @@ namespace Syralia.Json {
     // 起始Ticks值
     private static readonly long InitialJavaScriptDateTicks = new DateTime(1970, 1, 1).Ticks;
     // 当前字符
-    private char charactor;
+    private char character;
     // 数据输入器
     private StringReader stringReader;
     // 临时字符缓冲区
@@ -24,7 +24,7 @@ namespace Syralia.Json {
     internal GsonDeserializer() {
     }
 
-    internal object[] Deserializer(string s, Type[] types) {
+    internal object[] Deserialize(string s, Type[] types) {
       if (null == s) {
         throw new ArgumentNullException("s");
       }
@@ -35,14 +35,14 @@ namespace Syralia.Json {
       this.ReadChar();
       object[] values = new object[types.Length];
       for (int i = 0; i < types.Length; i++) {
-        if (this.charactor == ',' && !this.ReadChar())
-          throw ExceptionManager.Rise("E001", null);
-        values[i] = this.Deserializer(types[i]);
+        if (this.character == ',' && !this.ReadChar())
+          throw ExceptionManager.Raise("E001", null);
+        values[i] = this.Deserialize(types[i]);
       }
       return values;
     }
 
-    internal object[] Deserializer(string s, Type[] types, out string spareString) {
+    internal object[] Deserialize(string s, Type[] types, out string spareString) {
       if (null == s) {
         throw new ArgumentNullException("s");
       }
@@ -53,13 +53,13 @@ namespace Syralia.Json {
       this.ReadChar();
       object[] values = new object[types.Length];
       for (int i = 0; i < types.Length; i++) {
-        if (this.charactor == ',' && !this.ReadChar())
-          throw ExceptionManager.Rise("E001", null);
-        values[i] = this.Deserializer(types[i]);
+        if (this.character == ',' && !this.ReadChar())
+          throw ExceptionManager.Raise("E001", null);
+        values[i] = this.Deserialize(types[i]);
       }
       StringBuilder stringBuilder = new StringBuilder();
       while (this.ReadChar()) {
-        stringBuilder.Append(this.charactor);
+        stringBuilder.Append(this.character);
       }
       spareString = stringBuilder.ToString();
       return values;
@@ -70,8 +70,8 @@ namespace Syralia.Json {
     }
 
     private void PushCache() {
-      if (this.charactor != '\0') {
-        this.cache.Append(this.charactor);
+      if (this.character != '\0') {
+        this.cache.Append(this.character);
       }
     }
 
@@ -89,7 +89,7 @@ namespace Syralia.Json {
         return false;
       }
       else {
-        this.charactor = (char)next;
+        this.character = (char)next;
         return true;
       }
     }
@@ -98,14 +98,14 @@ namespace Syralia.Json {
       if (isAppend) {
         while (this.ReadChar()) {
           this.PushCache();
-          if (this.charactor == c) {
+          if (this.character == c) {
             break;
           }
         }
       }
       else {
         while (this.ReadChar()) {
-          if (this.charactor == c) {
+          if (this.character == c) {
             break;
           }
         }
@@ -113,92 +113,92 @@ namespace Syralia.Json {
     }
 
     private bool ReadNull() {
-      if (this.ReadChar() && this.charactor == 'u' && this.ReadChar() && this.charactor == 'l' && this.ReadChar() &&
-          this.charactor == 'l') {
+      if (this.ReadChar() && this.character == 'u' && this.ReadChar() && this.character == 'l' && this.ReadChar() &&
+          this.character == 'l') {
         this.ReadChar();
         return true;
       }
       else {
-        throw ExceptionManager.Rise("E006", null, this.PopCache());
+        throw ExceptionManager.Raise("E006", null, this.PopCache());
       }
     }
 
     private bool ReadUndefined() {
-      if (this.ReadChar() && this.charactor == 'n' && this.ReadChar() && this.charactor == 'd' && this.ReadChar() &&
-          this.charactor == 'e' && this.ReadChar() && this.charactor == 'f' && this.ReadChar() && this.charactor == 'i' &&
-          this.ReadChar() && this.charactor == 'n' && this.ReadChar() && this.charactor == 'e' && this.ReadChar() &&
-          this.charactor == 'd' && this.ReadChar()) {
+      if (this.ReadChar() && this.character == 'n' && this.ReadChar() && this.character == 'd' && this.ReadChar() &&
+          this.character == 'e' && this.ReadChar() && this.character == 'f' && this.ReadChar() && this.character == 'i' &&
+          this.ReadChar() && this.character == 'n' && this.ReadChar() && this.character == 'e' && this.ReadChar() &&
+          this.character == 'd' && this.ReadChar()) {
         return true;
       }
       else {
-        throw ExceptionManager.Rise("E023", null, this.PopCache());
+        throw ExceptionManager.Raise("E023", null, this.PopCache());
       }
     }
 
-    private object Deserializer() {
-      switch (this.charactor) {
+    private object Deserialize() {
+      switch (this.character) {
         case 'f':
         case 't':
-          return this.DeserializerBoolean();
+          return this.DeserializeBoolean();
         case '(':
-          return this.DeserializerDateTime();
+          return this.DeserializeDateTime();
         case '"':
-          return this.DeserializerString();
+          return this.DeserializeString();
         case '[':
-          return this.DeserializerArray();
+          return this.DeserializeArray();
         case '{':
-          return this.DeserializerIDictionary(typeof(Hashtable));
+          return this.DeserializeIDictionary(typeof(Hashtable));
         case 'n':
           this.ReadNull();
           return null;
         default:
-          return this.DeserializerNumber();
+          return this.DeserializeNumber();
       }
     }
 
-    private object Deserializer(Type type) {
+    private object Deserialize(Type type) {
       switch (Type.GetTypeCode(type)) {
         case TypeCode.Empty:
           return null;
         case TypeCode.Boolean:
-          return this.DeserializerBoolean();
+          return this.DeserializeBoolean();
         case TypeCode.SByte:
-          return this.DeserializerSByte();
+          return this.DeserializeSByte();
         case TypeCode.Byte:
-          return this.DeserializerByte();
+          return this.DeserializeByte();
         case TypeCode.Int16:
-          return this.DeserializerInt16();
+          return this.DeserializeInt16();
         case TypeCode.UInt16:
-          return this.DeserializerUInt16();
+          return this.DeserializeUInt16();
         case TypeCode.Int32:
-          return this.DeserializerInt32();
+          return this.DeserializeInt32();
         case TypeCode.UInt32:
-          return this.DeserializerUInt32();
+          return this.DeserializeUInt32();
         case TypeCode.Int64:
-          return this.DeserializerInt64();
+          return this.DeserializeInt64();
         case TypeCode.UInt64:
-          return this.DeserializerUInt64();
+          return this.DeserializeUInt64();
         case TypeCode.Single:
-          return this.DeserializerSingle();
+          return this.DeserializeSingle();
         case TypeCode.Double:
-          return this.DeserializerDouble();
+          return this.DeserializeDouble();
         case TypeCode.Decimal:
-          return this.DeserializerDecimal();
+          return this.DeserializeDecimal();
         case TypeCode.DateTime:
-          return this.DeserializerDateTime();
+          return this.DeserializeDateTime();
         case TypeCode.Char:
-          return this.DeserializerChar();
+          return this.DeserializeChar();
         case TypeCode.String:
-          return this.DeserializerString();
+          return this.DeserializeString();
         case TypeCode.Object:
-          return this.DeserializerExtend(type);
+          return this.DeserializeExtend(type);
         default:
           return null;
       }
     }
 
-    private bool DeserializerBoolean() {
-      if (this.charactor == 't') {
+    private bool DeserializeBoolean() {
+      if (this.character == 't') {
         this.NewCache();
         this.PushCache();
         for (int i = 0; this.ReadChar() && i < 3; i++) {
@@ -208,10 +208,10 @@ namespace Syralia.Json {
           return true;
         }
         else {
-          throw ExceptionManager.Rise("E024", null, this.PopCache());
+          throw ExceptionManager.Raise("E024", null, this.PopCache());
         }
       }
-      else if (this.charactor == 'f') {
+      else if (this.character == 'f') {
         this.NewCache();
         this.PushCache();
         for (int i = 0; this.ReadChar() && i < 4; i++) {
@@ -221,18 +221,18 @@ namespace Syralia.Json {
           return false;
         }
         else {
-          throw ExceptionManager.Rise("E002", null, this.PopCache());
+          throw ExceptionManager.Raise("E002", null, this.PopCache());
         }
       }
       else {
-        throw ExceptionManager.Rise("E025", null, this.charactor.ToString(Thread.CurrentThread.CurrentCulture));
+        throw ExceptionManager.Raise("E025", null, this.character.ToString(Thread.CurrentThread.CurrentCulture));
       }
     }
 
-    private sbyte DeserializerSByte() {
+    private sbyte DeserializeSByte() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       SByte result = 0;
@@ -240,14 +240,14 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E016", null, this.PopCache());
+        throw ExceptionManager.Raise("E016", null, this.PopCache());
       }
     }
 
-    private byte DeserializerByte() {
+    private byte DeserializeByte() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       Byte result = 0;
@@ -255,14 +255,14 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E003", null, this.PopCache());
+        throw ExceptionManager.Raise("E003", null, this.PopCache());
       }
     }
 
-    private Int16? DeserializerInt16() {
+    private Int16? DeserializeInt16() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       Int16 result = 0;
@@ -274,14 +274,14 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E013", null, this.PopCache());
+        throw ExceptionManager.Raise("E013", null, this.PopCache());
       }
     }
 
-    private UInt16? DeserializerUInt16() {
+    private UInt16? DeserializeUInt16() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       UInt16 result = 0;
@@ -293,14 +293,14 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E019", null, this.PopCache());
+        throw ExceptionManager.Raise("E019", null, this.PopCache());
       }
     }
 
-    private int? DeserializerInt32() {
+    private int? DeserializeInt32() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       Int32 result = 0;
@@ -312,14 +312,14 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E014", null, this.PopCache());
+        throw ExceptionManager.Raise("E014", null, this.PopCache());
       }
     }
 
-    private uint? DeserializerUInt32() {
+    private uint? DeserializeUInt32() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       UInt32 result = 0;
@@ -331,14 +331,14 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E020", null, this.PopCache());
+        throw ExceptionManager.Raise("E020", null, this.PopCache());
       }
     }
 
-    private long? DeserializerInt64() {
+    private long? DeserializeInt64() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       Int64 result = 0;
@@ -350,14 +350,14 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E015", null, this.PopCache());
+        throw ExceptionManager.Raise("E015", null, this.PopCache());
       }
     }
 
-    private ulong? DeserializerUInt64() {
+    private ulong? DeserializeUInt64() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       UInt64 result = 0;
@@ -369,14 +369,14 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E021", null, this.PopCache());
+        throw ExceptionManager.Raise("E021", null, this.PopCache());
       }
     }
 
-    private float? DeserializerSingle() {
+    private float? DeserializeSingle() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       Single result = 0;
@@ -388,14 +388,14 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E017", null, this.PopCache());
+        throw ExceptionManager.Raise("E017", null, this.PopCache());
       }
     }
 
-    private double? DeserializerDouble() {
+    private double? DeserializeDouble() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       Double result = 0;
@@ -407,14 +407,14 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E009", null, this.PopCache());
+        throw ExceptionManager.Raise("E009", null, this.PopCache());
       }
     }
 
-    private decimal? DeserializerDecimal() {
+    private decimal? DeserializeDecimal() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       Decimal result = new Decimal(0);
@@ -426,15 +426,15 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E008", null, this.PopCache());
+        throw ExceptionManager.Raise("E008", null, this.PopCache());
       }
     }
 
-    private DateTime? DeserializerDateTime() {
+    private DateTime? DeserializeDateTime() {
       this.NewCache();
-      switch (this.charactor) {
+      switch (this.character) {
         case '"':
-          while (this.ReadChar() && this.charactor != '"') {
+          while (this.ReadChar() && this.character != '"') {
             this.PushCache();
           }
           break;
@@ -443,10 +443,10 @@ namespace Syralia.Json {
             return null;
           }
           else {
-            throw ExceptionManager.Rise("E016", null, this.PopCache());
+            throw ExceptionManager.Raise("E016", null, this.PopCache());
           }
         default:
-          throw ExceptionManager.Rise("E018", null, this.PopCache());
+          throw ExceptionManager.Raise("E018", null, this.PopCache());
       }
       this.ReadChar();
       string result = this.PopCache();
@@ -454,15 +454,15 @@ namespace Syralia.Json {
         return Convert.ToDateTime(result, CultureInfo.InvariantCulture);
       }
       catch {
-        throw ExceptionManager.Rise("E007", null, result);
+        throw ExceptionManager.Raise("E007", null, result);
       }
     }
 
-    private char DeserializerChar() {
+    private char DeserializeChar() {
       this.NewCache();
-      while (this.ReadChar() && this.charactor != '"') {
-        if (this.charactor == '\\' && this.ReadChar()) {
-          switch (this.charactor) {
+      while (this.ReadChar() && this.character != '"') {
+        if (this.character == '\\' && this.ReadChar()) {
+          switch (this.character) {
             case '"':
               this.PushCache();
               break;
@@ -470,23 +470,23 @@ namespace Syralia.Json {
               this.PushCache();
               break;
             case 'b':
-              this.charactor = '\b';
+              this.character = '\b';
               this.PushCache();
               break;
             case 'f':
-              this.charactor = '\f';
+              this.character = '\f';
               this.PushCache();
               break;
             case 'n':
-              this.charactor = '\n';
+              this.character = '\n';
               this.PushCache();
               break;
             case 'r':
-              this.charactor = '\r';
+              this.character = '\r';
               this.PushCache();
               break;
             case 't':
-              this.charactor = '\t';
+              this.character = '\t';
               this.PushCache();
               break;
             default:
@@ -506,17 +506,17 @@ namespace Syralia.Json {
         return result;
       }
       else {
-        throw ExceptionManager.Rise("E000", null, this.PopCache());
+        throw ExceptionManager.Raise("E000", null, this.PopCache());
       }
     }
 
-    private string DeserializerString() {
+    private string DeserializeString() {
       this.NewCache();
-      switch (this.charactor) {
+      switch (this.character) {
         case '"':
-          while (this.ReadChar() && this.charactor != '"') {
-            if (this.charactor == '\\' && this.ReadChar()) {
-              switch (this.charactor) {
+          while (this.ReadChar() && this.character != '"') {
+            if (this.character == '\\' && this.ReadChar()) {
+              switch (this.character) {
                 case '"':
                   this.PushCache();
                   break;
@@ -524,23 +524,23 @@ namespace Syralia.Json {
                   this.PushCache();
                   break;
                 case 'b':
-                  this.charactor = '\b';
+                  this.character = '\b';
                   this.PushCache();
                   break;
                 case 'f':
-                  this.charactor = '\f';
+                  this.character = '\f';
                   this.PushCache();
                   break;
                 case 'n':
-                  this.charactor = '\n';
+                  this.character = '\n';
                   this.PushCache();
                   break;
                 case 'r':
-                  this.charactor = '\r';
+                  this.character = '\r';
                   this.PushCache();
                   break;
                 case 't':
-                  this.charactor = '\t';
+                  this.character = '\t';
                   this.PushCache();
                   break;
                 default:
@@ -559,26 +559,26 @@ namespace Syralia.Json {
             return null;
           }
           else {
-            throw ExceptionManager.Rise("E016", null, this.PopCache());
+            throw ExceptionManager.Raise("E016", null, this.PopCache());
           }
         case 'u':
           if (this.ReadUndefined()) {
             return null;
           }
           else {
-            throw ExceptionManager.Rise("E023", null, this.PopCache());
+            throw ExceptionManager.Raise("E023", null, this.PopCache());
           }
         default:
-          throw ExceptionManager.Rise("E018", null, this.PopCache());
+          throw ExceptionManager.Raise("E018", null, this.PopCache());
       }
       this.ReadChar();
       return this.PopCache();
     }
 
-    private object DeserializerNumber() {
+    private object DeserializeNumber() {
       this.NewCache();
       this.PushCache();
-      while (this.ReadChar() && this.charactor != '}' && this.charactor != ']' && this.charactor != ',' && this.charactor != ':') {
+      while (this.ReadChar() && this.character != '}' && this.character != ']' && this.character != ',' && this.character != ':') {
         this.PushCache();
       }
       try {
@@ -591,70 +591,70 @@ namespace Syralia.Json {
         }
       }
       catch {
-        throw ExceptionManager.Rise("E022", null, this.PopCache());
+        throw ExceptionManager.Raise("E022", null, this.PopCache());
       }
     }
 
-    private object DeserializerExtend(Type type) {
+    private object DeserializeExtend(Type type) {
       if (type == typeof(object)) {
-        return this.Deserializer();
+        return this.Deserialize();
       }
       if (type.IsGenericType) {
-        return this.DeserializerGeneric(type);
+        return this.DeserializeGeneric(type);
       }
       else if (type == typeof(DataTable)) {
-        return this.DeserializerDataTable();
+        return this.DeserializeDataTable();
       }
       else if (type == typeof(DataSet)) {
-        return this.DeserializerDataSet();
+        return this.DeserializeDataSet();
       }
       else {
-        switch (this.charactor) {
+        switch (this.character) {
           case '[':
-            return this.DeserializerIList(type);
+            return this.DeserializeIList(type);
           case '{':
             if (typeof(IDictionary).IsAssignableFrom(type)) {
-              return this.DeserializerIDictionary(type);
+              return this.DeserializeIDictionary(type);
             }
-            return this.DeserializerObject(type);
+            return this.DeserializeObject(type);
           case 'n':
             if (this.ReadNull()) {
               return null;
             }
             else {
-              throw ExceptionManager.Rise("E006", null, this.PopCache());
+              throw ExceptionManager.Raise("E006", null, this.PopCache());
             }
           default:
-            return this.Deserializer();
+            return this.Deserialize();
         }
       }
     }
 
-    private IDictionary DeserializerIDictionary(Type type) {
+    private IDictionary DeserializeIDictionary(Type type) {
       IDictionary obj = (IDictionary)Activator.CreateInstance(type);
-      while (this.charactor != '}') {
+      while (this.character != '}') {
         if (this.ReadChar()) {
-          if (this.charactor == '}') {
+          if (this.character == '}') {
             break;
           }
-          object key = this.Deserializer();
-          if (this.charactor == ':' && this.ReadChar()) {
-            object value = this.Deserializer();
+          object key = this.Deserialize();
+          if (this.character == ':' && this.ReadChar()) {
+            object value = this.Deserialize();
             obj.Add(key, value);
           }
           else {
-            throw ExceptionManager.Rise("E011", null);
+            throw ExceptionManager.Raise("E011", null);
           }
         }
         else {
-          throw ExceptionManager.Rise("E011", null);
+          throw ExceptionManager.Raise("E011", null);
         }
       }
       this.ReadChar();
       return obj;
     }
 
-    private IList DeserializerIList(Type type) {
+    private IList DeserializeIList(Type type) {
       IList obj;
       Type elementType = type.GetElementType() ?? typeof(object);
       if (type.IsArray) {
@@ -664,44 +664,44 @@ namespace Syralia.Json {
         obj = (IList)Activator.CreateInstance(type);
       }
       if (this.ReadChar()) {
-        if (this.charactor != ']') {
-          while (this.charactor != ']') {
-            switch (this.charactor) {
+        if (this.character != ']') {
+          while (this.character != ']') {
+            switch (this.character) {
               case 'f':
               case 't':
-                obj.Add(this.DeserializerBoolean());
+                obj.Add(this.DeserializeBoolean());
                 break;
               case '(':
-                obj.Add(this.DeserializerDateTime());
+                obj.Add(this.DeserializeDateTime());
                 break;
               case '"':
-                obj.Add(this.DeserializerString());
+                obj.Add(this.DeserializeString());
                 break;
               case '{':
-                obj.Add(this.Deserializer(elementType));
+                obj.Add(this.Deserialize(elementType));
                 break;
               case '[':
-                obj.Add(this.Deserializer(elementType));
+                obj.Add(this.Deserialize(elementType));
                 break;
               case 'n':
                 if (this.ReadNull()) {
                   obj.Add(null);
                 }
                 else {
-                  throw ExceptionManager.Rise("E006", null, this.PopCache());
+                  throw ExceptionManager.Raise("E006", null, this.PopCache());
                 }
                 break;
               default:
                 if (elementType == typeof(object)) {
-                  obj.Add(this.DeserializerNumber());
+                  obj.Add(this.DeserializeNumber());
                 }
                 else {
-                  obj.Add(this.Deserializer(elementType));
+                  obj.Add(this.Deserialize(elementType));
                 }
                 break;
             }
-            if (this.charactor == ',' && !this.ReadChar()) {
-              throw ExceptionManager.Rise("E012", null);
+            if (this.character == ',' && !this.ReadChar()) {
+              throw ExceptionManager.Raise("E012", null);
             }
           }
           this.ReadChar();
@@ -716,79 +716,79 @@ namespace Syralia.Json {
       return obj;
     }
 
-    private object DeserializerObject(Type type) {
+    private object DeserializeObject(Type type) {
       object obj = Activator.CreateInstance(type);
-      while (this.charactor != '}') {
-        if (this.ReadChar() && this.charactor == '"') {
-          string key = this.DeserializerString();
-          if (this.charactor == ':' && this.ReadChar()) {
+      while (this.character != '}') {
+        if (this.ReadChar() && this.character == '"') {
+          string key = this.DeserializeString();
+          if (this.character == ':' && this.ReadChar()) {
             MemberInfo memberInfo = Syralia.Json.Serialize.GetMemberInfo(type, key);
             if (memberInfo == null) {
-              throw ExceptionManager.Rise("E010", null, type.FullName + "/" + key);
+              throw ExceptionManager.Raise("E010", null, type.FullName + "/" + key);
             }
             Type memberType = Syralia.Json.Serialize.GetMemberType(memberInfo);
-            object value = this.Deserializer(memberType);
+            object value = this.Deserialize(memberType);
             obj = Syralia.Json.Serialize.SetMemberValue(obj, memberInfo, value, null);
           }
           else {
-            throw ExceptionManager.Rise("E010", null, type.FullName + "/" + key);
+            throw ExceptionManager.Raise("E010", null, type.FullName + "/" + key);
           }
         }
-        else if (this.charactor == '}') {
+        else if (this.character == '}') {
           break;
         }
         else {
-          throw ExceptionManager.Rise("E010", null, this.PopCache());
+          throw ExceptionManager.Raise("E010", null, this.PopCache());
         }
       }
       this.ReadChar();
       return obj;
     }
 
-    private object DeserializerArray() {
-      return this.DeserializerIList(typeof(object[]));
+    private object DeserializeArray() {
+      return this.DeserializeIList(typeof(object[]));
     }
 
-    private object DeserializerGeneric(Type type) {
+    private object DeserializeGeneric(Type type) {
       Type genericTypeDefinition = type.GetGenericTypeDefinition();
       if (genericTypeDefinition == typeof(Nullable<>)) {
-        switch (this.charactor) {
+        switch (this.character) {
           case 'n':
             if (this.ReadNull()) {
               return null;
             }
             else {
-              throw ExceptionManager.Rise("E006", null, this.PopCache());
+              throw ExceptionManager.Raise("E006", null, this.PopCache());
             }
           default:
-            return this.Deserializer(type.GetGenericArguments()[0]);
+            return this.Deserialize(type.GetGenericArguments()[0]);
         }
       }
       else {
-        switch (this.charactor) {
+        switch (this.character) {
           case '[':
-            return this.DeserializerGenericIList(type);
+            return this.DeserializeGenericIList(type);
           case '{':
             if (typeof(IDictionary).IsAssignableFrom(type)) {
-              return this.DeserializerGenericIDictionary(type);
+              return this.DeserializeGenericIDictionary(type);
             }
             else {
-              return this.DeserializerGenericObject(type);
+              return this.DeserializeGenericObject(type);
             }
           case 'n':
             if (this.ReadNull()) {
               return null;
             }
             else {
-              throw ExceptionManager.Rise("E006", null, this.PopCache());
+              throw ExceptionManager.Raise("E006", null, this.PopCache());
             }
           default:
-            throw ExceptionManager.Rise("E010", null, this.PopCache());
+            throw ExceptionManager.Raise("E010", null, this.PopCache());
         }
       }
     }
 
-    private IList DeserializerGenericIList(Type type) {
+    private IList DeserializeGenericIList(Type type) {
       IList obj;
       Type elementType = type.GetGenericArguments()[0];
       if (type.IsArray) {
@@ -798,36 +798,36 @@ namespace Syralia.Json {
         obj = (IList)Activator.CreateInstance(type);
       }
       if (this.ReadChar()) {
-        if (this.charactor != ']') {
-          while (this.charactor != ']') {
-            switch (this.charactor) {
+        if (this.character != ']') {
+          while (this.character != ']') {
+            switch (this.character) {
               case 'f':
               case 't':
-                obj.Add(this.DeserializerBoolean());
+                obj.Add(this.DeserializeBoolean());
                 break;
               case '(':
-                obj.Add(this.DeserializerDateTime());
+                obj.Add(this.DeserializeDateTime());
                 break;
               case '"':
-                obj.Add(this.DeserializerString());
+                obj.Add(this.DeserializeString());
                 break;
               case '{':
-                obj.Add(this.Deserializer(elementType));
+                obj.Add(this.Deserialize(elementType));
                 break;
               case '[':
-                obj.Add(this.Deserializer(elementType));
+                obj.Add(this.Deserialize(elementType));
                 break;
               default:
                 if (elementType == typeof(object)) {
-                  obj.Add(this.Deserializer());
+                  obj.Add(this.Deserialize());
                 }
                 else {
-                  obj.Add(this.Deserializer(elementType));
+                  obj.Add(this.Deserialize(elementType));
                 }
                 break;
             }
-            if (this.charactor == ',' && !this.ReadChar()) {
-              throw ExceptionManager.Rise("E012", null);
+            if (this.character == ',' && !this.ReadChar()) {
+              throw ExceptionManager.Raise("E012", null);
             }
           }
           this.ReadChar();
@@ -842,19 +842,19 @@ namespace Syralia.Json {
       return obj;
     }
 
-    private IDictionary DeserializerGenericIDictionary(Type type) {
+    private IDictionary DeserializeGenericIDictionary(Type type) {
       IDictionary obj = (IDictionary)Activator.CreateInstance(type);
-      while (this.charactor != '}') {
+      while (this.character != '}') {
         if (this.ReadChar()) {
-          if (this.charactor != '}') {
+          if (this.character != '}') {
             Type[] type1 = type.GetGenericArguments();
-            object key = this.Deserializer(type1[0]);
-            if (this.charactor == ':' && this.ReadChar()) {
-              object value = this.Deserializer(type1[1]);
+            object key = this.Deserialize(type1[0]);
+            if (this.character == ':' && this.ReadChar()) {
+              object value = this.Deserialize(type1[1]);
               obj.Add(key, value);
             }
             else {
-              throw ExceptionManager.Rise("E011", null);
+              throw ExceptionManager.Raise("E011", null);
             }
           }
           else {
@@ -862,71 +862,71 @@ namespace Syralia.Json {
           }
         }
         else {
-          throw ExceptionManager.Rise("E011", null);
+          throw ExceptionManager.Raise("E011", null);
         }
       }
       this.ReadChar();
       return obj;
     }
 
-    private object DeserializerGenericObject(Type type) {
+    private object DeserializeGenericObject(Type type) {
       object obj = Activator.CreateInstance(type);
-      while (this.charactor != '}') {
-        if (this.ReadChar() && this.charactor == '"') {
-          string key = this.DeserializerString();
-          if (this.charactor == ':' && this.ReadChar()) {
+      while (this.character != '}') {
+        if (this.ReadChar() && this.character == '"') {
+          string key = this.DeserializeString();
+          if (this.character == ':' && this.ReadChar()) {
             MemberInfo memberInfo = Syralia.Json.Serialize.GetMemberInfo(type, key);
       
             if (memberInfo == null) {
-              throw ExceptionManager.Rise("E010", null, type.FullName + "/" + key);
+              throw ExceptionManager.Raise("E010", null, type.FullName + "/" + key);
             }
 
             Type memberType = Syralia.Json.Serialize.GetMemberType(memberInfo);
-            object value = this.Deserializer(memberType);
+            object value = this.Deserialize(memberType);
             obj = Syralia.Json.Serialize.SetMemberValue(obj, memberInfo, value, null);
           }
           else {
-            throw ExceptionManager.Rise("E010", null, type.FullName + "/" + key);
+            throw ExceptionManager.Raise("E010", null, type.FullName + "/" + key);
           }
         }
-        else if (this.charactor == '}') {
+        else if (this.character == '}') {
           break;
         }else {
-          throw ExceptionManager.Rise("E010", null, this.PopCache());
+          throw ExceptionManager.Raise("E010", null, this.PopCache());
         }
       }
       this.ReadChar();
       return obj;
     }
 
-    private DataSet DeserializerDataSet() {
+    private DataSet DeserializeDataSet() {
       DataSet obj = new DataSet();      
       obj.Locale = CultureInfo.CurrentCulture;
-      while (this.charactor != '}') {
-        if (this.ReadChar() && this.charactor == '"') {
-          string key = this.DeserializerString();
-          if (this.charactor == ':' && this.ReadChar()) {
+      while (this.character != '}') {
+        if (this.ReadChar() && this.character == '"') {
+          string key = this.DeserializeString();
+          if (this.character == ':' && this.ReadChar()) {
             switch (key) {
               case "Name":
-                obj.DataSetName = this.DeserializerString();
+                obj.DataSetName = this.DeserializeString();
                 break;
               case "Tables":
-                switch (this.charactor) {
+                switch (this.character) {
                   case '[':
                     if (this.ReadChar()) {
-                      while (this.charactor != ']') {
-                        switch (this.charactor) {
+                      while (this.character != ']') {
+                        switch (this.character) {
                           case '{':
-                            obj.Tables.Add(this.DeserializerDataTable());
+                            obj.Tables.Add(this.DeserializeDataTable());
                             break;
                           case 'n':
                             this.ReadNull();
                             break;
                           default:
-                            throw ExceptionManager.Rise("E004", null);
+                            throw ExceptionManager.Raise("E004", null);
                         }
-                        if (this.charactor == ',' && !this.ReadChar()) {
-                          throw ExceptionManager.Rise("E004", null);
+                        if (this.character == ',' && !this.ReadChar()) {
+                          throw ExceptionManager.Raise("E004", null);
                         }
                       }
                       this.ReadChar();
@@ -936,136 +936,136 @@ namespace Syralia.Json {
                     this.ReadNull();
                     break;
                   default:
-                    throw ExceptionManager.Rise("E004", null);
+                    throw ExceptionManager.Raise("E004", null);
                 }
                 break;
               default:
-                throw ExceptionManager.Rise("E004", null);
+                throw ExceptionManager.Raise("E004", null);
             }
           }
           else {
-            throw ExceptionManager.Rise("E004", null);
+            throw ExceptionManager.Raise("E004", null);
           }
         }
         else {
-          throw ExceptionManager.Rise("E004", null);
+          throw ExceptionManager.Raise("E004", null);
         }
       }
       this.ReadChar();
       return obj;
     }
 
-    private DataColumn DeserializerDataColumn() {
+    private DataColumn DeserializeDataColumn() {
       DataColumn obj = new DataColumn();      
       string key = null;
-      while (this.charactor == '"') {
-        key = this.DeserializerString();
+      while (this.character == '"') {
+        key = this.DeserializeString();
         switch (key) {
           case "Name":
-            if (this.charactor == ':' && this.ReadChar()) {
-              obj.ColumnName = this.DeserializerString();
+            if (this.character == ':' && this.ReadChar()) {
+              obj.ColumnName = this.DeserializeString();
             }
             break;
           case "Type":
-            if (this.charactor == ':' && this.ReadChar()) {
-              Type dataType = Type.GetType(this.DeserializerString());
+            if (this.character == ':' && this.ReadChar()) {
+              Type dataType = Type.GetType(this.DeserializeString());
               if (dataType != null && !CSharpConverter.Deserializer.IsColumnDataType(dataType)) {
-                throw ExceptionManager.Rise("E005", null);
+                throw ExceptionManager.Raise("E005", null);
               }
               obj.DataType = dataType;
             }
             break;
           default:
-            throw ExceptionManager.Rise("E005", null);
+            throw ExceptionManager.Raise("E005", null);
         }
-        if (this.charactor == ',' && !this.ReadChar()) {
-          throw ExceptionManager.Rise("E005", null);
+        if (this.character == ',' && !this.ReadChar()) {
+          throw ExceptionManager.Raise("E005", null);
         }
       }
       this.ReadChar();
       return key == null ? null : obj;      
     }
 
-    private DataRow DeserializerDataRow(DataRow dataRow) {
-      if (this.charactor == '[' && this.ReadChar()) {
-        for (int i = 0; this.charactor != ']'; i++) {
-          object value = this.Deserializer(dataRow.Table.Columns[i].DataType);
+    private DataRow DeserializeDataRow(DataRow dataRow) {
+      if (this.character == '[' && this.ReadChar()) {
+        for (int i = 0; this.character != ']'; i++) {
+          object value = this.Deserialize(dataRow.Table.Columns[i].DataType);
           dataRow[i] = value == null ? DBNull.Value : value;
-          if (this.charactor == ',' && !this.ReadChar()) {
-            throw ExceptionManager.Rise("E005", null);
+          if (this.character == ',' && !this.ReadChar()) {
+            throw ExceptionManager.Raise("E005", null);
           }
         }
         this.ReadChar();
       }
       else {
-        throw ExceptionManager.Rise("E005", null);
+        throw ExceptionManager.Raise("E005", null);
       }
       return dataRow;
     }
 
-    private DataTable DeserializerDataTable() {
+    private DataTable DeserializeDataTable() {
       DataTable obj = new DataTable();
       obj.Locale = CultureInfo.CurrentCulture;
-      while (this.charactor != '}') {
-        if (this.ReadChar() && this.charactor == '"') {
-          string key = this.DeserializerString();
-          if (this.charactor == ':' && this.ReadChar()) {
+      while (this.character != '}') {
+        if (this.ReadChar() && this.character == '"') {
+          string key = this.DeserializeString();
+          if (this.character == ':' && this.ReadChar()) {
             switch (key) {
               case "Name":
-                obj.TableName = this.DeserializerString();
+                obj.TableName = this.DeserializeString();
                 break;
               case "Column":
-                if (this.charactor == '{') {
+                if (this.character == '{') {
                   this.ReadChar('}', false);
                   this.ReadChar();
                 }
                 break;
               case "Columns":
-                if (this.charactor == '[' && this.ReadChar()) {
-                  while (this.charactor != ']') {
-                    if (this.charactor == '{' && this.ReadChar()) {
-                      DataColumn dataColumn = this.DeserializerDataColumn();
+                if (this.character == '[' && this.ReadChar()) {
+                  while (this.character != ']') {
+                    if (this.character == '{' && this.ReadChar()) {
+                      DataColumn dataColumn = this.DeserializeDataColumn();
                       if (dataColumn != null) {
                         obj.Columns.Add(dataColumn);
                       }
-                      if (this.charactor == ',' && !this.ReadChar()) {
-                        throw ExceptionManager.Rise("E005", null);
+                      if (this.character == ',' && !this.ReadChar()) {
+                        throw ExceptionManager.Raise("E005", null);
                       }
                     }
                     else {
-                      throw ExceptionManager.Rise("E005", null);
+                      throw ExceptionManager.Raise("E005", null);
                     }
                   }
                   this.ReadChar();
                 }
                 else {
-                  throw ExceptionManager.Rise("E005", null);
+                  throw ExceptionManager.Raise("E005", null);
                 }
                 break;
               case "Rows":
-                if (this.charactor == '[' && this.ReadChar()) {
-                  while (this.charactor != ']') {
-                    obj.Rows.Add(this.DeserializerDataRow(obj.NewRow()));
-                    if (this.charactor == ',' && !this.ReadChar()) {
-                      throw ExceptionManager.Rise("E005", null);
+                if (this.character == '[' && this.ReadChar()) {
+                  while (this.character != ']') {
+                    obj.Rows.Add(this.DeserializeDataRow(obj.NewRow()));
+                    if (this.character == ',' && !this.ReadChar()) {
+                      throw ExceptionManager.Raise("E005", null);
                     }
                   }
                   this.ReadChar();
                 }
                 else {
-                  throw ExceptionManager.Rise("E005", null);
+                  throw ExceptionManager.Raise("E005", null);
                 }
                 break;
               default:
-                throw ExceptionManager.Rise("E005", null);
+                throw ExceptionManager.Raise("E005", null);
             }
           }
           else {
-            throw ExceptionManager.Rise("E005", null);
+            throw ExceptionManager.Raise("E005", null);
           }
         }
         else {
-          throw ExceptionManager.Rise("E005", null);
+          throw ExceptionManager.Raise("E005", null);
         }
       }
       this.ReadChar();

@@ -318,7 +318,7 @@ namespace Syralia.Json
         {
             if (this.parents.Exists(parent => ReferenceEquals(parent, o)))
             {
-                throw ExceptionManager.Rise("E017", null, o.GetType().FullName);
+                throw ExceptionManager.Raise("E017", null, o.GetType().FullName);
             }
             this.parents.Add(o);
             this.json.Append("{");

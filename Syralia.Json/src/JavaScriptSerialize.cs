@@ -354,7 +354,7 @@ namespace Syralia.Json
         {
             if (parents.Exists(parent => ReferenceEquals(parent, o)))
             {
-                throw ExceptionManager.Rise("E017", null, o.GetType().FullName);
+                throw ExceptionManager.Raise("E017", null, o.GetType().FullName);
             }
             parents.Add(o);
             json.Append("{");

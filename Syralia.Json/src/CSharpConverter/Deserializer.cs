@@ -21,7 +21,7 @@ namespace Syralia.Json.CSharpConverter {
         /// test it for ',', ']', '}' or ':'. No reader skips whitespace, so tokens must touch;
         /// after a key the next character must be ':'.
         /// </summary>
-        private char charactor;
+        private char character;
         private StringReader stringReader;
         private StringBuilder cache;
 
@@ -61,8 +61,8 @@ namespace Syralia.Json.CSharpConverter {
             for (int i = 0; i < types.Length; i++) {
                 // Consumes the comma left by the previous value. The first value is read from
                 // where the reader starts.
-                if (charactor == ',' && !ReadChar()) {
-                    throw ExceptionManager.Rise("E001", null);
+                if (character == ',' && !ReadChar()) {
+                    throw ExceptionManager.Raise("E001", null);
                 }
                 result[i] = Deserialize(types[i]);
             }
@@ -91,15 +91,15 @@ namespace Syralia.Json.CSharpConverter {
 
             var result = new object[types.Length];
             for (int i = 0; i < types.Length; i++) {
-                if (charactor == ',' && !ReadChar()) {
-                    throw ExceptionManager.Rise("E001", null);
+                if (character == ',' && !ReadChar()) {
+                    throw ExceptionManager.Raise("E001", null);
                 }
                 result[i] = Deserialize(types[i]);
             }
 
             var stringBuilder = new StringBuilder();
             while (ReadChar()) {
-                stringBuilder.Append(charactor);
+                stringBuilder.Append(character);
             }
 
             spareString = stringBuilder.ToString();
@@ -122,9 +122,9 @@ namespace Syralia.Json.CSharpConverter {
         /// </summary>
         private void PushCache()
         {
-            if (charactor == '\0') {
+            if (character == '\0') {
             } else {
-                cache.Append(charactor);
+                cache.Append(character);
             }
         }
 
@@ -139,8 +139,8 @@ namespace Syralia.Json.CSharpConverter {
         }
 
         /// <summary>
-        /// At end of input this returns false and charactor keeps the last character read. Callers
-        /// must test the return value, not charactor alone.
+        /// At end of input this returns false and character keeps the last character read. Callers
+        /// must test the return value, not character alone.
         /// </summary>
         private bool ReadChar()
         {
@@ -148,7 +148,7 @@ namespace Syralia.Json.CSharpConverter {
             if (c == -1) {
                 return false;
             }
-            charactor = (char) c;
+            character = (char) c;
             return true;
         }
 
@@ -157,13 +157,13 @@ namespace Syralia.Json.CSharpConverter {
             if (isAppend) {
                 while (ReadChar()) {
                     PushCache();
-                    if (charactor == c) {
+                    if (character == c) {
                         break;
                     }
                 }
             } else {
                 while (ReadChar()) {
-                    if (charactor == c) {
+                    if (character == c) {
                         break;
                     }
                 }
@@ -177,8 +177,8 @@ namespace Syralia.Json.CSharpConverter {
         /// </summary>
         private bool ReadNull()
         {
-            if (!ReadChar() || charactor != 'u' || !ReadChar() || charactor != 'l' || !ReadChar() || charactor != 'l') {
-                throw ExceptionManager.Rise("E006", null, PopCache());
+            if (!ReadChar() || character != 'u' || !ReadChar() || character != 'l' || !ReadChar() || character != 'l') {
+                throw ExceptionManager.Raise("E006", null, PopCache());
             }
 
             ReadChar();
@@ -192,16 +192,16 @@ namespace Syralia.Json.CSharpConverter {
         private bool ReadUndefined()
         {
             if (!ReadChar()
-                || charactor != 'n' || !ReadChar()
-                || charactor != 'd' || !ReadChar()
-                || charactor != 'e' || !ReadChar()
-                || charactor != 'f' || !ReadChar()
-                || charactor != 'i' || !ReadChar()
-                || charactor != 'n' || !ReadChar()
-                || charactor != 'e' || !ReadChar()
-                || charactor != 'd'
+                || character != 'n' || !ReadChar()
+                || character != 'd' || !ReadChar()
+                || character != 'e' || !ReadChar()
+                || character != 'f' || !ReadChar()
+                || character != 'i' || !ReadChar()
+                || character != 'n' || !ReadChar()
+                || character != 'e' || !ReadChar()
+                || character != 'd'
                 || !ReadChar()) {
-                throw ExceptionManager.Rise("E023", null, PopCache());
+                throw ExceptionManager.Raise("E023", null, PopCache());
             }
 
             return true;
@@ -213,7 +213,7 @@ namespace Syralia.Json.CSharpConverter {
         /// </summary>
         private object Deserialize()
         {
-            switch (charactor) {
+            switch (character) {
                 case 'f':
                 case 't':
                     return DeserializeBoolean();
@@ -280,11 +280,11 @@ namespace Syralia.Json.CSharpConverter {
 
         private bool DeserializeBoolean()
         {
-            if (charactor == 't') {
+            if (character == 't') {
                 NewCache();
                 PushCache();
                 // The read runs before the count test, so after "rue" one more character is read
-                // and left in charactor. For "true,1" the lookahead ends on ','. The false branch
+                // and left in character. For "true,1" the lookahead ends on ','. The false branch
                 // works the same way with four letters.
                 for (int i = 0; ReadChar() && i < 3; i++) {
                     PushCache();
@@ -294,10 +294,10 @@ namespace Syralia.Json.CSharpConverter {
                     return true;
                 }
 
-                throw ExceptionManager.Rise("E024", null, PopCache());
+                throw ExceptionManager.Raise("E024", null, PopCache());
             }
 
-            if (charactor == 'f') {
+            if (character == 'f') {
                 NewCache();
                 PushCache();
                 for (int i = 0; ReadChar() && i < 4; i++) {
@@ -308,23 +308,23 @@ namespace Syralia.Json.CSharpConverter {
                     return false;
                 }
 
-                throw ExceptionManager.Rise("E002", null, PopCache());
+                throw ExceptionManager.Raise("E002", null, PopCache());
             }
 
-            throw ExceptionManager.Rise("E025", null, charactor.ToString(Thread.CurrentThread.CurrentCulture));
+            throw ExceptionManager.Raise("E025", null, character.ToString(Thread.CurrentThread.CurrentCulture));
         }
 
         /// <summary>
         /// Collects from the current character up to, but not including, the next '}', ']', ',' or
         /// ':' after a key (or end of input), then parses with the current culture. The delimiter
-        /// stays in charactor. Out-of-range text, such as "300" for sbyte, fails TryParse and
+        /// stays in character. Out-of-range text, such as "300" for sbyte, fails TryParse and
         /// throws.
         /// </summary>
         private sbyte DeserializeSByte()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -333,14 +333,14 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E016", null, PopCache());
+            throw ExceptionManager.Raise("E016", null, PopCache());
         }
 
         private byte DeserializeByte()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -349,14 +349,14 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E003", null, PopCache());
+            throw ExceptionManager.Raise("E003", null, PopCache());
         }
 
         private Int16 DeserializeInt16()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -365,14 +365,14 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E013", null, PopCache());
+            throw ExceptionManager.Raise("E013", null, PopCache());
         }
 
         private UInt16 DeserializeUInt16()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -381,14 +381,14 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E019", null, PopCache());
+            throw ExceptionManager.Raise("E019", null, PopCache());
         }
 
         private Int32 DeserializeInt32()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -397,14 +397,14 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E014", null, PopCache());
+            throw ExceptionManager.Raise("E014", null, PopCache());
         }
 
         private UInt32 DeserializeUInt32()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -413,14 +413,14 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E020", null, PopCache());
+            throw ExceptionManager.Raise("E020", null, PopCache());
         }
 
         private Int64 DeserializeInt64()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -429,14 +429,14 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E015", null, PopCache());
+            throw ExceptionManager.Raise("E015", null, PopCache());
         }
 
         private UInt64 DeserializeUInt64()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -445,14 +445,14 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E021", null, PopCache());
+            throw ExceptionManager.Raise("E021", null, PopCache());
         }
 
         private Single DeserializeSingle()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -461,14 +461,14 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E017", null, PopCache());
+            throw ExceptionManager.Raise("E017", null, PopCache());
         }
 
         private double DeserializeDouble()
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -477,7 +477,7 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E009", null, PopCache());
+            throw ExceptionManager.Raise("E009", null, PopCache());
         }
 
         /// <summary>
@@ -488,7 +488,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -502,7 +502,7 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E008", null, PopCache());
+            throw ExceptionManager.Raise("E008", null, PopCache());
         }
 
         /// <summary>
@@ -513,7 +513,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -531,11 +531,11 @@ namespace Syralia.Json.CSharpConverter {
                     // outside DateTime's range throw inside the try and are reported as E007.
                     return new DateTime(Convert.ToInt64(input, CultureInfo.InvariantCulture)*Convert.ToInt64(10000, CultureInfo.InvariantCulture) + InitialJavaScriptDateTicks, DateTimeKind.Utc).ToLocalTime();
                 } catch {
-                    throw ExceptionManager.Rise("E007", null, input);
+                    throw ExceptionManager.Raise("E007", null, input);
                 }
             }
 
-            throw ExceptionManager.Rise("E007", null, input);
+            throw ExceptionManager.Raise("E007", null, input);
         }
 
         /// <summary>
@@ -547,9 +547,9 @@ namespace Syralia.Json.CSharpConverter {
         private char DeserializeChar()
         {
             NewCache();
-            while (ReadChar() && charactor != '\"') {
-                if (charactor == '\\' && ReadChar()) {
-                    switch (charactor) {
+            while (ReadChar() && character != '\"') {
+                if (character == '\\' && ReadChar()) {
+                    switch (character) {
                         case '\"':
                             PushCache();
                             break;
@@ -557,23 +557,23 @@ namespace Syralia.Json.CSharpConverter {
                             PushCache();
                             break;
                         case 'b':
-                            charactor = '\b';
+                            character = '\b';
                             PushCache();
                             break;
                         case 'f':
-                            charactor = '\f';
+                            character = '\f';
                             PushCache();
                             break;
                         case 'n':
-                            charactor = '\n';
+                            character = '\n';
                             PushCache();
                             break;
                         case 'r':
-                            charactor = '\r';
+                            character = '\r';
                             PushCache();
                             break;
                         case 't':
-                            charactor = '\t';
+                            character = '\t';
                             PushCache();
                             break;
                         default:
@@ -593,17 +593,17 @@ namespace Syralia.Json.CSharpConverter {
                 return result;
             }
 
-            throw ExceptionManager.Rise("E000", null, PopCache());
+            throw ExceptionManager.Raise("E000", null, PopCache());
         }
 
         private string DeserializeString()
         {
             NewCache();
-            switch (charactor) {
+            switch (character) {
                 case '\"':
-                    while (ReadChar() && charactor != '\"') {
-                        if (charactor == '\\' && ReadChar()) {
-                            switch (charactor) {
+                    while (ReadChar() && character != '\"') {
+                        if (character == '\\' && ReadChar()) {
+                            switch (character) {
                                 case '\"':
                                     PushCache();
                                     break;
@@ -611,23 +611,23 @@ namespace Syralia.Json.CSharpConverter {
                                     PushCache();
                                     break;
                                 case 'b':
-                                    charactor = '\b';
+                                    character = '\b';
                                     PushCache();
                                     break;
                                 case 'f':
-                                    charactor = '\f';
+                                    character = '\f';
                                     PushCache();
                                     break;
                                 case 'n':
-                                    charactor = '\n';
+                                    character = '\n';
                                     PushCache();
                                     break;
                                 case 'r':
-                                    charactor = '\r';
+                                    character = '\r';
                                     PushCache();
                                     break;
                                 case 't':
-                                    charactor = '\t';
+                                    character = '\t';
                                     PushCache();
                                     break;
                                 default:
@@ -648,15 +648,15 @@ namespace Syralia.Json.CSharpConverter {
                         return null;
                     }
 
-                    throw ExceptionManager.Rise("E016", null, PopCache());
+                    throw ExceptionManager.Raise("E016", null, PopCache());
                 case 'u':
                     if (ReadUndefined()) {
                         return null;
                     }
 
-                    throw ExceptionManager.Rise("E023", null, PopCache());
+                    throw ExceptionManager.Raise("E023", null, PopCache());
                 default:
-                    throw ExceptionManager.Rise("E018", null, PopCache());
+                    throw ExceptionManager.Raise("E018", null, PopCache());
             }
         }
 
@@ -669,7 +669,7 @@ namespace Syralia.Json.CSharpConverter {
         {
             NewCache();
             PushCache();
-            while (ReadChar() && charactor != '}' && charactor != ']' && charactor != ',' && charactor != ':') {
+            while (ReadChar() && character != '}' && character != ']' && character != ',' && character != ':') {
                 PushCache();
             }
 
@@ -681,7 +681,7 @@ namespace Syralia.Json.CSharpConverter {
 
                 return Int64.Parse(s, CultureInfo.InvariantCulture);
             } catch {
-                throw ExceptionManager.Rise("E022", null, PopCache());
+                throw ExceptionManager.Raise("E022", null, PopCache());
             }
         }
 
@@ -709,7 +709,7 @@ namespace Syralia.Json.CSharpConverter {
                 return DeserializeDataSet();
             }
 
-            switch (charactor) {
+            switch (character) {
                 case '[':
                     return DeserializeIList(type);
                 case '{':
@@ -723,7 +723,7 @@ namespace Syralia.Json.CSharpConverter {
                         return null;
                     }
 
-                    throw ExceptionManager.Rise("E006", null, PopCache());
+                    throw ExceptionManager.Raise("E006", null, PopCache());
                 default:
                     return Deserialize();
             }
@@ -737,23 +737,23 @@ namespace Syralia.Json.CSharpConverter {
         private IDictionary DeserializeIDictionary(Type type)
         {
             var result = (IDictionary) Activator.CreateInstance(type);
-            while (charactor != '}') {
+            while (character != '}') {
                 if (ReadChar()) {
-                    if (charactor == '}') {
+                    if (character == '}') {
                         break;
                     }
 
                     object key = Deserialize();
-                    if (charactor == ':' && ReadChar()) {
+                    if (character == ':' && ReadChar()) {
                         object value = Deserialize();
                         // Uses Add, not the indexer. With Hashtable or Dictionary<,>, a repeated
                         // key throws ArgumentException.
                         result.Add(key, value);
                     } else {
-                        throw ExceptionManager.Rise("E011", null);
+                        throw ExceptionManager.Raise("E011", null);
                     }
                 } else {
-                    throw ExceptionManager.Rise("E011", null);
+                    throw ExceptionManager.Raise("E011", null);
                 }
             }
 
@@ -778,9 +778,9 @@ namespace Syralia.Json.CSharpConverter {
 
             // For "[]" the first read lands on ']'. The else branch steps past it and the list
             // stays empty.
-            if (ReadChar() && charactor != ']') {
-                while (charactor != ']') {
-                    switch (charactor) {
+            if (ReadChar() && character != ']') {
+                while (character != ']') {
+                    switch (character) {
                         case 'f':
                         case 't':
                             result.Add(DeserializeBoolean());
@@ -801,7 +801,7 @@ namespace Syralia.Json.CSharpConverter {
                             if (ReadNull()) {
                                 result.Add(null);
                             } else {
-                                throw ExceptionManager.Rise("E006", null, PopCache());
+                                throw ExceptionManager.Raise("E006", null, PopCache());
                             }
                             break;
                         default:
@@ -814,8 +814,8 @@ namespace Syralia.Json.CSharpConverter {
 
                     // After each element the lookahead is ',' or ']'. A comma is consumed so the
                     // next pass starts on the next element.
-                    if (charactor == ',' && !ReadChar()) {
-                        throw ExceptionManager.Rise("E012", null);
+                    if (character == ',' && !ReadChar()) {
+                        throw ExceptionManager.Raise("E012", null);
                     }
                 }
 
@@ -839,13 +839,13 @@ namespace Syralia.Json.CSharpConverter {
         private object DeserializeObject(Type type)
         {
             object result = Activator.CreateInstance(type);
-            while (charactor != '}') {
-                if (ReadChar() && charactor == '\"') {
+            while (character != '}') {
+                if (ReadChar() && character == '\"') {
                     string key = DeserializeString();
-                    if (charactor == ':' && ReadChar()) {
+                    if (character == ':' && ReadChar()) {
                         MemberInfo member = Serialize.GetMemberInfo(type, key);
                         if (member == null) {
-                            throw ExceptionManager.Rise("E010", null, type.FullName + "/" + key);
+                            throw ExceptionManager.Raise("E010", null, type.FullName + "/" + key);
                         }
                         Type memberType = Serialize.GetMemberType(member);
                         var value = Deserialize(memberType);
@@ -853,10 +853,10 @@ namespace Syralia.Json.CSharpConverter {
                         // set on that object.
                         result = Serialize.SetMemberValue(result, member, value, null);
                     } else {
-                        throw ExceptionManager.Rise("E010", null, type.FullName + "/" + key);
+                        throw ExceptionManager.Raise("E010", null, type.FullName + "/" + key);
                     }
-                } else if (charactor != '}') {
-                    throw ExceptionManager.Rise("E010", null, PopCache());
+                } else if (character != '}') {
+                    throw ExceptionManager.Raise("E010", null, PopCache());
                 } else {
                     break;
                 }
@@ -882,12 +882,12 @@ namespace Syralia.Json.CSharpConverter {
 
             Type typeDefinition = type.GetGenericTypeDefinition();
             if (typeDefinition == typeof(Nullable<>)) {
-                switch (charactor) {
+                switch (character) {
                     case 'n':
                         if (ReadNull()) {
                             result = null;
                         } else {
-                            throw ExceptionManager.Rise("E006", null, PopCache());
+                            throw ExceptionManager.Raise("E006", null, PopCache());
                         }
                         break;
                     default:
@@ -895,7 +895,7 @@ namespace Syralia.Json.CSharpConverter {
                         break;
                 }
             } else {
-                switch (charactor) {
+                switch (character) {
                     case '[':
                         result = DeserializeGenericIList(type);
                         break;
@@ -911,11 +911,11 @@ namespace Syralia.Json.CSharpConverter {
                         if (ReadNull()) {
                             result = null;
                         } else {
-                            throw ExceptionManager.Rise("E006", null, PopCache());
+                            throw ExceptionManager.Raise("E006", null, PopCache());
                         }
                         break;
                     default:
-                        throw ExceptionManager.Rise("E010", null, PopCache());
+                        throw ExceptionManager.Raise("E010", null, PopCache());
                 }
             }
 
@@ -933,9 +933,9 @@ namespace Syralia.Json.CSharpConverter {
                 result = (IList) Activator.CreateInstance(type);
             }
 
-            if (ReadChar() && charactor != ']') {
-                while (charactor != ']') {
-                    switch (charactor) {
+            if (ReadChar() && character != ']') {
+                while (character != ']') {
+                    switch (character) {
                         case 'f':
                         case 't':
                             result.Add(DeserializeBoolean());
@@ -960,8 +960,8 @@ namespace Syralia.Json.CSharpConverter {
                             break;
                     }
 
-                    if (charactor == ',' && !ReadChar()) {
-                        throw ExceptionManager.Rise("E012", null);
+                    if (character == ',' && !ReadChar()) {
+                        throw ExceptionManager.Raise("E012", null);
                     }
                 }
                 ReadChar();
@@ -981,23 +981,23 @@ namespace Syralia.Json.CSharpConverter {
         private IDictionary DeserializeGenericIDictionary(Type type)
         {
             var result = (IDictionary) Activator.CreateInstance(type);
-            while (charactor != '}') {
+            while (character != '}') {
                 if (ReadChar()) {
-                    if (charactor != '}') {
+                    if (character != '}') {
                         Type[] keyValueType = type.GetGenericArguments();
 
                         object key = Deserialize(keyValueType[0]);
-                        if (charactor == ':' && ReadChar()) {
+                        if (character == ':' && ReadChar()) {
                             object value = Deserialize(keyValueType[1]);
                             result.Add(key, value);
                         } else {
-                            throw ExceptionManager.Rise("E011", null);
+                            throw ExceptionManager.Raise("E011", null);
                         }
                     } else {
                         break;
                     }
                 } else {
-                    throw ExceptionManager.Rise("E011", null);
+                    throw ExceptionManager.Raise("E011", null);
                 }
             }
 
@@ -1008,22 +1008,22 @@ namespace Syralia.Json.CSharpConverter {
         private object DeserializeGenericObject(Type type)
         {
             object result = Activator.CreateInstance(type);
-            while (charactor != '}') {
-                if (ReadChar() && charactor == '\"') {
+            while (character != '}') {
+                if (ReadChar() && character == '\"') {
                     string key = DeserializeString();
-                    if (charactor == ':' && ReadChar()) {
+                    if (character == ':' && ReadChar()) {
                         MemberInfo member = Serialize.GetMemberInfo(type, key);
                         if (member == null) {
-                            throw ExceptionManager.Rise("E010", null, type.FullName + "/" + key);
+                            throw ExceptionManager.Raise("E010", null, type.FullName + "/" + key);
                         }
                         Type memberType = Serialize.GetMemberType(member);
                         var value = Deserialize(memberType);
                         result = Serialize.SetMemberValue(result, member, value, null);
                     } else {
-                        throw ExceptionManager.Rise("E010", null, type.FullName + "/" + key);
+                        throw ExceptionManager.Raise("E010", null, type.FullName + "/" + key);
                     }
-                } else if (charactor != '}') {
-                    throw ExceptionManager.Rise("E010", null, PopCache());
+                } else if (character != '}') {
+                    throw ExceptionManager.Raise("E010", null, PopCache());
                 } else {
                     break;
                 }
@@ -1043,20 +1043,20 @@ namespace Syralia.Json.CSharpConverter {
             DataSet result = new DataSet();
             // Locale governs how the data set's tables compare strings.
             result.Locale = CultureInfo.CurrentCulture;
-            while (charactor != '}') {
-                if (ReadChar() && charactor == '\"') {
+            while (character != '}') {
+                if (ReadChar() && character == '\"') {
                     string key = DeserializeString();
-                    if (charactor == ':' && ReadChar()) {
+                    if (character == ':' && ReadChar()) {
                         switch (key) {
                             case "Name":
                                 result.DataSetName = DeserializeString();
                                 break;
                             case "Tables":
-                                switch (charactor) {
+                                switch (character) {
                                     case '[':
                                         if (ReadChar()) {
-                                            while (charactor != ']') {
-                                                switch (charactor) {
+                                            while (character != ']') {
+                                                switch (character) {
                                                     case '{':
                                                         result.Tables.Add(DeserializeDataTable());
                                                         break;
@@ -1064,11 +1064,11 @@ namespace Syralia.Json.CSharpConverter {
                                                         ReadNull();
                                                         break;
                                                     default:
-                                                        throw ExceptionManager.Rise("E004", null);
+                                                        throw ExceptionManager.Raise("E004", null);
                                                 }
 
-                                                if (charactor == ',' && !ReadChar()) {
-                                                    throw ExceptionManager.Rise("E004", null);
+                                                if (character == ',' && !ReadChar()) {
+                                                    throw ExceptionManager.Raise("E004", null);
                                                 }
                                             }
 
@@ -1081,18 +1081,18 @@ namespace Syralia.Json.CSharpConverter {
 
                                         break;
                                     default:
-                                        throw ExceptionManager.Rise("E004", null);
+                                        throw ExceptionManager.Raise("E004", null);
                                 }
 
                                 break;
                             default:
-                                throw ExceptionManager.Rise("E004", null);
+                                throw ExceptionManager.Raise("E004", null);
                         }
                     } else {
-                        throw ExceptionManager.Rise("E004", null);
+                        throw ExceptionManager.Raise("E004", null);
                     }
                 } else {
-                    throw ExceptionManager.Rise("E004", null);
+                    throw ExceptionManager.Raise("E004", null);
                 }
             }
 
@@ -1110,22 +1110,22 @@ namespace Syralia.Json.CSharpConverter {
             var result = new DataColumn();
             string key = null;
 
-            while (charactor != '}' && charactor == '\"') {
+            while (character != '}' && character == '\"') {
                 key = DeserializeString();
                 switch (key) {
                     case "Name":
-                        if ((charactor == ':') && ReadChar()) {
+                        if ((character == ':') && ReadChar()) {
                             result.ColumnName = DeserializeString();
                         }
 
                         break;
                     case "Type":
-                        if ((charactor == ':') && ReadChar()) {
+                        if ((character == ':') && ReadChar()) {
                             // Type.GetType resolves the stored type name, and only types that
                             // IsColumnDataType accepts may be set; others throw E005.
                             Type dataType = Type.GetType(DeserializeString());
                             if (dataType != null && !IsColumnDataType(dataType)) {
-                                throw ExceptionManager.Rise("E005", null);
+                                throw ExceptionManager.Raise("E005", null);
                             }
 
                             result.DataType = dataType;
@@ -1133,11 +1133,11 @@ namespace Syralia.Json.CSharpConverter {
 
                         break;
                     default:
-                        throw ExceptionManager.Rise("E005", null);
+                        throw ExceptionManager.Raise("E005", null);
                 }
 
-                if (charactor == ',' && !ReadChar()) {
-                    throw ExceptionManager.Rise("E005", null);
+                if (character == ',' && !ReadChar()) {
+                    throw ExceptionManager.Raise("E005", null);
                 }
             }
 
@@ -1167,21 +1167,21 @@ namespace Syralia.Json.CSharpConverter {
         /// </summary>
         private DataRow DeserializeDataRow(DataRow dataRow)
         {
-            if (charactor == '[' && ReadChar()) {
-                for (int i = 0; charactor != ']'; i++) {
+            if (character == '[' && ReadChar()) {
+                for (int i = 0; character != ']'; i++) {
                     object value = Deserialize(dataRow.Table.Columns[i].DataType);
                     // ADO.NET stores a missing cell as DBNull.Value. A null from a type reader,
                     // such as a "null" decimal or date, is turned into DBNull.Value here.
                     dataRow[i] = value == null ? DBNull.Value : value;
 
-                    if (charactor == ',' && !ReadChar()) {
-                        throw ExceptionManager.Rise("E005", null);
+                    if (character == ',' && !ReadChar()) {
+                        throw ExceptionManager.Raise("E005", null);
                     }
                 }
 
                 ReadChar();
             } else {
-                throw ExceptionManager.Rise("E005", null);
+                throw ExceptionManager.Raise("E005", null);
             }
 
             return dataRow;
@@ -1196,10 +1196,10 @@ namespace Syralia.Json.CSharpConverter {
             var result = new DataTable();
             result.Locale = CultureInfo.CurrentCulture;
 
-            while (charactor != '}') {
-                if (ReadChar() && charactor == '\"') {
+            while (character != '}') {
+                if (ReadChar() && character == '\"') {
                     string key = DeserializeString();
-                    if (charactor == ':' && ReadChar()) {
+                    if (character == ':' && ReadChar()) {
                         switch (key) {
                             case "Name":
                                 result.TableName = DeserializeString();
@@ -1208,59 +1208,59 @@ namespace Syralia.Json.CSharpConverter {
                                 // Skips the "Column" object up to its first '}' and then one
                                 // character past it. A nested object inside would end the skip
                                 // early.
-                                if (charactor == '{') {
+                                if (character == '{') {
                                     ReadChar('}', false);
                                     ReadChar();
                                 }
                                 break;
                             case "Columns":
-                                if (charactor == '[' && ReadChar()) {
-                                    while (charactor != ']') {
-                                        if (charactor == '{' && ReadChar()) {
+                                if (character == '[' && ReadChar()) {
+                                    while (character != ']') {
+                                        if (character == '{' && ReadChar()) {
                                             DataColumn dataColumn = DeserializeDataColumn();
                                             if (dataColumn != null) {
                                                 result.Columns.Add(dataColumn);
                                             }
 
-                                            if (charactor == ',' && !ReadChar()) {
-                                                throw ExceptionManager.Rise("E005", null);
+                                            if (character == ',' && !ReadChar()) {
+                                                throw ExceptionManager.Raise("E005", null);
                                             }
                                         } else {
-                                            throw ExceptionManager.Rise("E005", null);
+                                            throw ExceptionManager.Raise("E005", null);
                                         }
                                     }
 
                                     ReadChar();
                                 } else {
-                                    throw ExceptionManager.Rise("E005", null);
+                                    throw ExceptionManager.Raise("E005", null);
                                 }
                                 break;
                             // Each row is read by position against the columns already added.
                             // "Columns" must therefore come before "Rows" in the text, and a row
                             // may hold no more values than there are columns, or Columns[i] fails.
                             case "Rows":
-                                if (charactor == '[' && ReadChar()) {
-                                    while (charactor != ']') {
+                                if (character == '[' && ReadChar()) {
+                                    while (character != ']') {
                                         result.Rows.Add(DeserializeDataRow(result.NewRow()));
 
-                                        if (charactor == ',' && !ReadChar()) {
-                                            throw ExceptionManager.Rise("E005", null);
+                                        if (character == ',' && !ReadChar()) {
+                                            throw ExceptionManager.Raise("E005", null);
                                         }
                                     }
 
                                     ReadChar();
                                 } else {
-                                    throw ExceptionManager.Rise("E005", null);
+                                    throw ExceptionManager.Raise("E005", null);
                                 }
                                 break;
                             default:
-                                throw ExceptionManager.Rise("E005", null);
+                                throw ExceptionManager.Raise("E005", null);
                         }
                     } else {
-                        throw ExceptionManager.Rise("E005", null);
+                        throw ExceptionManager.Raise("E005", null);
                     }
                 } else {
-                    throw ExceptionManager.Rise("E005", null);
+                    throw ExceptionManager.Raise("E005", null);
                 }
             }
 
