@@ -39,13 +39,13 @@ namespace Syralia.Json
             this.Serialize(o);
         }
 
-        private void WriterNull()
+        private void WriteNull()
         {
             this.json.Append(Null);
         }
 
 
-        private void WriterValue(bool value)
+        private void WriteValue(bool value)
         {
             if  (value)
             {
@@ -55,62 +55,62 @@ namespace Syralia.Json
             this.json.Append(False);
         }
 
-        private void WriterValue(sbyte value)
+        private void WriteValue(sbyte value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(byte value)
+        private void WriteValue(byte value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(short value)
+        private void WriteValue(short value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(ushort value)
+        private void WriteValue(ushort value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(int value)
+        private void WriteValue(int value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(uint value)
+        private void WriteValue(uint value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(long value)
+        private void WriteValue(long value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(ulong value)
+        private void WriteValue(ulong value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(float value)
+        private void WriteValue(float value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(double value)
+        private void WriteValue(double value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(decimal value)
+        private void WriteValue(decimal value)
         {
             this.json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(DateTime value)
+        private void WriteValue(DateTime value)
         {
             // Dates become quoted text in a fixed invariant-culture form rather than numbers, e.g.
             // 5 Jan 2020 15:07:09 gives "Jan 5, 2020 3:07:09 PM". Time zone and milliseconds are
@@ -118,17 +118,17 @@ namespace Syralia.Json
             this.json.Append(Syralia.Json.Serialize.EscapeString(value.ToString("MMM d, yyyy h:mm:ss tt", CultureInfo.InvariantCulture)));
         }
 
-        private void WriterValue(char value)
+        private void WriteValue(char value)
         {
             if (value == '\0')
             {
                 this.json.Append("\"\\u0000\"");
                 return;
             }
-            this.WriterValue(char.ToString(value));
+            this.WriteValue(char.ToString(value));
         }
 
-        private void WriterValue(string value)
+        private void WriteValue(string value)
         {
             this.json.Append(Syralia.Json.Serialize.EscapeString(value.ToString(CultureInfo.InvariantCulture)));
         }
@@ -137,60 +137,60 @@ namespace Syralia.Json
         /// Writes a primitive, decimal, DateTime, char or string through its TypeCode. Null gives
         /// null. TypeCodes without a case below append nothing at all.
         /// </summary>
-        private void WriterConvertible(object o)
+        private void WriteConvertible(object o)
         {
             if (o == null)
             {
-                this.WriterNull();
+                this.WriteNull();
                 return;
             }
             IConvertible convertible = o as IConvertible;
             switch (convertible.GetTypeCode())
             {
                 case TypeCode.Boolean:
-                    this.WriterValue((bool)convertible);
+                    this.WriteValue((bool)convertible);
                     break;
                 case TypeCode.SByte:
-                    this.WriterValue((sbyte)convertible);
+                    this.WriteValue((sbyte)convertible);
                     break;
                 case TypeCode.Byte:
-                    this.WriterValue((byte)convertible);
+                    this.WriteValue((byte)convertible);
                     break;
                 case TypeCode.Int16:
-                    this.WriterValue((short)convertible);
+                    this.WriteValue((short)convertible);
                     break;
                 case TypeCode.UInt16:
-                    this.WriterValue((ushort)convertible);
+                    this.WriteValue((ushort)convertible);
                     break;
                 case TypeCode.Int32:
-                    this.WriterValue((int)convertible);
+                    this.WriteValue((int)convertible);
                     break;
                 case TypeCode.UInt32:
-                    this.WriterValue((uint)convertible);
+                    this.WriteValue((uint)convertible);
                     break;
                 case TypeCode.Int64:
-                    this.WriterValue((long)convertible);
+                    this.WriteValue((long)convertible);
                     break;
                 case TypeCode.UInt64:
-                    this.WriterValue((ulong)convertible);
+                    this.WriteValue((ulong)convertible);
                     break;
                 case TypeCode.Single:
-                    this.WriterValue((float)convertible);
+                    this.WriteValue((float)convertible);
                     break;
                 case TypeCode.Double:
-                    this.WriterValue((double)convertible);
+                    this.WriteValue((double)convertible);
                     break;
                 case TypeCode.Decimal:
-                    this.WriterValue((decimal)convertible);
+                    this.WriteValue((decimal)convertible);
                     break;
                 case TypeCode.DateTime:
-                    this.WriterValue((DateTime)convertible);
+                    this.WriteValue((DateTime)convertible);
                     break;
                 case TypeCode.Char:
-                    this.WriterValue((char)convertible);
+                    this.WriteValue((char)convertible);
                     break;
                 case TypeCode.String:
-                    this.WriterValue((string)convertible);
+                    this.WriteValue((string)convertible);
                     break;
             }
         }
@@ -200,7 +200,7 @@ namespace Syralia.Json
 
             if ((object)DBNull.Value == o)
             {
-                this.WriterNull();
+                this.WriteNull();
                
             }
             if (!(o == null))
@@ -211,7 +211,7 @@ namespace Syralia.Json
                 // is also an ICollection and would otherwise come out as a flat array.
                 if (typeof(IConvertible).IsAssignableFrom(o.GetType()))
                 {
-                    this.WriterConvertible(o);
+                    this.WriteConvertible(o);
                     return;
                 }
                 if (typeof(DataSet).IsAssignableFrom(o.GetType()))
@@ -247,7 +247,7 @@ namespace Syralia.Json
                 this.SerializeObject(o);
                 return;
             }
-            this.WriterNull();
+            this.WriteNull();
             return;
         }
 
@@ -355,7 +355,7 @@ namespace Syralia.Json
                     this.json.Append(",");
                 }
                 // Member names are emitted as escaped strings, so they are always quoted keys.
-                this.WriterConvertible(collectionMemberInfo[i].Name);
+                this.WriteConvertible(collectionMemberInfo[i].Name);
                 this.json.Append(":");
                 switch (collectionMemberInfo[i].MemberType)
                 {
@@ -380,10 +380,10 @@ namespace Syralia.Json
         {
             this.json.Append("{");
             this.json.Append("\"Name\":");
-            this.WriterConvertible(dataColumn.ColumnName);
+            this.WriteConvertible(dataColumn.ColumnName);
             this.json.Append(",");
             this.json.Append("\"Type\":");
-            this.WriterConvertible(dataColumn.DataType.FullName);
+            this.WriteConvertible(dataColumn.DataType.FullName);
             this.json.Append("}");
         }
         private void SerializeDataColumnCollection(DataColumnCollection dataColumnCollection)
@@ -448,7 +448,7 @@ namespace Syralia.Json
         {
             this.json.Append("{");
             this.json.Append("\"Name\":");
-            this.WriterConvertible(dataTable.TableName);
+            this.WriteConvertible(dataTable.TableName);
             this.json.Append(",");
             this.json.Append("\"Column\":");
             this.json.Append("{");
@@ -458,7 +458,7 @@ namespace Syralia.Json
                 {
                     this.json.Append(",");
                 }
-                this.WriterConvertible(dataTable.Columns[i].ColumnName);
+                this.WriteConvertible(dataTable.Columns[i].ColumnName);
                 this.json.Append(":");
                 // The index is written as a bare number, matching the position used in each row
                 // array.
@@ -495,7 +495,7 @@ namespace Syralia.Json
         {
             this.json.Append("{");
             this.json.Append("\"Name\":");
-            this.WriterConvertible(dataSet.DataSetName);
+            this.WriteConvertible(dataSet.DataSetName);
             this.json.Append(",");
             this.json.Append("\"Tables\":");
             this.SerializeDataTableCollection(dataSet.Tables);

@@ -53,12 +53,12 @@ namespace Syralia.Json
         }
 
         #region Writer
-        private void WriterNull()
+        private void WriteNull()
         {
             json.Append(Null);
         }
 
-        private void WriterValue(bool value)
+        private void WriteValue(bool value)
         {            
             if (value)
             {
@@ -70,59 +70,59 @@ namespace Syralia.Json
             }
         }
 
-        private void WriterValue(System.SByte value)
+        private void WriteValue(System.SByte value)
         {            
             // Every number is written with the invariant culture so the decimal separator is
             // always "." whatever the thread culture.
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(System.Byte value)
+        private void WriteValue(System.Byte value)
         {
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(System.Int16 value)
+        private void WriteValue(System.Int16 value)
         {
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(System.UInt16 value)
+        private void WriteValue(System.UInt16 value)
         {
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(System.Int32 value)
+        private void WriteValue(System.Int32 value)
         {
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(System.UInt32 value)
+        private void WriteValue(System.UInt32 value)
         {
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(System.Int64 value)
+        private void WriteValue(System.Int64 value)
         {
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(System.UInt64 value)
+        private void WriteValue(System.UInt64 value)
         {
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(System.Single value)
+        private void WriteValue(System.Single value)
         {
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(System.Double value)
+        private void WriteValue(System.Double value)
         {
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(System.Decimal value)
+        private void WriteValue(System.Decimal value)
         {
             json.Append(value.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -142,7 +142,7 @@ namespace Syralia.Json
         /// DateTime
         /// </summary>
         /// <param name="value"></param>
-        private void WriterValue(System.DateTime value)
+        private void WriteValue(System.DateTime value)
         {
             value = value.ToUniversalTime();
             if (value < MinimumJavaScriptDate)
@@ -159,12 +159,12 @@ namespace Syralia.Json
             json.Append("(new Date(" + ticks.ToString(System.Globalization.CultureInfo.InvariantCulture) + "+(new Date()).getTimezoneOffset()*60000))");
         }
 
-        private void WriterValue(System.Char value)
+        private void WriteValue(System.Char value)
         {
-            WriterValue(System.Char.ToString(value));
+            WriteValue(System.Char.ToString(value));
         }
 
-        private void WriterValue(string value)
+        private void WriteValue(string value)
         {
             // Escaping and quoting are delegated to Serialize.EscapeString.
             json.Append(Syralia.Json.Serialize.EscapeString(value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
@@ -174,11 +174,11 @@ namespace Syralia.Json
         /// Convertible
         /// </summary>
         /// <param name="o"></param>
-        private void WriterConvertible(object o)
+        private void WriteConvertible(object o)
         {
             if (o == null)
             {
-                WriterNull();
+                WriteNull();
             }
             else
             {
@@ -188,49 +188,49 @@ namespace Syralia.Json
                 switch (ic.GetTypeCode())
                 {
                     case System.TypeCode.Boolean:
-                        this.WriterValue((bool)ic);
+                        this.WriteValue((bool)ic);
                         break;
                     case System.TypeCode.SByte:
-                        this.WriterValue((System.SByte)ic);
+                        this.WriteValue((System.SByte)ic);
                         break;
                     case System.TypeCode.Byte:
-                        this.WriterValue((System.Byte)ic);
+                        this.WriteValue((System.Byte)ic);
                         break;
                     case System.TypeCode.Int16:
-                        this.WriterValue((System.Int16)ic);
+                        this.WriteValue((System.Int16)ic);
                         break;
                     case System.TypeCode.UInt16:
-                        this.WriterValue((System.UInt16)ic);
+                        this.WriteValue((System.UInt16)ic);
                         break;
                     case System.TypeCode.Int32:
-                        this.WriterValue((System.Int32)ic);
+                        this.WriteValue((System.Int32)ic);
                         break;
                     case System.TypeCode.UInt32:
-                        this.WriterValue((System.UInt32)ic);
+                        this.WriteValue((System.UInt32)ic);
                         break;
                     case System.TypeCode.Int64:
-                        this.WriterValue((System.Int64)ic);
+                        this.WriteValue((System.Int64)ic);
                         break;
                     case System.TypeCode.UInt64:
-                        this.WriterValue((System.UInt64)ic);
+                        this.WriteValue((System.UInt64)ic);
                         break;
                     case System.TypeCode.Single:
-                        this.WriterValue((System.Single)ic);
+                        this.WriteValue((System.Single)ic);
                         break;
                     case System.TypeCode.Double:
-                        this.WriterValue((System.Double)ic);
+                        this.WriteValue((System.Double)ic);
                         break;
                     case System.TypeCode.Decimal:
-                        this.WriterValue((System.Decimal)ic);
+                        this.WriteValue((System.Decimal)ic);
                         break;
                     case System.TypeCode.DateTime:
-                        this.WriterValue((System.DateTime)ic);
+                        this.WriteValue((System.DateTime)ic);
                         break;
                     case System.TypeCode.Char:
-                        this.WriterValue((System.Char)ic);
+                        this.WriteValue((System.Char)ic);
                         break;
                     case System.TypeCode.String:
-                        this.WriterValue((string)ic);
+                        this.WriteValue((string)ic);
                         break;
                 }
             }
@@ -248,15 +248,15 @@ namespace Syralia.Json
             // DBNull is written as null.
             if (System.DBNull.Value == o)
             {
-                WriterNull();
+                WriteNull();
             }
             if (o == null)
             {
-                WriterNull();
+                WriteNull();
             }
             else if (typeof(System.IConvertible).IsAssignableFrom(o.GetType()))
             {
-                WriterConvertible(o);
+                WriteConvertible(o);
             }
             else if (typeof(System.Data.DataSet).IsAssignableFrom(o.GetType()))
             {
@@ -392,7 +392,7 @@ namespace Syralia.Json
                     json.Append(",");
                 }
                 // The member name goes through the string writer, so it is escaped and quoted.
-                this.WriterConvertible(memberInfos[i].Name);
+                this.WriteConvertible(memberInfos[i].Name);
                 json.Append(":");
                 switch (memberInfos[i].MemberType)
                 {
@@ -420,11 +420,11 @@ namespace Syralia.Json
         {
             json.Append("{");
             json.Append("\"Name\":");
-            WriterConvertible(dataColumn.ColumnName);
+            WriteConvertible(dataColumn.ColumnName);
             json.Append(",");
             json.Append("\"Type\":");
             // The column type is written as its full CLR type name.
-            this.WriterConvertible(dataColumn.DataType.FullName);
+            this.WriteConvertible(dataColumn.DataType.FullName);
             json.Append("}");
         }
 
@@ -502,7 +502,7 @@ namespace Syralia.Json
             json.Append("{");
 
             json.Append("\"Name\":");
-            WriterConvertible(dataTable.TableName);
+            WriteConvertible(dataTable.TableName);
             json.Append(",");
 
             json.Append("\"Column\":");
@@ -515,7 +515,7 @@ namespace Syralia.Json
                 {
                     json.Append(",");
                 }
-                this.WriterConvertible(dataTable.Columns[i].ColumnName);
+                this.WriteConvertible(dataTable.Columns[i].ColumnName);
                 json.Append(":");
                 json.Append(i.ToString(System.Globalization.CultureInfo.InvariantCulture)); //Index
             }
@@ -558,7 +558,7 @@ namespace Syralia.Json
         {
             json.Append("{");
             json.Append("\"Name\":");
-            WriterConvertible(dataSet.DataSetName);
+            WriteConvertible(dataSet.DataSetName);
             json.Append(",");
             json.Append("\"Tables\":");
             SerializeDataTableCollection(dataSet.Tables);

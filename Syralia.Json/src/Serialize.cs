@@ -149,42 +149,42 @@ namespace Syralia.Json
             int count = 0;
             for (int position = 0; position < value.Length; position++)
             {
-                string startString;
+                string escape;
                 switch (value[position])
                 {
                     case '\t':
-                        startString = @"\t";
+                        escape = @"\t";
                         break;
                     case '\n':
-                        startString = @"\n";
+                        escape = @"\n";
                         break;
                     case '\r':
-                        startString = @"\r";
+                        escape = @"\r";
                         break;
                     case '\f':
-                        startString = @"\f";
+                        escape = @"\f";
                         break;
                     case '\b':
-                        startString = @"\b";
+                        escape = @"\b";
                         break;
                     case '\"':
-                        startString = @"\""";
+                        escape = @"\""";
                         break;
                     case '\'':
                         // Single quotes need no escape inside a double-quoted JSON string, so they
                         // are copied as plain text.
-                        startString = null;
+                        escape = null;
                         break;
                     case '\\':
-                        startString = @"\\";
+                        escape = @"\\";
                         break;
                     default:
                         // Other control characters below 0x20 are copied unescaped.
-                        startString = null;
+                        escape = null;
                         break;
                 }
 
-                if (startString != null)
+                if (escape != null)
                 {
                     // Plain characters are copied in runs rather than one at a time; a pending run
                     // is flushed before each escape so order is kept.
@@ -194,7 +194,7 @@ namespace Syralia.Json
                         count = 0;
                     }
 
-                    builder.Append(startString);
+                    builder.Append(escape);
                     // The next plain run starts after the escaped character, which must not be
                     // copied a second time.
                     startPosition = position + 1;

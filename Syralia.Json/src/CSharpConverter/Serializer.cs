@@ -50,12 +50,12 @@ namespace Syralia.Json.CSharpConverter
             }
         }
 
-        private void WriterNull()
+        private void WriteNull()
         {
             json.Append(Null);
         }
 
-        private void WriterValue(bool value)
+        private void WriteValue(bool value)
         {
             if (value)
             {
@@ -67,62 +67,62 @@ namespace Syralia.Json.CSharpConverter
             }
         }
 
-        private void WriterValue(sbyte value)
+        private void WriteValue(sbyte value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(byte value)
+        private void WriteValue(byte value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(Int16 value)
+        private void WriteValue(Int16 value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(UInt16 value)
+        private void WriteValue(UInt16 value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(Int32 value)
+        private void WriteValue(Int32 value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(UInt32 value)
+        private void WriteValue(UInt32 value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(Int64 value)
+        private void WriteValue(Int64 value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(UInt64 value)
+        private void WriteValue(UInt64 value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(float value)
+        private void WriteValue(float value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(double value)
+        private void WriteValue(double value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(decimal value)
+        private void WriteValue(decimal value)
         {
             json.Append(value.ToString(CultureInfo.InvariantCulture));
         }
 
-        private void WriterValue(DateTime value)
+        private void WriteValue(DateTime value)
         {
             // Converted to UTC first so local and UTC values for the same instant give the same
             // number; an Unspecified kind is treated as local.
@@ -132,23 +132,23 @@ namespace Syralia.Json.CSharpConverter
             json.Append("(" + ((value.Ticks - InitialJavaScriptDateTicks) / 10000L) + ")");
         }
 
-        private void WriterValue(char value)
+        private void WriteValue(char value)
         {
-            WriterValue(char.ToString(value));
+            WriteValue(char.ToString(value));
         }
 
-        private void WriterValue(string value)
+        private void WriteValue(string value)
         {
-            // A null string never reaches here, because WriterConvertible and SerializeData write
+            // A null string never reaches here, because WriteConvertible and SerializeData write
             // null before dispatching.
             json.Append(Serialize.EscapeString(value.ToString(CultureInfo.InvariantCulture)));
         }
 
-        private void WriterConvertible(object o)
+        private void WriteConvertible(object o)
         {
             if (o == null)
             {
-                WriterNull();
+                WriteNull();
             }
             else
             {
@@ -157,49 +157,49 @@ namespace Syralia.Json.CSharpConverter
                 switch (((IConvertible)o).GetTypeCode())
                 {
                     case TypeCode.Boolean:
-                        WriterValue((bool)o);
+                        WriteValue((bool)o);
                         break;
                     case TypeCode.SByte:
-                        WriterValue((sbyte)o);
+                        WriteValue((sbyte)o);
                         break;
                     case TypeCode.Byte:
-                        WriterValue((byte)o);
+                        WriteValue((byte)o);
                         break;
                     case TypeCode.Int16:
-                        WriterValue((Int16)o);
+                        WriteValue((Int16)o);
                         break;
                     case TypeCode.UInt16:
-                        WriterValue((UInt16)o);
+                        WriteValue((UInt16)o);
                         break;
                     case TypeCode.Int32:
-                        WriterValue((Int32)o);
+                        WriteValue((Int32)o);
                         break;
                     case TypeCode.UInt32:
-                        WriterValue((UInt32)o);
+                        WriteValue((UInt32)o);
                         break;
                     case TypeCode.Int64:
-                        WriterValue((Int64)o);
+                        WriteValue((Int64)o);
                         break;
                     case TypeCode.UInt64:
-                        WriterValue((UInt64)o);
+                        WriteValue((UInt64)o);
                         break;
                     case TypeCode.Single:
-                        WriterValue((float)o);
+                        WriteValue((float)o);
                         break;
                     case TypeCode.Double:
-                        WriterValue((double)o);
+                        WriteValue((double)o);
                         break;
                     case TypeCode.Decimal:
-                        WriterValue((decimal)o);
+                        WriteValue((decimal)o);
                         break;
                     case TypeCode.DateTime:
-                        WriterValue((DateTime)o);
+                        WriteValue((DateTime)o);
                         break;
                     case TypeCode.Char:
-                        WriterValue((char)o);
+                        WriteValue((char)o);
                         break;
                     case TypeCode.String:
-                        WriterValue((string)o);
+                        WriteValue((string)o);
                         break;
                 }
             }
@@ -211,16 +211,16 @@ namespace Syralia.Json.CSharpConverter
             // as IConvertible.
             if (DBNull.Value == o)
             {
-                WriterNull();
+                WriteNull();
             }
 
             if (o == null)
             {
-                WriterNull();
+                WriteNull();
             }
             else if (typeof(IConvertible).IsAssignableFrom(o.GetType()))
             {
-                WriterConvertible(o);
+                WriteConvertible(o);
             }
             else if (typeof(DataSet).IsAssignableFrom(o.GetType()))
             {
@@ -346,7 +346,7 @@ namespace Syralia.Json.CSharpConverter
                     json.Append(",");
                 }
 
-                WriterConvertible(vmi[i].Name);
+                WriteConvertible(vmi[i].Name);
 
                 json.Append(":");
 
@@ -372,12 +372,12 @@ namespace Syralia.Json.CSharpConverter
             json.Append("{");
 
             json.Append("\"Name\":");
-            WriterConvertible(dataColumn.ColumnName);
+            WriteConvertible(dataColumn.ColumnName);
 
             json.Append(",");
 
             json.Append("\"Type\":");
-            WriterConvertible(dataColumn.DataType.FullName);
+            WriteConvertible(dataColumn.DataType.FullName);
 
             json.Append("}");
         }
@@ -449,7 +449,7 @@ namespace Syralia.Json.CSharpConverter
             json.Append("{");
 
             json.Append("\"Name\":");
-            WriterConvertible(dataTable.TableName);
+            WriteConvertible(dataTable.TableName);
 
             json.Append(",");
 
@@ -464,7 +464,7 @@ namespace Syralia.Json.CSharpConverter
                     json.Append(",");
                 }
 
-                WriterConvertible(dataTable.Columns[i].ColumnName);
+                WriteConvertible(dataTable.Columns[i].ColumnName);
                 json.Append(":");
                 json.Append(i.ToString(CultureInfo.InvariantCulture));
             }
@@ -509,7 +509,7 @@ namespace Syralia.Json.CSharpConverter
             json.Append("{");
 
             json.Append("\"Name\":");
-            WriterConvertible(dataSet.DataSetName);
+            WriteConvertible(dataSet.DataSetName);
 
             json.Append(",");
 
