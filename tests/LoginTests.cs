@@ -18,7 +18,7 @@ namespace Tests
                     DataManager.WebExportService.UserInfo user = Ui.Field<DataManager.WebExportService.UserInfo>(BloodCentreServer.Program, "User");
                     Assert.Equal("H0001", user.HospitalId);
                     Assert.Equal("demo", Ui.Field<DataManager.WebExportService.UsernamePasswordHeader>(BloodCentreServer.Program, "UserPassHeader").UserName);
-                    Assert.NotNull(Ui.Field<DataManager.WebService.HisService>(BloodCentreServer.Program, "hisService"));
+                    Assert.NotNull(Ui.Field<DataManager.WebService.HisService>(BloodCentreServer.Program, "HisService"));
                     Assert.False(login.Visible);
                     Form main = Application.OpenForms.OfType<DataManager.MainForm>().Single();
                     main.Close();

@@ -121,17 +121,16 @@ namespace DataManager
                             }
                             // Every null value becomes an empty JSON string before conversion,
                             // and ToArray also turns null items into "".
-                            data = (Array)ToArray((Dictionary<string, Collection<object>>)System.Text.RegularExpressions.Regex.Replace(dStr, "(?<=[\\[,:])null(?=[,\\]}])", "\"\"").ToCSharp(dataType));
-                            int start = 0, dlend = 2;
+                            data = ToArray((Dictionary<string, Collection<object>>)System.Text.RegularExpressions.Regex.Replace(dStr, "(?<=[\\[,:])null(?=[,\\]}])", "\"\"").ToCSharp(dataType));
+                            int start = 0, firstDataRow = 2;
                             
                             // 属性数
-                            int dr = data.GetLength(0);
-                            int dc = data.GetLength(1);
+                            int rowCount = data.GetLength(0);
+                            int columnCount = data.GetLength(1);
 
                             this.lsbox.Items.Insert(0, k.Key + "表正在导出...");
 
-                            WebExportService.ExportDicList[] dlc = dcss;
-                            foreach (WebExportService.ExportDicList d in dlc)
+                            foreach (WebExportService.ExportDicList d in dcss)
                             {
                                 // Hidden entries get no column. start counts only shown entries,
                                 // so the n-th displayed entry fills column n.
@@ -142,7 +141,7 @@ namespace DataManager
                                     // active sheet here.
                                     app.Cells[1, start] = d.AttributeName;
                                     // With no rows the range still stays under the header row.
-                                    range = (Microsoft.Office.Interop.Excel.Range)w.Range[app.Cells[2, start], app.Cells[System.Math.Max(dr, 1) + 1, start]];
+                                    range = (Microsoft.Office.Interop.Excel.Range)w.Range[app.Cells[2, start], app.Cells[System.Math.Max(rowCount, 1) + 1, start]];
                                     range.Font.Size = d.FontSize;
                                     // A column named "id" in any letter case is always text,
                                     // whatever Format says.
@@ -166,28 +165,29 @@ namespace DataManager
                                     // value keeps Excel's default alignment.
                                     if (d.Alignment == "1")
                                     {
-                                        range.HorizontalAlignment = (XlHAlign)XlHAlign.xlHAlignLeft;
+                                        range.HorizontalAlignment = XlHAlign.xlHAlignLeft;
                                     }
                                     else if (d.Alignment == "2")
                                     {
-                                        range.HorizontalAlignment = (XlHAlign)XlHAlign.xlHAlignCenter;
+                                        range.HorizontalAlignment = XlHAlign.xlHAlignCenter;
                                     }
                                     else if (d.Alignment == "3")
                                     {
-                                        range.HorizontalAlignment = (XlHAlign)XlHAlign.xlHAlignRight;
+                                        range.HorizontalAlignment = XlHAlign.xlHAlignRight;
                                     }
 
                                 }
                             }
                             
-                            // Data starts at row dlend (2), under the header row, and fills dr
-                            // rows by dc columns; for example, dr=100 and dc=5 gives A2:E101. It
-                            // always starts at column 1, so headers line up only when the
-                            // displayed style entries follow the data columns in order. A
-                            // dictionary without rows writes nothing under its header.
-                            if (dr > 0)
+                            // Data starts at row firstDataRow (2), under the header row, and
+                            // fills rowCount rows by columnCount columns; for example,
+                            // rowCount=100 and columnCount=5 gives A2:E101. It always starts at
+                            // column 1, so headers line up only when the displayed style entries
+                            // follow the data columns in order. A dictionary without rows writes
+                            // nothing under its header.
+                            if (rowCount > 0)
                             {
-                                range = (Microsoft.Office.Interop.Excel.Range)w.Range[app.Cells[dlend, 1], app.Cells[dr + dlend - 1, dc]];
+                                range = (Microsoft.Office.Interop.Excel.Range)w.Range[app.Cells[firstDataRow, 1], app.Cells[rowCount + firstDataRow - 1, columnCount]];
                                 range.Value2 = data;
                             }
 

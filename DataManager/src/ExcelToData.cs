@@ -473,7 +473,7 @@ namespace DataManager
 						// The service reports the number of stored records through totalSuccess
 						// and returns a non-empty string when something in the batch failed. Both
 						// are logged, and the batch is cleared either way.
-						string result = Program.hisService.GetApplyBill(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetApplyBill(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -529,7 +529,7 @@ namespace DataManager
 					try
 					{
 						int totalSuccess = 0;
-						string result = Program.hisService.GetTestInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetTestInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -585,7 +585,7 @@ namespace DataManager
 					{
 						rowCount = 0;
 						int totalSuccess = 0;
-						string result = Program.hisService.GetMatchInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetMatchInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -640,7 +640,7 @@ namespace DataManager
 					try
 					{
 						int totalSuccess = 0;
-						string result = Program.hisService.GetMatchAnnulInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetMatchAnnulInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -695,7 +695,7 @@ namespace DataManager
 					try
 					{
 						int totalSuccess = 0;
-						string result = Program.hisService.GetSendToClinical(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetSendToClinical(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -750,7 +750,7 @@ namespace DataManager
 					try
 					{
 						int totalSuccess = 0;
-						string result = Program.hisService.GetSendBackInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetSendBackInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -805,7 +805,7 @@ namespace DataManager
 					try
 					{
 						int totalSuccess = 0;
-						string result = Program.hisService.GetRejectInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetRejectInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -860,7 +860,7 @@ namespace DataManager
 					try
 					{
 						int totalSuccess = 0;
-						string result = Program.hisService.GetRollbackApply(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetRollbackApply(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -915,7 +915,7 @@ namespace DataManager
 					try
 					{
 						int totalSuccess = 0;
-						string result = Program.hisService.GetBloodRollBack(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetBloodRollBack(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -970,7 +970,7 @@ namespace DataManager
 					try
 					{
 						int totalSuccess = 0;
-						string result = Program.hisService.GetSendToHospitalInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetSendToHospitalInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -1025,7 +1025,7 @@ namespace DataManager
 					try
 					{
 						int totalSuccess = 0;
-						string result = Program.hisService.GetBloodSendRollbackInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetBloodSendRollbackInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";
@@ -1080,7 +1080,7 @@ namespace DataManager
 					try
 					{
 						int totalSuccess = 0;
-						string result = Program.hisService.GetTranReactionInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
+						string result = Program.HisService.GetTranReactionInfo(Program.User.UserName, Program.User.UserPassword, infos.ToArray(), ref totalSuccess);
 						if (result != null && result != "")
 						{
 							rtbInfoList.Text += $"\r\n 错误：业务{result.Trim()}";

@@ -46,7 +46,7 @@ namespace DataManager
             Program.ExService = service;
             Program.UserPassHeader = header;
             Program.User = user;
-            Program.hisService = new WebService.HisService();
+            Program.HisService = new WebService.HisService();
             MainForm main = new MainForm();
             // 关闭主窗口即结束程序
             main.FormClosed += (s, args) => this.Close();

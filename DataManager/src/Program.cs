@@ -12,7 +12,7 @@ namespace DataManager
 
         public static WebExportService.UserInfo User;
 
-        public static WebService.HisService hisService;
+        public static WebService.HisService HisService;
 
         /// <summary>
         /// 应用程序的主入口点。
