@@ -264,12 +264,12 @@ namespace DataManager
 		}
 
 		/// <summary>
-		/// Validates one master row (row rc of the first sheet) and collects its detail rows from
-		/// the second sheet into applyProducts. validResult receives the validated master object.
+		/// Validates one master row (row rowNumber of the first sheet) and collects its detail rows
+		/// from the second sheet into applyProducts. validResult receives the validated master object.
 		/// Returns the number of detail rows found, 0 when a master row has none, and -1 on any
 		/// validation error. Only a result above zero lets the caller add the record to the batch.
 		/// </summary>
-		private int ValidInputMenu(Microsoft.Office.Interop.Excel.Workbook workbook, string excelName, int rc, ref dynamic applyProducts, ref dynamic validResult)
+		private int ValidInputMenu(Microsoft.Office.Interop.Excel.Workbook workbook, string excelName, int rowNumber, ref dynamic applyProducts, ref dynamic validResult)
 		{
 			List<string> sheetNames = global::Validate.Validate.fileNameSheetNameDictionary[excelName];
 			// The name of the master property whose value links detail rows to this master row. It
@@ -280,7 +280,7 @@ namespace DataManager
 			int rows = worksheet.UsedRange.Rows.Count;
 			// Value2 of a one-row range comes back as a 1-based object[1, count] array, the same
 			// shape GetValidateResult receives for every sheet.
-			object[,] rowData = (object[,])worksheet.Range[worksheet.UsedRange.Cells[rc, 1], worksheet.UsedRange.Cells[rc, count]].Value2;
+			object[,] rowData = (object[,])worksheet.Range[worksheet.UsedRange.Cells[rowNumber, 1], worksheet.UsedRange.Cells[rowNumber, count]].Value2;
 			string message = "";
 			try
 			{
@@ -289,13 +289,13 @@ namespace DataManager
 				// thrown; the row is rejected.
 				if (message != "")
 				{
-					rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc, message);
+					rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rowNumber, message);
 					return -1;
 				}
 			}
 			catch (Exception ex)
 			{
-				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc, ex.Message);
+				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rowNumber, ex.Message);
 				return -1;
 			}
 			// GetProperty returns null when keyProperty is not a property of the validated type;
@@ -308,7 +308,7 @@ namespace DataManager
 			}
 			catch (Exception ex)
 			{
-				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rc, ex.Message);
+				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常：\"{2}\"", "Sheet1", rowNumber, ex.Message);
 				return -1;
 			}
 			int detailCount = 0;
@@ -324,7 +324,7 @@ namespace DataManager
 					// The detail scan starts at the master's own row number, not at row 2. Detail
 					// rows for a master must therefore sit at or below that row and be grouped
 					// together.
-					for (int i = rc; i <= detailRowCount; i++)
+					for (int i = rowNumber; i <= detailRowCount; i++)
 					{
 						object[,] detailData = (object[,])detailSheet.Range[detailSheet.UsedRange.Cells[i, 1], detailSheet.UsedRange.Cells[i, detailColumnCount]].Value2;
 						// Splitting on '.' drops any fractional part of the cell text, so a key
@@ -360,7 +360,7 @@ namespace DataManager
 				}
 				catch
 				{
-					errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常:{2}。", "Sheet2", rc, validResult);
+					errorText += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常:{2}。", "Sheet2", rowNumber, validResult);
 				}
 				if (errorText != "")
 				{
@@ -379,7 +379,7 @@ namespace DataManager
 			// Zero here means a two-sheet file whose master row had no matching detail row at all.
 			if (detailCount == 0)
 			{
-				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常:{2}。", "Sheet1", rc, "未查找到对应的从表数据");
+				rtbInfoList.Text += string.Format("\r\n 错误：\"{0}\"第\"{1}\"行验证信息异常:{2}。", "Sheet1", rowNumber, "未查找到对应的从表数据");
 			}
 			return detailCount;
 		}
