@@ -996,8 +996,8 @@ namespace Syralia.Json
 
         object SerializeGeneric(Type type)
         {
-            var type0 = type.GetGenericTypeDefinition();
-            if (type0 == typeof(Nullable<>))
+            var genericTypeDefinition = type.GetGenericTypeDefinition();
+            if (genericTypeDefinition == typeof(Nullable<>))
             {
                 switch (character)
                 {

@@ -271,21 +271,21 @@ namespace Syralia.Json
         private void SerializeIDictionary(IDictionary dictionary)
         {
             this.json.Append("{");
-            int num = 0;
+            int count = 0;
             IDictionaryEnumerator dictionaryEnumerator = dictionary.GetEnumerator();
             try
             {
                 while (dictionaryEnumerator.MoveNext())
                 {
                     DictionaryEntry dictionaryEntry = (DictionaryEntry)dictionaryEnumerator.Current;
-                    if (num > 0)
+                    if (count > 0)
                     {
                         this.json.Append(",");
                     }
                     this.Serialize(dictionaryEntry.Key);
                     this.json.Append(":");
                     this.Serialize(dictionaryEntry.Value);
-                    num++;
+                    count++;
                 }
             }
             finally
@@ -389,15 +389,15 @@ namespace Syralia.Json
         private void SerializeDataColumnCollection(DataColumnCollection dataColumnCollection)
         {
             this.json.Append("[");
-            bool flag = false;
+            bool added = false;
             foreach (DataColumn dataColumn in dataColumnCollection)
             {
-                if (flag)
+                if (added)
                 {
                     this.json.Append(",");
                 }
                 this.SerializeDataColumn(dataColumn);
-                flag = true;
+                added = true;
             }
             this.json.Append("]");
         }
@@ -421,7 +421,7 @@ namespace Syralia.Json
         private void SerializeDataRowCollection(DataRowCollection dataRowCollection)
         {
             this.json.Append("[");
-            bool flag = false;
+            bool added = false;
             foreach (DataRow dataRow in dataRowCollection)
             {
                 // A deleted row's values can no longer be read, and it is no longer in the table.
@@ -429,12 +429,12 @@ namespace Syralia.Json
                 {
                     continue;
                 }
-                if (flag)
+                if (added)
                 {
                     this.json.Append(",");
                 }
                 this.SerializeDataRow(dataRow);
-                flag = true;
+                added = true;
             }
             this.json.Append("]");
         }
@@ -476,15 +476,15 @@ namespace Syralia.Json
         private void SerializeDataTableCollection(DataTableCollection dataTableCollection)
         {
             this.json.Append("[");
-            bool flag = false;
+            bool added = false;
             foreach (DataTable dataTable in dataTableCollection)
             {
-                if (flag)
+                if (added)
                 {
                     this.json.Append(",");
                 }
                 this.SerializeDataTable(dataTable);
-                flag = true;
+                added = true;
             }
             this.json.Append("]");
         }

@@ -311,12 +311,12 @@ namespace Syralia.Json.CSharpConverter
             parents.Add(o);
             json.Append("{");
 
-            Collection<MemberInfo> mi = Serialize.GetFieldsAndProperties(o.GetType());
-            Collection<MemberInfo> vmi = new Collection<MemberInfo>();
+            Collection<MemberInfo> fieldsAndProperties = Serialize.GetFieldsAndProperties(o.GetType());
+            Collection<MemberInfo> collectionMemberInfo = new Collection<MemberInfo>();
             
             Attribute attr = null;
 
-            foreach (MemberInfo item in mi)
+            foreach (MemberInfo item in fieldsAndProperties)
             {
                 // GetFieldsAndProperties returns only fields and properties, so this check never
                 // removes anything.
@@ -327,38 +327,38 @@ namespace Syralia.Json.CSharpConverter
                         attr = Attribute.GetCustomAttribute(item, typeof(JsonIgnoreAttribute));
                         if (attr == null)
                         {
-                            vmi.Add(item);
+                            collectionMemberInfo.Add(item);
                         }
                     }
                     else
                     {
-                        vmi.Add(item);
+                        collectionMemberInfo.Add(item);
                     }
                 }
             }
 
             // Members are filtered before writing so the comma logic depends on the kept list, not
             // on skipped members.
-            for (int i = 0; i < vmi.Count; i++)
+            for (int i = 0; i < collectionMemberInfo.Count; i++)
             {
                 if (i > 0)
                 {
                     json.Append(",");
                 }
 
-                WriteConvertible(vmi[i].Name);
+                WriteConvertible(collectionMemberInfo[i].Name);
 
                 json.Append(":");
 
-                switch (vmi[i].MemberType)
+                switch (collectionMemberInfo[i].MemberType)
                 {
                     case MemberTypes.Field:
-                        SerializeData(((FieldInfo)vmi[i]).GetValue(o));
+                        SerializeData(((FieldInfo)collectionMemberInfo[i]).GetValue(o));
                         break;
                     case MemberTypes.Property:
                         // Getters run during serialization; a getter that throws, or an indexer
                         // needing arguments, aborts the whole output.
-                        SerializeData(((PropertyInfo)vmi[i]).GetValue(o, null));
+                        SerializeData(((PropertyInfo)collectionMemberInfo[i]).GetValue(o, null));
                         break;
                 }
             }
@@ -386,16 +386,16 @@ namespace Syralia.Json.CSharpConverter
         {
             json.Append("[");
 
-            bool i = false;
+            bool added = false;
             foreach (DataColumn item in dataColumnCollection)
             {
-                if (i)
+                if (added)
                 {
                     json.Append(",");
                 }
 
                 SerializeDataColumn(item);
-                i = true;
+                added = true;
             }
 
             json.Append("]");
@@ -424,7 +424,7 @@ namespace Syralia.Json.CSharpConverter
         {
             json.Append("[");
 
-            bool i = false;
+            bool added = false;
             foreach (DataRow item in dataRowCollection)
             {
                 // A deleted row's values can no longer be read, and it is no longer in the table.
@@ -432,13 +432,13 @@ namespace Syralia.Json.CSharpConverter
                 {
                     continue;
                 }
-                if (i)
+                if (added)
                 {
                     json.Append(",");
                 }
 
                 SerializeDataRow(item);
-                i = true;
+                added = true;
             }
 
             json.Append("]");
@@ -489,16 +489,16 @@ namespace Syralia.Json.CSharpConverter
         {
             json.Append("[");
 
-            bool i = false;
+            bool added = false;
             foreach (DataTable item in dataTableCollection)
             {
-                if (i)
+                if (added)
                 {
                     json.Append(",");
                 }
 
                 SerializeDataTable(item);
-                i = true;
+                added = true;
             }
 
             json.Append("]");
