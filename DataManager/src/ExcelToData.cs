@@ -374,7 +374,7 @@ namespace DataManager
 			{
 				// Of the single-sheet files, only 血型复核信息 is accepted with no detail rows; it
 				// reports 1 so the caller keeps it. Any other single-sheet file returns -1.
-				detailCount = ((!(excelName == "血型复核信息")) ? (-1) : 1);
+				detailCount = excelName == "血型复核信息" ? 1 : -1;
 			}
 			// Zero here means a two-sheet file whose master row had no matching detail row at all.
 			if (detailCount == 0)

@@ -198,12 +198,12 @@ namespace Syralia.Json
         private void Serialize(object o)
         {
 
-            if ((object)DBNull.Value == o)
+            if (DBNull.Value == o)
             {
                 this.WriteNull();
                
             }
-            if (!(o == null))
+            if (o != null)
             {
                 // The order of these checks decides the output shape. Convertible values such as
                 // strings are tested first. Data sets and tables come before the generic
