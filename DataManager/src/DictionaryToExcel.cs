@@ -98,30 +98,30 @@ namespace DataManager
                             w.Name = k.Key;
                             w.Cells.Font.Size = 9;
                             wSheetNumber++;
-                            DataManager.WebExportService.DataAndCss csd = null;
-                            DataManager.WebExportService.ExportDicList[] dcss = null;
-                            String dStr = null;
+                            DataManager.WebExportService.DataAndCss dataAndCss = null;
+                            DataManager.WebExportService.ExportDicList[] css = null;
+                            String dataJson = null;
                             Array data = null;
 
                             var dataType = typeof(Dictionary<string, System.Collections.ObjectModel.Collection<object>>);
                             // icd10比较特殊那些
                             if (k.Value != 6m)
                             {
-                                csd = Program.ExService.SelectAttrAndCss(Program.User.HospitalId, k.Value);
-                                dcss = csd.CSS;
-                                dStr = csd.DATA;
+                                dataAndCss = Program.ExService.SelectAttrAndCss(Program.User.HospitalId, k.Value);
+                                css = dataAndCss.CSS;
+                                dataJson = dataAndCss.DATA;
                             }
                             else
                             {
                                 // Dictionary id 6 takes both its column styles and its rows from
                                 // bundled resources instead of the service.
                                 var cssType = typeof(DataManager.WebExportService.ExportDicList[]);
-                                dcss = (DataManager.WebExportService.ExportDicList[])DataManager.Properties.Resources.Icd10Css.ToCSharp(cssType);
-                                dStr = DataManager.Properties.Resources.Icd10;
+                                css = (DataManager.WebExportService.ExportDicList[])DataManager.Properties.Resources.Icd10Css.ToCSharp(cssType);
+                                dataJson = DataManager.Properties.Resources.Icd10;
                             }
                             // Every null value becomes an empty JSON string before conversion,
                             // and ToArray also turns null items into "".
-                            data = ToArray((Dictionary<string, Collection<object>>)System.Text.RegularExpressions.Regex.Replace(dStr, "(?<=[\\[,:])null(?=[,\\]}])", "\"\"").ToCSharp(dataType));
+                            data = ToArray((Dictionary<string, Collection<object>>)System.Text.RegularExpressions.Regex.Replace(dataJson, "(?<=[\\[,:])null(?=[,\\]}])", "\"\"").ToCSharp(dataType));
                             int start = 0, firstDataRow = 2;
                             
                             // 属性数
@@ -130,7 +130,7 @@ namespace DataManager
 
                             this.lsbox.Items.Insert(0, k.Key + "表正在导出...");
 
-                            foreach (WebExportService.ExportDicList d in dcss)
+                            foreach (WebExportService.ExportDicList d in css)
                             {
                                 // Hidden entries get no column. start counts only shown entries,
                                 // so the n-th displayed entry fills column n.
@@ -212,7 +212,7 @@ namespace DataManager
                         wBook.Saved = true;
                         wBook.SaveCopyAs(this.saveFileDialog1.FileName);
                         wBook.Close(false, null, null);
-                        MessageBox.Show("已成功导出数据，共计" + wSheetNumber.ToString() + "个工作表", "成功导出", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("已成功导出数据，共计" + wSheetNumber + "个工作表", "成功导出", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.progressBar1.Value = 0;
                     }
                     catch(Exception ex)
